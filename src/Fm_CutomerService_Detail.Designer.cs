@@ -1,0 +1,976 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraSplashScreen;
+
+
+namespace NorleVo
+{
+    partial class Fm_CutomerService_Detail
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Fm_CutomerService_Detail));
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.tsb_Submit = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.txt_AddTime = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SN = new DevExpress.XtraEditors.TextEdit();
+            this.gc = new DevExpress.XtraGrid.GridControl();
+            this.gv = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.col_LogID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_UserName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_Operate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_LogTime = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_Remark = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.img_ExpressBillImage = new DevExpress.XtraEditors.PictureEdit();
+            this.txt_UserType = new DevExpress.XtraEditors.TextEdit();
+            this.txt_ServiceType = new DevExpress.XtraEditors.TextEdit();
+            this.txt_WangwangNo = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Consignee = new DevExpress.XtraEditors.TextEdit();
+            this.txt_ExpressCompany = new DevExpress.XtraEditors.TextEdit();
+            this.txt_AfterExpressCompany = new DevExpress.XtraEditors.TextEdit();
+            this.txt_QuestionType = new DevExpress.XtraEditors.TextEdit();
+            this.txt_ContactMan = new DevExpress.XtraEditors.TextEdit();
+            this.txt_ContactPhone = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Remark = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Address = new DevExpress.XtraEditors.TextEdit();
+            this.txt_MobilePhone = new DevExpress.XtraEditors.TextEdit();
+            this.txt_HomePhone = new DevExpress.XtraEditors.TextEdit();
+            this.txt_QuestionDesc = new DevExpress.XtraEditors.MemoEdit();
+            this.txt_TrackingNumber = new DevExpress.XtraEditors.TextEdit();
+            this.txt_AfterTrackingNumber = new DevExpress.XtraEditors.TextEdit();
+            this.txt_RealFreight = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Solution = new DevExpress.XtraEditors.MemoEdit();
+            this.txt_DeliverRemark = new DevExpress.XtraEditors.MemoEdit();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlGroup3 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem11 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem12 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem13 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup4 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup6 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem28 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem30 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup7 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem29 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem32 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem33 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup8 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem34 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem35 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup5 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem19 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem22 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem23 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem27 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem21 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup9 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.pb1 = new System.Windows.Forms.ProgressBar();
+            this.toolStrip1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_AddTime.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SN.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gv)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.img_ExpressBillImage.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_UserType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_ServiceType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_WangwangNo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Consignee.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_ExpressCompany.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_AfterExpressCompany.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_QuestionType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_ContactMan.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_ContactPhone.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Remark.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Address.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_MobilePhone.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_HomePhone.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_QuestionDesc.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_TrackingNumber.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_AfterTrackingNumber.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_RealFreight.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Solution.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_DeliverRemark.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem28)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem30)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem29)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem33)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem34)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem35)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem22)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem27)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem21)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem7)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.Font = new System.Drawing.Font("宋体", 9F);
+            this.toolStrip1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripSeparator4,
+            this.tsb_Submit,
+            this.toolStripSeparator2});
+            this.toolStrip1.Location = new System.Drawing.Point(0, 0);
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.Size = new System.Drawing.Size(833, 25);
+            this.toolStrip1.TabIndex = 78;
+            this.toolStrip1.Text = "toolStrip1";
+            // 
+            // toolStripSeparator4
+            // 
+            this.toolStripSeparator4.Name = "toolStripSeparator4";
+            this.toolStripSeparator4.Size = new System.Drawing.Size(6, 25);
+            // 
+            // tsb_Submit
+            // 
+            this.tsb_Submit.Image = global::NorleVo.Properties.Resources.CloseWindow;
+            this.tsb_Submit.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsb_Submit.Name = "tsb_Submit";
+            this.tsb_Submit.Size = new System.Drawing.Size(57, 22);
+            this.tsb_Submit.Text = "关闭";
+            this.tsb_Submit.Click += new System.EventHandler(this.tsb_Submit_Click);
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(6, 25);
+            // 
+            // layoutControl1
+            // 
+            this.layoutControl1.Controls.Add(this.txt_AddTime);
+            this.layoutControl1.Controls.Add(this.txt_SN);
+            this.layoutControl1.Controls.Add(this.gc);
+            this.layoutControl1.Controls.Add(this.img_ExpressBillImage);
+            this.layoutControl1.Controls.Add(this.txt_UserType);
+            this.layoutControl1.Controls.Add(this.txt_ServiceType);
+            this.layoutControl1.Controls.Add(this.txt_WangwangNo);
+            this.layoutControl1.Controls.Add(this.txt_Consignee);
+            this.layoutControl1.Controls.Add(this.txt_ExpressCompany);
+            this.layoutControl1.Controls.Add(this.txt_AfterExpressCompany);
+            this.layoutControl1.Controls.Add(this.txt_QuestionType);
+            this.layoutControl1.Controls.Add(this.txt_ContactMan);
+            this.layoutControl1.Controls.Add(this.txt_ContactPhone);
+            this.layoutControl1.Controls.Add(this.txt_Remark);
+            this.layoutControl1.Controls.Add(this.txt_Address);
+            this.layoutControl1.Controls.Add(this.txt_MobilePhone);
+            this.layoutControl1.Controls.Add(this.txt_HomePhone);
+            this.layoutControl1.Controls.Add(this.txt_QuestionDesc);
+            this.layoutControl1.Controls.Add(this.txt_TrackingNumber);
+            this.layoutControl1.Controls.Add(this.txt_AfterTrackingNumber);
+            this.layoutControl1.Controls.Add(this.txt_RealFreight);
+            this.layoutControl1.Controls.Add(this.txt_Solution);
+            this.layoutControl1.Controls.Add(this.txt_DeliverRemark);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Location = new System.Drawing.Point(0, 25);
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(637, 333, 672, 525);
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControl1.Size = new System.Drawing.Size(833, 565);
+            this.layoutControl1.TabIndex = 79;
+            this.layoutControl1.Text = "layoutControl1";
+            // 
+            // txt_AddTime
+            // 
+            this.txt_AddTime.Location = new System.Drawing.Point(462, 55);
+            this.txt_AddTime.Name = "txt_AddTime";
+            this.txt_AddTime.Properties.ReadOnly = true;
+            this.txt_AddTime.Size = new System.Drawing.Size(319, 24);
+            this.txt_AddTime.StyleController = this.layoutControl1;
+            this.txt_AddTime.TabIndex = 17;
+            // 
+            // txt_SN
+            // 
+            this.txt_SN.Location = new System.Drawing.Point(140, 55);
+            this.txt_SN.Name = "txt_SN";
+            this.txt_SN.Properties.ReadOnly = true;
+            this.txt_SN.Size = new System.Drawing.Size(207, 24);
+            this.txt_SN.StyleController = this.layoutControl1;
+            this.txt_SN.TabIndex = 16;
+            // 
+            // gc
+            // 
+            this.gc.Location = new System.Drawing.Point(31, 947);
+            this.gc.MainView = this.gv;
+            this.gc.MinimumSize = new System.Drawing.Size(0, 150);
+            this.gc.Name = "gc";
+            this.gc.Size = new System.Drawing.Size(750, 150);
+            this.gc.TabIndex = 15;
+            this.gc.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gv});
+            // 
+            // gv
+            // 
+            this.gv.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.col_LogID,
+            this.col_UserName,
+            this.col_Operate,
+            this.col_LogTime,
+            this.col_Remark});
+            this.gv.GridControl = this.gc;
+            this.gv.Name = "gv";
+            this.gv.OptionsView.ShowGroupPanel = false;
+            // 
+            // col_LogID
+            // 
+            this.col_LogID.Caption = "日志ID";
+            this.col_LogID.FieldName = "LogID";
+            this.col_LogID.Name = "col_LogID";
+            // 
+            // col_UserName
+            // 
+            this.col_UserName.Caption = "操作人";
+            this.col_UserName.FieldName = "UserName";
+            this.col_UserName.Name = "col_UserName";
+            this.col_UserName.Visible = true;
+            this.col_UserName.VisibleIndex = 0;
+            // 
+            // col_Operate
+            // 
+            this.col_Operate.Caption = "操作";
+            this.col_Operate.FieldName = "Operate";
+            this.col_Operate.Name = "col_Operate";
+            this.col_Operate.Visible = true;
+            this.col_Operate.VisibleIndex = 1;
+            // 
+            // col_LogTime
+            // 
+            this.col_LogTime.Caption = "操作时间";
+            this.col_LogTime.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
+            this.col_LogTime.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.col_LogTime.FieldName = "LogTime";
+            this.col_LogTime.Name = "col_LogTime";
+            this.col_LogTime.Visible = true;
+            this.col_LogTime.VisibleIndex = 2;
+            // 
+            // col_Remark
+            // 
+            this.col_Remark.Caption = "备注";
+            this.col_Remark.FieldName = "Remark";
+            this.col_Remark.Name = "col_Remark";
+            this.col_Remark.Visible = true;
+            this.col_Remark.VisibleIndex = 3;
+            // 
+            // img_ExpressBillImage
+            // 
+            this.img_ExpressBillImage.EditValue = resources.GetObject("img_ExpressBillImage.EditValue");
+            this.img_ExpressBillImage.Location = new System.Drawing.Point(650, 607);
+            this.img_ExpressBillImage.Name = "img_ExpressBillImage";
+            this.img_ExpressBillImage.Properties.ReadOnly = true;
+            this.img_ExpressBillImage.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
+            this.img_ExpressBillImage.Size = new System.Drawing.Size(131, 130);
+            this.img_ExpressBillImage.StyleController = this.layoutControl1;
+            this.img_ExpressBillImage.TabIndex = 13;
+            this.img_ExpressBillImage.ToolTip = "双击查看大图";
+            this.img_ExpressBillImage.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.img_ExpressBillImage.ToolTipTitle = "双击";
+            this.img_ExpressBillImage.DoubleClick += new System.EventHandler(this.img_ExpressBillImage_DoubleClick);
+            // 
+            // txt_UserType
+            // 
+            this.txt_UserType.Location = new System.Drawing.Point(140, 85);
+            this.txt_UserType.Name = "txt_UserType";
+            this.txt_UserType.Properties.ReadOnly = true;
+            this.txt_UserType.Size = new System.Drawing.Size(207, 24);
+            this.txt_UserType.StyleController = this.layoutControl1;
+            this.txt_UserType.TabIndex = 1;
+            // 
+            // txt_ServiceType
+            // 
+            this.txt_ServiceType.Location = new System.Drawing.Point(462, 85);
+            this.txt_ServiceType.Name = "txt_ServiceType";
+            this.txt_ServiceType.Properties.ReadOnly = true;
+            this.txt_ServiceType.Size = new System.Drawing.Size(319, 24);
+            this.txt_ServiceType.StyleController = this.layoutControl1;
+            this.txt_ServiceType.TabIndex = 9;
+            // 
+            // txt_WangwangNo
+            // 
+            this.txt_WangwangNo.Location = new System.Drawing.Point(140, 229);
+            this.txt_WangwangNo.Name = "txt_WangwangNo";
+            this.txt_WangwangNo.Properties.ReadOnly = true;
+            this.txt_WangwangNo.Size = new System.Drawing.Size(206, 24);
+            this.txt_WangwangNo.StyleController = this.layoutControl1;
+            this.txt_WangwangNo.TabIndex = 1;
+            // 
+            // txt_Consignee
+            // 
+            this.txt_Consignee.Location = new System.Drawing.Point(461, 229);
+            this.txt_Consignee.Name = "txt_Consignee";
+            this.txt_Consignee.Properties.ReadOnly = true;
+            this.txt_Consignee.Size = new System.Drawing.Size(320, 24);
+            this.txt_Consignee.StyleController = this.layoutControl1;
+            this.txt_Consignee.TabIndex = 9;
+            // 
+            // txt_ExpressCompany
+            // 
+            this.txt_ExpressCompany.Location = new System.Drawing.Point(140, 493);
+            this.txt_ExpressCompany.Name = "txt_ExpressCompany";
+            this.txt_ExpressCompany.Properties.ReadOnly = true;
+            this.txt_ExpressCompany.Size = new System.Drawing.Size(641, 24);
+            this.txt_ExpressCompany.StyleController = this.layoutControl1;
+            this.txt_ExpressCompany.TabIndex = 1;
+            // 
+            // txt_AfterExpressCompany
+            // 
+            this.txt_AfterExpressCompany.Location = new System.Drawing.Point(140, 607);
+            this.txt_AfterExpressCompany.Name = "txt_AfterExpressCompany";
+            this.txt_AfterExpressCompany.Properties.ReadOnly = true;
+            this.txt_AfterExpressCompany.Size = new System.Drawing.Size(504, 24);
+            this.txt_AfterExpressCompany.StyleController = this.layoutControl1;
+            this.txt_AfterExpressCompany.TabIndex = 1;
+            // 
+            // txt_QuestionType
+            // 
+            this.txt_QuestionType.Location = new System.Drawing.Point(140, 797);
+            this.txt_QuestionType.Name = "txt_QuestionType";
+            this.txt_QuestionType.Properties.ReadOnly = true;
+            this.txt_QuestionType.Size = new System.Drawing.Size(641, 24);
+            this.txt_QuestionType.StyleController = this.layoutControl1;
+            this.txt_QuestionType.TabIndex = 1;
+            // 
+            // txt_ContactMan
+            // 
+            this.txt_ContactMan.EditValue = resources.GetObject("txt_ContactMan.EditValue");
+            this.txt_ContactMan.Location = new System.Drawing.Point(140, 115);
+            this.txt_ContactMan.Name = "txt_ContactMan";
+            this.txt_ContactMan.Properties.AppearanceDisabled.Options.UseTextOptions = true;
+            this.txt_ContactMan.Properties.AppearanceDisabled.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_ContactMan.Properties.ReadOnly = true;
+            this.txt_ContactMan.Size = new System.Drawing.Size(207, 24);
+            this.txt_ContactMan.StyleController = this.layoutControl1;
+            this.txt_ContactMan.TabIndex = 10;
+            // 
+            // txt_ContactPhone
+            // 
+            this.txt_ContactPhone.EditValue = "";
+            this.txt_ContactPhone.Location = new System.Drawing.Point(462, 115);
+            this.txt_ContactPhone.Name = "txt_ContactPhone";
+            this.txt_ContactPhone.Properties.AppearanceDisabled.Options.UseTextOptions = true;
+            this.txt_ContactPhone.Properties.AppearanceDisabled.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_ContactPhone.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Buffered;
+            this.txt_ContactPhone.Properties.ReadOnly = true;
+            this.txt_ContactPhone.Size = new System.Drawing.Size(319, 24);
+            this.txt_ContactPhone.StyleController = this.layoutControl1;
+            this.txt_ContactPhone.TabIndex = 11;
+            // 
+            // txt_Remark
+            // 
+            this.txt_Remark.EditValue = "";
+            this.txt_Remark.Location = new System.Drawing.Point(140, 145);
+            this.txt_Remark.Name = "txt_Remark";
+            this.txt_Remark.Properties.AppearanceDisabled.Options.UseTextOptions = true;
+            this.txt_Remark.Properties.AppearanceDisabled.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_Remark.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Buffered;
+            this.txt_Remark.Properties.ReadOnly = true;
+            this.txt_Remark.Size = new System.Drawing.Size(641, 24);
+            this.txt_Remark.StyleController = this.layoutControl1;
+            this.txt_Remark.TabIndex = 12;
+            // 
+            // txt_Address
+            // 
+            this.txt_Address.EditValue = "";
+            this.txt_Address.Location = new System.Drawing.Point(140, 289);
+            this.txt_Address.Name = "txt_Address";
+            this.txt_Address.Properties.NullText = "[EditValue is null]";
+            this.txt_Address.Properties.ReadOnly = true;
+            this.txt_Address.Size = new System.Drawing.Size(641, 24);
+            this.txt_Address.StyleController = this.layoutControl1;
+            this.txt_Address.TabIndex = 8;
+            // 
+            // txt_MobilePhone
+            // 
+            this.txt_MobilePhone.EditValue = resources.GetObject("txt_MobilePhone.EditValue");
+            this.txt_MobilePhone.Location = new System.Drawing.Point(140, 259);
+            this.txt_MobilePhone.Name = "txt_MobilePhone";
+            this.txt_MobilePhone.Properties.AppearanceDisabled.Options.UseTextOptions = true;
+            this.txt_MobilePhone.Properties.AppearanceDisabled.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_MobilePhone.Properties.ReadOnly = true;
+            this.txt_MobilePhone.Size = new System.Drawing.Size(206, 24);
+            this.txt_MobilePhone.StyleController = this.layoutControl1;
+            this.txt_MobilePhone.TabIndex = 10;
+            // 
+            // txt_HomePhone
+            // 
+            this.txt_HomePhone.EditValue = "";
+            this.txt_HomePhone.Location = new System.Drawing.Point(461, 259);
+            this.txt_HomePhone.Name = "txt_HomePhone";
+            this.txt_HomePhone.Properties.AppearanceDisabled.Options.UseTextOptions = true;
+            this.txt_HomePhone.Properties.AppearanceDisabled.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_HomePhone.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Buffered;
+            this.txt_HomePhone.Properties.ReadOnly = true;
+            this.txt_HomePhone.Size = new System.Drawing.Size(320, 24);
+            this.txt_HomePhone.StyleController = this.layoutControl1;
+            this.txt_HomePhone.TabIndex = 11;
+            // 
+            // txt_QuestionDesc
+            // 
+            this.txt_QuestionDesc.Location = new System.Drawing.Point(31, 373);
+            this.txt_QuestionDesc.MinimumSize = new System.Drawing.Size(0, 60);
+            this.txt_QuestionDesc.Name = "txt_QuestionDesc";
+            this.txt_QuestionDesc.Properties.ReadOnly = true;
+            this.txt_QuestionDesc.Size = new System.Drawing.Size(750, 60);
+            this.txt_QuestionDesc.StyleController = this.layoutControl1;
+            this.txt_QuestionDesc.TabIndex = 1;
+            // 
+            // txt_TrackingNumber
+            // 
+            this.txt_TrackingNumber.EditValue = "";
+            this.txt_TrackingNumber.Location = new System.Drawing.Point(140, 523);
+            this.txt_TrackingNumber.Name = "txt_TrackingNumber";
+            this.txt_TrackingNumber.Properties.NullText = "[EditValue is null]";
+            this.txt_TrackingNumber.Properties.ReadOnly = true;
+            this.txt_TrackingNumber.Size = new System.Drawing.Size(641, 24);
+            this.txt_TrackingNumber.StyleController = this.layoutControl1;
+            this.txt_TrackingNumber.TabIndex = 8;
+            // 
+            // txt_AfterTrackingNumber
+            // 
+            this.txt_AfterTrackingNumber.EditValue = "";
+            this.txt_AfterTrackingNumber.Location = new System.Drawing.Point(140, 637);
+            this.txt_AfterTrackingNumber.Name = "txt_AfterTrackingNumber";
+            this.txt_AfterTrackingNumber.Properties.NullText = "[EditValue is null]";
+            this.txt_AfterTrackingNumber.Properties.ReadOnly = true;
+            this.txt_AfterTrackingNumber.Size = new System.Drawing.Size(504, 24);
+            this.txt_AfterTrackingNumber.StyleController = this.layoutControl1;
+            this.txt_AfterTrackingNumber.TabIndex = 8;
+            // 
+            // txt_RealFreight
+            // 
+            this.txt_RealFreight.EditValue = resources.GetObject("txt_RealFreight.EditValue");
+            this.txt_RealFreight.Location = new System.Drawing.Point(140, 667);
+            this.txt_RealFreight.Name = "txt_RealFreight";
+            this.txt_RealFreight.Properties.AppearanceDisabled.Options.UseTextOptions = true;
+            this.txt_RealFreight.Properties.AppearanceDisabled.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_RealFreight.Properties.ReadOnly = true;
+            this.txt_RealFreight.Size = new System.Drawing.Size(504, 24);
+            this.txt_RealFreight.StyleController = this.layoutControl1;
+            this.txt_RealFreight.TabIndex = 10;
+            // 
+            // txt_Solution
+            // 
+            this.txt_Solution.EditValue = "";
+            this.txt_Solution.Location = new System.Drawing.Point(140, 827);
+            this.txt_Solution.MinimumSize = new System.Drawing.Size(0, 60);
+            this.txt_Solution.Name = "txt_Solution";
+            this.txt_Solution.Properties.NullText = "[EditValue is null]";
+            this.txt_Solution.Properties.ReadOnly = true;
+            this.txt_Solution.Size = new System.Drawing.Size(641, 60);
+            this.txt_Solution.StyleController = this.layoutControl1;
+            this.txt_Solution.TabIndex = 8;
+            // 
+            // txt_DeliverRemark
+            // 
+            this.txt_DeliverRemark.Location = new System.Drawing.Point(140, 697);
+            this.txt_DeliverRemark.MinimumSize = new System.Drawing.Size(0, 40);
+            this.txt_DeliverRemark.Name = "txt_DeliverRemark";
+            this.txt_DeliverRemark.Properties.ReadOnly = true;
+            this.txt_DeliverRemark.Size = new System.Drawing.Size(504, 40);
+            this.txt_DeliverRemark.StyleController = this.layoutControl1;
+            this.txt_DeliverRemark.TabIndex = 14;
+            // 
+            // layoutControlGroup1
+            // 
+            this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlGroup3,
+            this.layoutControlGroup4,
+            this.layoutControlGroup6,
+            this.layoutControlGroup7,
+            this.layoutControlGroup8,
+            this.layoutControlGroup5,
+            this.layoutControlGroup9});
+            this.layoutControlGroup1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup1.Name = "Root";
+            this.layoutControlGroup1.OptionsItemText.TextToControlDistance = 4;
+            this.layoutControlGroup1.Size = new System.Drawing.Size(812, 1128);
+            this.layoutControlGroup1.TextVisible = false;
+            // 
+            // layoutControlGroup3
+            // 
+            this.layoutControlGroup3.CaptionImage = ((System.Drawing.Image)(resources.GetObject("layoutControlGroup3.CaptionImage")));
+            this.layoutControlGroup3.CaptionImageIndex = 6;
+            this.layoutControlGroup3.CustomizationFormText = "Products";
+            this.layoutControlGroup3.ExpandButtonVisible = true;
+            this.layoutControlGroup3.HeaderButtonsLocation = DevExpress.Utils.GroupElementLocation.AfterText;
+            this.layoutControlGroup3.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem3,
+            this.layoutControlItem11,
+            this.layoutControlItem12,
+            this.layoutControlItem13,
+            this.layoutControlItem10,
+            this.layoutControlItem5,
+            this.layoutControlItem6});
+            this.layoutControlGroup3.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup3.Name = "layoutControlGroup3";
+            this.layoutControlGroup3.Size = new System.Drawing.Size(786, 174);
+            this.layoutControlGroup3.Text = "服务信息";
+            // 
+            // layoutControlItem3
+            // 
+            this.layoutControlItem3.Control = this.txt_UserType;
+            this.layoutControlItem3.CustomizationFormText = "&Product Name: ";
+            this.layoutControlItem3.Location = new System.Drawing.Point(0, 30);
+            this.layoutControlItem3.Name = "layoutControlItem3";
+            this.layoutControlItem3.Size = new System.Drawing.Size(322, 30);
+            this.layoutControlItem3.Text = "用户类型:";
+            this.layoutControlItem3.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlItem11
+            // 
+            this.layoutControlItem11.Control = this.txt_ContactMan;
+            this.layoutControlItem11.CustomizationFormText = "Unit Price:";
+            this.layoutControlItem11.Location = new System.Drawing.Point(0, 60);
+            this.layoutControlItem11.Name = "layoutControlItem11";
+            this.layoutControlItem11.Size = new System.Drawing.Size(322, 30);
+            this.layoutControlItem11.Text = "联系人:";
+            this.layoutControlItem11.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlItem12
+            // 
+            this.layoutControlItem12.Control = this.txt_ContactPhone;
+            this.layoutControlItem12.CustomizationFormText = "Reorder Level:";
+            this.layoutControlItem12.Location = new System.Drawing.Point(322, 60);
+            this.layoutControlItem12.Name = "layoutControlItem12";
+            this.layoutControlItem12.Size = new System.Drawing.Size(434, 30);
+            this.layoutControlItem12.Text = "联系电话:";
+            this.layoutControlItem12.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlItem13
+            // 
+            this.layoutControlItem13.Control = this.txt_Remark;
+            this.layoutControlItem13.CustomizationFormText = "Units In Stock:";
+            this.layoutControlItem13.Location = new System.Drawing.Point(0, 90);
+            this.layoutControlItem13.Name = "layoutControlItem13";
+            this.layoutControlItem13.Size = new System.Drawing.Size(756, 30);
+            this.layoutControlItem13.Text = "备注:";
+            this.layoutControlItem13.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlItem10
+            // 
+            this.layoutControlItem10.Control = this.txt_ServiceType;
+            this.layoutControlItem10.CustomizationFormText = "Quantity Per Unit:  ";
+            this.layoutControlItem10.Location = new System.Drawing.Point(322, 30);
+            this.layoutControlItem10.Name = "layoutControlItem10";
+            this.layoutControlItem10.Size = new System.Drawing.Size(434, 30);
+            this.layoutControlItem10.Text = "服务类型:  ";
+            this.layoutControlItem10.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlItem5
+            // 
+            this.layoutControlItem5.Control = this.txt_SN;
+            this.layoutControlItem5.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem5.Name = "layoutControlItem5";
+            this.layoutControlItem5.Size = new System.Drawing.Size(322, 30);
+            this.layoutControlItem5.Text = "服务单编号:";
+            this.layoutControlItem5.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlItem6
+            // 
+            this.layoutControlItem6.Control = this.txt_AddTime;
+            this.layoutControlItem6.Location = new System.Drawing.Point(322, 0);
+            this.layoutControlItem6.Name = "layoutControlItem6";
+            this.layoutControlItem6.Size = new System.Drawing.Size(434, 30);
+            this.layoutControlItem6.Text = "提交时间:";
+            this.layoutControlItem6.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlGroup4
+            // 
+            this.layoutControlGroup4.CaptionImage = ((System.Drawing.Image)(resources.GetObject("layoutControlGroup4.CaptionImage")));
+            this.layoutControlGroup4.CaptionImageIndex = 6;
+            this.layoutControlGroup4.CustomizationFormText = "Products";
+            this.layoutControlGroup4.ExpandButtonVisible = true;
+            this.layoutControlGroup4.HeaderButtonsLocation = DevExpress.Utils.GroupElementLocation.AfterText;
+            this.layoutControlGroup4.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1});
+            this.layoutControlGroup4.Location = new System.Drawing.Point(0, 318);
+            this.layoutControlGroup4.Name = "layoutControlGroup4";
+            this.layoutControlGroup4.Size = new System.Drawing.Size(786, 120);
+            this.layoutControlGroup4.Text = "问题描述";
+            // 
+            // layoutControlItem1
+            // 
+            this.layoutControlItem1.Control = this.txt_QuestionDesc;
+            this.layoutControlItem1.CustomizationFormText = "&Product Name: ";
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Size = new System.Drawing.Size(756, 66);
+            this.layoutControlItem1.Text = "问题描述";
+            this.layoutControlItem1.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem1.TextVisible = false;
+            // 
+            // layoutControlGroup6
+            // 
+            this.layoutControlGroup6.CaptionImage = ((System.Drawing.Image)(resources.GetObject("layoutControlGroup6.CaptionImage")));
+            this.layoutControlGroup6.CaptionImageIndex = 6;
+            this.layoutControlGroup6.CustomizationFormText = "Products";
+            this.layoutControlGroup6.ExpandButtonVisible = true;
+            this.layoutControlGroup6.HeaderButtonsLocation = DevExpress.Utils.GroupElementLocation.AfterText;
+            this.layoutControlGroup6.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem28,
+            this.layoutControlItem30});
+            this.layoutControlGroup6.Location = new System.Drawing.Point(0, 438);
+            this.layoutControlGroup6.Name = "layoutControlGroup6";
+            this.layoutControlGroup6.Size = new System.Drawing.Size(786, 114);
+            this.layoutControlGroup6.Text = "客户到工厂快递信息";
+            // 
+            // layoutControlItem28
+            // 
+            this.layoutControlItem28.Control = this.txt_ExpressCompany;
+            this.layoutControlItem28.CustomizationFormText = "&Product Name: ";
+            this.layoutControlItem28.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem28.Name = "layoutControlItem28";
+            this.layoutControlItem28.Size = new System.Drawing.Size(756, 30);
+            this.layoutControlItem28.Text = "快递公司：";
+            this.layoutControlItem28.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlItem30
+            // 
+            this.layoutControlItem30.Control = this.txt_TrackingNumber;
+            this.layoutControlItem30.CustomizationFormText = "Supplier:";
+            this.layoutControlItem30.Location = new System.Drawing.Point(0, 30);
+            this.layoutControlItem30.Name = "layoutControlItem30";
+            this.layoutControlItem30.Size = new System.Drawing.Size(756, 30);
+            this.layoutControlItem30.Text = "快递单号：";
+            this.layoutControlItem30.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlGroup7
+            // 
+            this.layoutControlGroup7.CaptionImage = ((System.Drawing.Image)(resources.GetObject("layoutControlGroup7.CaptionImage")));
+            this.layoutControlGroup7.CaptionImageIndex = 6;
+            this.layoutControlGroup7.CustomizationFormText = "Products";
+            this.layoutControlGroup7.ExpandButtonVisible = true;
+            this.layoutControlGroup7.HeaderButtonsLocation = DevExpress.Utils.GroupElementLocation.AfterText;
+            this.layoutControlGroup7.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem29,
+            this.layoutControlItem32,
+            this.layoutControlItem33,
+            this.layoutControlItem2,
+            this.layoutControlItem4});
+            this.layoutControlGroup7.Location = new System.Drawing.Point(0, 552);
+            this.layoutControlGroup7.Name = "layoutControlGroup7";
+            this.layoutControlGroup7.Size = new System.Drawing.Size(786, 190);
+            this.layoutControlGroup7.Text = "工厂到客户快递信息";
+            // 
+            // layoutControlItem29
+            // 
+            this.layoutControlItem29.Control = this.txt_AfterExpressCompany;
+            this.layoutControlItem29.CustomizationFormText = "售后快递公司：";
+            this.layoutControlItem29.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem29.Name = "layoutControlItem29";
+            this.layoutControlItem29.Size = new System.Drawing.Size(619, 30);
+            this.layoutControlItem29.Text = "售后快递公司：";
+            this.layoutControlItem29.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlItem32
+            // 
+            this.layoutControlItem32.Control = this.txt_AfterTrackingNumber;
+            this.layoutControlItem32.CustomizationFormText = "Supplier:";
+            this.layoutControlItem32.Location = new System.Drawing.Point(0, 30);
+            this.layoutControlItem32.Name = "layoutControlItem32";
+            this.layoutControlItem32.Size = new System.Drawing.Size(619, 30);
+            this.layoutControlItem32.Text = "售后快递单号:";
+            this.layoutControlItem32.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlItem33
+            // 
+            this.layoutControlItem33.Control = this.txt_RealFreight;
+            this.layoutControlItem33.CustomizationFormText = "Unit Price:";
+            this.layoutControlItem33.Location = new System.Drawing.Point(0, 60);
+            this.layoutControlItem33.Name = "layoutControlItem33";
+            this.layoutControlItem33.Size = new System.Drawing.Size(619, 30);
+            this.layoutControlItem33.Text = "售后快递费：";
+            this.layoutControlItem33.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlItem2
+            // 
+            this.layoutControlItem2.Control = this.img_ExpressBillImage;
+            this.layoutControlItem2.Location = new System.Drawing.Point(619, 0);
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.Size = new System.Drawing.Size(137, 136);
+            this.layoutControlItem2.Text = "快递单图";
+            this.layoutControlItem2.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem2.TextVisible = false;
+            // 
+            // layoutControlItem4
+            // 
+            this.layoutControlItem4.Control = this.txt_DeliverRemark;
+            this.layoutControlItem4.Location = new System.Drawing.Point(0, 90);
+            this.layoutControlItem4.Name = "layoutControlItem4";
+            this.layoutControlItem4.Size = new System.Drawing.Size(619, 46);
+            this.layoutControlItem4.Text = "售后发货备注:";
+            this.layoutControlItem4.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlGroup8
+            // 
+            this.layoutControlGroup8.CaptionImage = ((System.Drawing.Image)(resources.GetObject("layoutControlGroup8.CaptionImage")));
+            this.layoutControlGroup8.CaptionImageIndex = 6;
+            this.layoutControlGroup8.CustomizationFormText = "Products";
+            this.layoutControlGroup8.ExpandButtonVisible = true;
+            this.layoutControlGroup8.HeaderButtonsLocation = DevExpress.Utils.GroupElementLocation.AfterText;
+            this.layoutControlGroup8.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem34,
+            this.layoutControlItem35});
+            this.layoutControlGroup8.Location = new System.Drawing.Point(0, 742);
+            this.layoutControlGroup8.Name = "layoutControlGroup8";
+            this.layoutControlGroup8.Size = new System.Drawing.Size(786, 150);
+            this.layoutControlGroup8.Text = "处理结果";
+            // 
+            // layoutControlItem34
+            // 
+            this.layoutControlItem34.Control = this.txt_QuestionType;
+            this.layoutControlItem34.CustomizationFormText = "&Product Name: ";
+            this.layoutControlItem34.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem34.Name = "layoutControlItem34";
+            this.layoutControlItem34.Size = new System.Drawing.Size(756, 30);
+            this.layoutControlItem34.Text = "问题类型: ";
+            this.layoutControlItem34.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlItem35
+            // 
+            this.layoutControlItem35.Control = this.txt_Solution;
+            this.layoutControlItem35.Location = new System.Drawing.Point(0, 30);
+            this.layoutControlItem35.Name = "layoutControlItem35";
+            this.layoutControlItem35.Size = new System.Drawing.Size(756, 66);
+            this.layoutControlItem35.Text = "处理办法:";
+            this.layoutControlItem35.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlGroup5
+            // 
+            this.layoutControlGroup5.CaptionImage = ((System.Drawing.Image)(resources.GetObject("layoutControlGroup5.CaptionImage")));
+            this.layoutControlGroup5.CaptionImageIndex = 6;
+            this.layoutControlGroup5.CustomizationFormText = "Products";
+            this.layoutControlGroup5.ExpandButtonVisible = true;
+            this.layoutControlGroup5.HeaderButtonsLocation = DevExpress.Utils.GroupElementLocation.AfterText;
+            this.layoutControlGroup5.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem19,
+            this.layoutControlItem22,
+            this.layoutControlItem23,
+            this.layoutControlItem27,
+            this.layoutControlItem21});
+            this.layoutControlGroup5.Location = new System.Drawing.Point(0, 174);
+            this.layoutControlGroup5.Name = "layoutControlGroup5";
+            this.layoutControlGroup5.Size = new System.Drawing.Size(786, 144);
+            this.layoutControlGroup5.Text = "客户信息";
+            // 
+            // layoutControlItem19
+            // 
+            this.layoutControlItem19.Control = this.txt_WangwangNo;
+            this.layoutControlItem19.CustomizationFormText = "&Product Name: ";
+            this.layoutControlItem19.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem19.Name = "layoutControlItem19";
+            this.layoutControlItem19.Size = new System.Drawing.Size(321, 30);
+            this.layoutControlItem19.Text = "客户旺旺号: ";
+            this.layoutControlItem19.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlItem22
+            // 
+            this.layoutControlItem22.Control = this.txt_MobilePhone;
+            this.layoutControlItem22.CustomizationFormText = "Unit Price:";
+            this.layoutControlItem22.Location = new System.Drawing.Point(0, 30);
+            this.layoutControlItem22.Name = "layoutControlItem22";
+            this.layoutControlItem22.Size = new System.Drawing.Size(321, 30);
+            this.layoutControlItem22.Text = "手机号码:";
+            this.layoutControlItem22.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlItem23
+            // 
+            this.layoutControlItem23.Control = this.txt_HomePhone;
+            this.layoutControlItem23.CustomizationFormText = "Reorder Level:";
+            this.layoutControlItem23.Location = new System.Drawing.Point(321, 30);
+            this.layoutControlItem23.Name = "layoutControlItem23";
+            this.layoutControlItem23.Size = new System.Drawing.Size(435, 30);
+            this.layoutControlItem23.Text = "固定电话:";
+            this.layoutControlItem23.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlItem27
+            // 
+            this.layoutControlItem27.Control = this.txt_Consignee;
+            this.layoutControlItem27.CustomizationFormText = "Quantity Per Unit:  ";
+            this.layoutControlItem27.Location = new System.Drawing.Point(321, 0);
+            this.layoutControlItem27.Name = "layoutControlItem27";
+            this.layoutControlItem27.Size = new System.Drawing.Size(435, 30);
+            this.layoutControlItem27.Text = "客户姓名:  ";
+            this.layoutControlItem27.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlItem21
+            // 
+            this.layoutControlItem21.Control = this.txt_Address;
+            this.layoutControlItem21.CustomizationFormText = "Supplier:";
+            this.layoutControlItem21.Location = new System.Drawing.Point(0, 60);
+            this.layoutControlItem21.Name = "layoutControlItem21";
+            this.layoutControlItem21.Size = new System.Drawing.Size(756, 30);
+            this.layoutControlItem21.Text = "客户地址:";
+            this.layoutControlItem21.TextSize = new System.Drawing.Size(105, 18);
+            // 
+            // layoutControlGroup9
+            // 
+            this.layoutControlGroup9.CaptionImageIndex = 6;
+            this.layoutControlGroup9.CustomizationFormText = "Products";
+            this.layoutControlGroup9.ExpandButtonVisible = true;
+            this.layoutControlGroup9.HeaderButtonsLocation = DevExpress.Utils.GroupElementLocation.AfterText;
+            this.layoutControlGroup9.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem7});
+            this.layoutControlGroup9.Location = new System.Drawing.Point(0, 892);
+            this.layoutControlGroup9.Name = "layoutControlGroup9";
+            this.layoutControlGroup9.Size = new System.Drawing.Size(786, 210);
+            this.layoutControlGroup9.Text = "操作日志";
+            // 
+            // layoutControlItem7
+            // 
+            this.layoutControlItem7.Control = this.gc;
+            this.layoutControlItem7.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem7.Size = new System.Drawing.Size(756, 156);
+            this.layoutControlItem7.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem7.TextVisible = false;
+            // 
+            // pb1
+            // 
+            this.pb1.BackColor = System.Drawing.Color.Gainsboro;
+            this.pb1.Location = new System.Drawing.Point(281, 273);
+            this.pb1.Name = "pb1";
+            this.pb1.Size = new System.Drawing.Size(271, 45);
+            this.pb1.TabIndex = 80;
+            this.pb1.Visible = false;
+            // 
+            // Fm_CutomerService_Detail
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 18F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(833, 590);
+            this.Controls.Add(this.pb1);
+            this.Controls.Add(this.layoutControl1);
+            this.Controls.Add(this.toolStrip1);
+            this.Name = "Fm_CutomerService_Detail";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "服务单详情";
+            this.Load += new System.EventHandler(this.Fm_CutomerService_Detail_Load);
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txt_AddTime.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SN.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gc)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gv)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.img_ExpressBillImage.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_UserType.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_ServiceType.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_WangwangNo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Consignee.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_ExpressCompany.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_AfterExpressCompany.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_QuestionType.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_ContactMan.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_ContactPhone.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Remark.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Address.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_MobilePhone.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_HomePhone.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_QuestionDesc.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_TrackingNumber.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_AfterTrackingNumber.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_RealFreight.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Solution.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_DeliverRemark.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem28)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem30)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem29)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem33)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem34)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem35)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem19)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem22)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem23)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem27)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem7)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+    }
+}
