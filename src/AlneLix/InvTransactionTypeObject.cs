@@ -1,0 +1,35 @@
+using System;
+using System.ComponentModel;
+namespace NorleVo.AlneLix
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://depot-portal.example/")]
+    public class InvTransactionTypeObject : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string transactionTypeNameField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string TransactionTypeName {
+            get {
+                return this.transactionTypeNameField;
+            }
+            set {
+                this.transactionTypeNameField = value;
+                this.RaisePropertyChanged("TransactionTypeName");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
