@@ -21,6 +21,8 @@ namespace NorleVo.AlneLix
         
         private string purchaseContactPhoneField;
         
+        private int companyIDField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string Address {
@@ -90,6 +92,18 @@ namespace NorleVo.AlneLix
             set {
                 this.purchaseContactPhoneField = value;
                 this.RaisePropertyChanged("PurchaseContactPhone");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public int CompanyID {
+            get {
+                return this.companyIDField;
+            }
+            set {
+                this.companyIDField = value;
+                this.RaisePropertyChanged("CompanyID");
             }
         }
         
