@@ -7,7 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 
 namespace NorleVo
 {

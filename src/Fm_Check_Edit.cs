@@ -4,8 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using NorleVo.AlneLix;
-using IxsaZo.Portal.Facilities;
-using IxsaZo.Portal.Facilities.UI;
+using ScSoft.Portal.Facilities;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
@@ -182,7 +181,7 @@ namespace NorleVo
 
         private void slue_GoodsName_EditValueChanged(object sender, EventArgs e)
         {
-            Int16 intModelID = IxsaZo.Portal.Facilities.SafeConvert.ToInt16(gv.EditingValue);
+            Int16 intModelID = ScSoft.Portal.Facilities.SafeConvert.ToInt16(gv.EditingValue);
             // The filter value is quoted, so ProductID is matched as text.
             DataRow[] ModelRow = dtProduct.Select(string.Format("ProductID = '{0}'", intModelID));
             if (ModelRow.Length > 0)
@@ -221,10 +220,10 @@ namespace NorleVo
             // test, so it does not loop. A change to Price alone does not recompute.
             if (e.Column.FieldName == "InvQuantity" || e.Column.FieldName == "RealQuantity")
             {
-                decimal VSNumber1 = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(e.RowHandle, "InvQuantity"));
-                decimal VSNumber2 = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(e.RowHandle, "RealQuantity"));
+                decimal VSNumber1 = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(e.RowHandle, "InvQuantity"));
+                decimal VSNumber2 = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(e.RowHandle, "RealQuantity"));
                 decimal VSNumber3 = VSNumber2 - VSNumber1;
-                decimal VSNumber4 = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(e.RowHandle, "Price"));
+                decimal VSNumber4 = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(gv.GetRowCellValue(e.RowHandle, "Price"));
                 decimal VSNumber5 = VSNumber3 * VSNumber4;
                 
                 gv.SetRowCellValue(e.RowHandle , gv.Columns["Quantity"], VSNumber3);

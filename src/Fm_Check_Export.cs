@@ -8,9 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using System.Data;
-using NorleVo.ClientShared;
-using Sc.Common.ClientUtilities;
-using Sc.Portal.Windows.ClientUtilities;
 
 namespace NorleVo
 {

@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 
 
 namespace NorleVo

@@ -14,7 +14,6 @@ namespace NorleVo
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Utils;
     using ScSoft.Portal.Facilities;
-    using ScSoft.Portal.WinClient;
     using System;
     using System.ComponentModel;
     using System.Data;
@@ -26,7 +25,6 @@ namespace NorleVo
     using DevExpress.XtraGrid;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
-    using NorleVo.WebRefSI;
 
     /// <summary>
     /// Dialog that books one after-sales return into a storehouse. It saves the return lines from

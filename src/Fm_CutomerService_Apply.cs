@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using NorleVo.AlneLix;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 
 namespace NorleVo
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 using System.Threading;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Grid;
@@ -48,7 +48,7 @@ namespace NorleVo
                         FormCommon.AddColumn(dt, "StateName", typeof(string),"状态");
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
-                            int State = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(dt.Rows[i]["State"]);
+                            int State = ScSoft.Portal.Facilities.SafeConvert.ToInt32(dt.Rows[i]["State"]);
                             string StateName = FormCommon.GetCustomerServiceStateName(State);
                             dt.Rows[i]["StateName"] = StateName;
                             

@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using System.Reflection;
 using ScSoft.Portal.Facilities;
 
-using CFM;
-using ScSoft.Data;
 
 namespace NorleVo
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 using DevExpress;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

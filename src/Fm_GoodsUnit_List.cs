@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ScSoft.Portal.Facilities;
-using CFM;
 
 namespace NorleVo
 {

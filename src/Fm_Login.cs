@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.IO;
 using DevExpress.XtraEditors;
 using Microsoft.Win32;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 using DevExpress.XtraEditors.Repository;
 using System.ServiceModel;
 using NorleVo;
@@ -119,7 +119,7 @@ namespace NorleVo
 
         private void sb_Login_Click(object sender, EventArgs e)
         {
-            int MemberID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.Edt_MemberID.Text);
+            int MemberID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(this.Edt_MemberID.Text);
             string loginName = this.txtUserName.Text;
             string passWord = this.txtPassWord.Text;
             passWord = FormCommon.GetMD5(passWord);
@@ -199,7 +199,7 @@ namespace NorleVo
                         LoginName = loginName,
                         PassWord = passWord,
                         UserName = UserName,
-                        UserType = IxsaZo.Portal.Facilities.SafeConvert.ToInt16(UserType)
+                        UserType = ScSoft.Portal.Facilities.SafeConvert.ToInt16(UserType)
                     };
                 IniFunc.writeString("System", "DefaultMemberID", MemberID.ToString(), FormCommon.GetConfigFileName());
                 IniFunc.writeString("System", "DefaultLoginName", loginName, FormCommon.GetConfigFileName());

@@ -11,7 +11,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using NorleVo.Properties;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 
 namespace NorleVo
 {
@@ -209,7 +209,7 @@ namespace NorleVo
 
                 if (this.gv2.FocusedRowHandle > -1)
                 {
-                    int DetailID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "DetailID"));
+                    int DetailID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "DetailID"));
                     // A new transfer has nothing stored yet. Removing its rows needs no server
                     // delete.
                     if (this.MoveID > 0)
@@ -229,7 +229,7 @@ namespace NorleVo
        /// </summary>
        private void slue_GoodsName_EditValueChanged(object sender, EventArgs e)
         {
-            int ID = IxsaZo.Portal.Facilities.SafeConvert.ToInt16(this.gv2.EditingValue);
+            int ID = ScSoft.Portal.Facilities.SafeConvert.ToInt16(this.gv2.EditingValue);
             DataRow[] Rows = this.dtProduct.Select(string.Format("ProductID = '{0}'", ID));
             if (Rows.Length > 0)
             {
@@ -260,8 +260,8 @@ namespace NorleVo
         {
             if (e.Column.FieldName == "Quantity")
             {
-                decimal invQuantity = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(gv2.GetRowCellValue(e.RowHandle, "InvQuantity") );
-                decimal quantity = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(gv2.GetRowCellValue(e.RowHandle, "Quantity"));
+                decimal invQuantity = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(gv2.GetRowCellValue(e.RowHandle, "InvQuantity") );
+                decimal quantity = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(gv2.GetRowCellValue(e.RowHandle, "Quantity"));
                 if (quantity > invQuantity)
                 {
                     ShowMsg("调出数量不能大于库数量!");
@@ -315,9 +315,9 @@ namespace NorleVo
                 while (true)
                 {
                     
-                    int DetailID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "DetailID"));// 库内码
-                    int ProductID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "ProductID"));
-                    int LineNum=  IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "LineNum"));
+                    int DetailID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "DetailID"));// 库内码
+                    int ProductID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "ProductID"));
+                    int LineNum=  ScSoft.Portal.Facilities.SafeConvert.ToInt32(this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "LineNum"));
                     string ProductName = this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "ProductName").ToString();
                     string ProductCode = this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "ProductCode").ToString();
                     string ProductSpec = this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "ProductSpec").ToString();
@@ -325,16 +325,16 @@ namespace NorleVo
                     
                     // The header's source warehouse is written to every line. Lines do not keep
                     // their own warehouse.
-                    int StorageID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.sEdt_SourStorage.EditValue);// 库房内码
-                    decimal InvQuantity = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "InvQuantity").ToString());// 库存数量
-                    decimal Quantity = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "Quantity").ToString());// 数量
+                    int StorageID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(this.sEdt_SourStorage.EditValue);// 库房内码
+                    decimal InvQuantity = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "InvQuantity").ToString());// 库存数量
+                    decimal Quantity = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "Quantity").ToString());// 数量
 
-                    decimal OnhandDetailID = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "OnhandDetailID").ToString());// 库存内码
+                    decimal OnhandDetailID = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "OnhandDetailID").ToString());// 库存内码
                     string GUID = this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "GoodsSectionGUID").ToString();// 货位分配GUID
                     string SourGoodsSection = this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "SourGoodsSection").ToString();// 调出货位
                     string DestGoodsSection = this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "DestGoodsSection").ToString();// 调入货位
                  
-                    int BatchID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32((this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "BatchID").ToString()));// 批次
+                    int BatchID = ScSoft.Portal.Facilities.SafeConvert.ToInt32((this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "BatchID").ToString()));// 批次
                     string BatchNo = this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "BatchNo").ToString();// 批次
                     string Remark = this.gv2.GetRowCellValue(this.gv2.FocusedRowHandle, "Remark").ToString();// 备注
 
@@ -417,9 +417,9 @@ namespace NorleVo
         private bool SaveData(decimal TotalQuantity, decimal TotalAmount, DataTable dtLines)
         {
             bool ret = false;
-            int OStorageID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.sEdt_SourStorage.EditValue);
-            int IStorageID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.sEdt_DestStorage.EditValue);
-            DateTime MoveDate = IxsaZo.Portal.Facilities.SafeConvert.ToDateTime(this.txt_MoveDate.Text);
+            int OStorageID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(this.sEdt_SourStorage.EditValue);
+            int IStorageID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(this.sEdt_DestStorage.EditValue);
+            DateTime MoveDate = ScSoft.Portal.Facilities.SafeConvert.ToDateTime(this.txt_MoveDate.Text);
             string MoveSN = "";
             string Manager = this.txt_Manager.Text;
             string MakeBillMan = this.txt_MakeBillMan.Text;
@@ -495,13 +495,13 @@ namespace NorleVo
        private void rIBE_SourGoodsSection_ButtonClick(object sender, ButtonPressedEventArgs e)
        {
            int rowIndex = this.gv2.FocusedRowHandle;
-           decimal quantity = IxsaZo.Portal.Facilities.SafeConvert.ToDecimal(this.gv2.GetRowCellValue(rowIndex, "Quantity"));
+           decimal quantity = ScSoft.Portal.Facilities.SafeConvert.ToDecimal(this.gv2.GetRowCellValue(rowIndex, "Quantity"));
            if (quantity == 0)
            {
                ShowMsg("请先输入调拨数量！");
                return;
            }
-           string GUID = IxsaZo.Portal.Facilities.SafeConvert.ToString( this.gv2.GetRowCellValue(rowIndex, "GoodsSectionGUID"));
+           string GUID = ScSoft.Portal.Facilities.SafeConvert.ToString( this.gv2.GetRowCellValue(rowIndex, "GoodsSectionGUID"));
            // The GUID is created once per line and kept, so reopening the dialog works on the same
            // allocation. It is written to the row before the dialog opens, so it stays even if the
            // dialog is cancelled.
@@ -511,11 +511,11 @@ namespace NorleVo
                this.gv2.SetRowCellValue(rowIndex, this.gv2.Columns["GoodsSectionGUID"], GUID);
            }
            // The current source bins are handed to the dialog so it can show the earlier choice.
-           string goodsSectionNames  = IxsaZo.Portal.Facilities.SafeConvert.ToString (this.gv2.GetRowCellValue(rowIndex, "SourGoodsSection"));
+           string goodsSectionNames  = ScSoft.Portal.Facilities.SafeConvert.ToString (this.gv2.GetRowCellValue(rowIndex, "SourGoodsSection"));
           
-           int ProductID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.gv2.GetRowCellValue(rowIndex, "ProductID"));
-           int SourStorageID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.sEdt_SourStorage.EditValue);
-           int DestStorageID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.sEdt_DestStorage.EditValue);
+           int ProductID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(this.gv2.GetRowCellValue(rowIndex, "ProductID"));
+           int SourStorageID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(this.sEdt_SourStorage.EditValue);
+           int DestStorageID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(this.sEdt_DestStorage.EditValue);
 
            Fm_GoodsMoveGoodsSectionDetail SelectSection = new Fm_GoodsMoveGoodsSectionDetail ();
            SelectSection.OperType = 2;
@@ -544,8 +544,8 @@ namespace NorleVo
        {
            int rowIndex = this.gv2.FocusedRowHandle;
            if (rowIndex <= -1) { return; }
-           int ProductID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.gv2.GetRowCellValue(rowIndex, "ProductID"));
-           int StorageID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.sEdt_SourStorage.EditValue);
+           int ProductID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(this.gv2.GetRowCellValue(rowIndex, "ProductID"));
+           int StorageID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(this.sEdt_SourStorage.EditValue);
 
            Fm_Select_Out_Batch SelectOutBatch = new Fm_Select_Out_Batch();
            SelectOutBatch.ProductID = ProductID;
@@ -612,7 +612,7 @@ namespace NorleVo
        /// </summary>
        private void rsbi_SelectProduct_ButtonClick(object sender, ButtonPressedEventArgs e)
        {
-           int storageID = IxsaZo.Portal.Facilities.SafeConvert.ToInt32(this.sEdt_SourStorage.EditValue);
+           int storageID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(this.sEdt_SourStorage.EditValue);
            if (storageID == 0)
            {
                ShowMsg("请先选择调出库房！");

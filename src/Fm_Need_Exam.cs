@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace NorleVo

@@ -6,7 +6,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList.Nodes;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

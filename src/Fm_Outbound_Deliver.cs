@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
@@ -17,7 +17,6 @@ using System.Threading;
 using DevExpress.XtraReports.UI;
 using NorleVo.AlneLix;
 using NorleVo.Report;
-using XL_ProductNew.Entity;
 namespace NorleVo
 {
     public partial class Fm_Outbound_Deliver : FormBase

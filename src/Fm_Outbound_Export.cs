@@ -16,8 +16,6 @@ using MelsaVo;
 using SM = MelsaVo.ScMessageBox;
 using System.ServiceModel;
 using System.Data.SqlClient;
-using IxsaZo.Controller;
-using IxsaZo.Facilities.WorkbenchContext;
 
 namespace NorleVo
 {

@@ -13,7 +13,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 using NorleVo.AlneLix;
 using NorleVo.Report;
 using DevExpress.Data;

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
-using YYControl;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 using DevExpress.Utils;
 using DevExpress.Data;
 using DevExpress.XtraEditors.Controls;

@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using IxsaZo.Portal.Facilities;
-using NorleVo.Common;
+using ScSoft.Portal.Facilities;
 namespace NorleVo
 {
 	partial class Fm_Outbound_Return_Add

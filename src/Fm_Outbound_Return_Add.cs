@@ -10,8 +10,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
-using IxsaZo.Portal.Facilities;
-using NorleVo.Common;
+using ScSoft.Portal.Facilities;
 namespace NorleVo
 {
 	public partial class Fm_Outbound_Return_Add : FormBase

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 using LitJson;
 using System.Threading;
 using DevExpress.XtraGrid.Views.Grid;

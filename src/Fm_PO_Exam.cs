@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using LitJson;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 
 namespace NorleVo
 {

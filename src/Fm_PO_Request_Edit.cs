@@ -12,7 +12,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout.Utils;
 
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 
 namespace NorleVo
 {

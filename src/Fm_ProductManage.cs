@@ -22,7 +22,7 @@ using DevExpress.XtraTreeList.Columns;
 using NorleVo.AlneLix;
 using NorleVo.Properties;
 using NorleVo.Report;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 using Image = System.Drawing.Image;
 
 namespace NorleVo

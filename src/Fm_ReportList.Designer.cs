@@ -1,9 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 using System.Data;
-using IxsaZo.Facilities.DataFlow;
 using NorleVo.Report;
 using DevExpress.XtraReports.UI;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 using DevExpress.XtraTreeList.Nodes;
 using System.Drawing;
 using DevExpress.XtraTreeList.Data;

@@ -1,4 +1,4 @@
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 using System;
 using System.Data;
 using System.Drawing;
@@ -10,7 +10,6 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using IxsaZo.Portal.WebControl.Grid;
 using NorleVo.Service;
 
 namespace NorleVo

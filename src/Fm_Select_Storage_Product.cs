@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using IxsaZo.Portal.SaleClient;
 using System.Collections.Generic;
 
 namespace NorleVo

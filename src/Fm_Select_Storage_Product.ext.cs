@@ -2,8 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using IxsaZo.Portal.SaleClient;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 
 namespace NorleVo {
     public partial class Fm_Select_Storage_Product : FormBase {

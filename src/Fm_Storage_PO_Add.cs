@@ -1,5 +1,5 @@
 using NorleVo.AlneLix;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 using System;
 using System.Data;
 using System.Drawing;

@@ -11,8 +11,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using NorleVo.AlneLix;
-using NorleVo.PublicClass;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 namespace NorleVo
 {
     /// <summary>

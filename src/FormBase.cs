@@ -5,7 +5,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using NorleVo.AlneLix;
 using NorleVo.Properties;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -21,7 +21,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraSplashScreen;
-using NorleVo.App_Code;
 
 namespace NorleVo
 {

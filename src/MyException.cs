@@ -14,7 +14,7 @@ using System.Net.Mail;
 using System.Net.Mime;
 
 using DevExpress.XtraGrid.Views.Layout;
-using IxsaZo.Portal.Facilities;
+using ScSoft.Portal.Facilities;
 using System.Data.SqlClient; //数据流访问
 using LitJson; //json
 using System.Security.Authentication;
