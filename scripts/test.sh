@@ -11,9 +11,15 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command
 fi
 export MONO_IOMAP=all
 
-dotnet build NorleVo.sln -nologo -v q
+# ARTIFACTS=<folder> builds there instead of bin/ and obj/ (for builds side by side).
+if [ -n "${ARTIFACTS:-}" ]; then
+    dotnet build NorleVo.sln -nologo -v q --artifacts-path "$ARTIFACTS"
+    dll="$ARTIFACTS/bin/NorleVo.Tests/debug/NorleVo.Tests.dll"
+else
+    dotnet build NorleVo.sln -nologo -v q
+    dll=tests/NorleVo.Tests/bin/Debug/net48/NorleVo.Tests.dll
+fi
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-dll=tests/NorleVo.Tests/bin/Debug/net48/NorleVo.Tests.dll
 results=$(mktemp)
 run=(mono "$runner" "$dll" -parallel none -xml "$results" "$@")
 [ -n "${DISPLAY:-}" ] || run=(xvfb-run -a -s "-screen 0 1600x1000x24" "${run[@]}")
