@@ -783,7 +783,7 @@ namespace NorleVo
         /// </summary>
         /// <param name="UserID">用户编号</param>
         /// <returns>用户实体</returns>
-        public UserInfoObject UserInfoGetByUserID(int UserID)
+        public AlneLix.UserInfoObject UserInfoGetByUserID(int UserID)
         {
             return PSClient.UserInfoGetByUserIDForClient(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, UserID);
         }

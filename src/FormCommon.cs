@@ -16,7 +16,7 @@ namespace NorleVo
     /// and the values the main window loads after login.
     /// The members the other screens use (paging, report loading, downloads, ...) come with them.
     /// </summary>
-    public static class FormCommon
+    public static partial class FormCommon
     {
         /// <summary>Section of the INI file that holds the client settings.</summary>
         public const string IniSection = "System";

@@ -12,6 +12,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
@@ -201,6 +202,7 @@ namespace DevExpress.XtraEditors
         readonly FlowLayoutPanel buttonStrip;
 
         public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
 
         public ButtonEdit()
         {
@@ -224,7 +226,7 @@ namespace DevExpress.XtraEditors
             foreach (var eb in buttons)
             {
                 if (!eb.Visible) continue;
-                var b = new Button { Width = 20, Height = 18, Margin = Padding.Empty, Text = eb.DisplayCaption, Enabled = eb.Enabled, TabStop = false };
+                var b = new Button { Width = 20, Height = 18, Margin = Padding.Empty, Padding = Padding.Empty, Text = eb.DisplayCaption, Enabled = eb.Enabled, TabStop = false };
                 var captured = eb;
                 b.Click += (s, e) => { if (!Properties.ReadOnly || captured.Kind != ButtonPredefines.Combo) PerformButtonClick(captured); };
                 buttonStrip.Controls.Add(b);
@@ -237,6 +239,8 @@ namespace DevExpress.XtraEditors
         internal virtual void PerformButtonClick(EditorButton button)
         {
             var e = new ButtonPressedEventArgs(button);
+            ButtonPressed?.Invoke(this, e);
+            Properties.RaiseButtonPressed(this, e);
             ButtonClick?.Invoke(this, e);
             Properties.RaiseButtonClick(this, e);
         }
@@ -284,8 +288,8 @@ namespace DevExpress.XtraEditors
         protected internal override object ParseText(string text)
         {
             if (string.IsNullOrWhiteSpace(text)) return null;
-            string f = Properties.EditFormat.FormatString;
-            if (!string.IsNullOrEmpty(f) && !f.Contains("{") && DateTime.TryParseExact(text.Trim(), f, CultureInfo.CurrentCulture, DateTimeStyles.None, out var exact)) return exact;
+            foreach (string f in new[] { Properties.EditFormat.FormatString, Properties.DisplayFormat.FormatString })
+                if (!string.IsNullOrEmpty(f) && !f.Contains("{") && DateTime.TryParseExact(text.Trim(), f, CultureInfo.CurrentCulture, DateTimeStyles.None, out var exact)) return exact;
             return DateTime.TryParse(text, out var d) ? (object)d : EditValue;
         }
 
@@ -336,6 +340,12 @@ namespace DevExpress.XtraEditors
     /// <summary>Combo box that remembers entered texts (Properties.Items).</summary>
     public class MRUEdit : ComboBoxEdit
     {
+        /// <summary>A text the user leaves behind goes to the top of Items (once).</summary>
+        public MRUEdit()
+        {
+            Box.Validated += (s, e) => { if (Box.Text.Length > 0 && !Properties.Items.Contains(Box.Text)) Properties.Items.Insert(0, Box.Text); };
+        }
+
         protected override RepositoryItem CreateProperties() => new RepositoryItemMRUEdit();
         public new RepositoryItemMRUEdit Properties => (RepositoryItemMRUEdit)base.Properties;
     }
@@ -347,6 +357,45 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemLookUpEditBase Properties => (RepositoryItemLookUpEditBase)base.Properties;
         protected internal override string GetDisplayText(object value) => Properties.GetDisplayText(value);
         protected internal override object ParseText(string text) => string.IsNullOrEmpty(text) ? null : EditValue;
+
+        /// <summary>Opens the row list with a search box; picking a row sets EditValue to its ValueMember.</summary>
+        public override void ShowPopup()
+        {
+            if (Properties.ReadOnly) return;
+            new LookUpPopupForm(this).ShowBelow(this);
+        }
+    }
+
+    public class LookUpEdit : LookUpEditBase
+    {
+        protected override RepositoryItem CreateProperties() => new RepositoryItemLookUpEdit();
+        public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
+    }
+
+    public class GridLookUpEdit : GridLookUpEditBase
+    {
+        protected override RepositoryItem CreateProperties() => new RepositoryItemGridLookUpEdit();
+        public new RepositoryItemGridLookUpEdit Properties => (RepositoryItemGridLookUpEdit)base.Properties;
+    }
+
+    /// <summary>Numeric editor with up/down buttons that add or take Properties.Increment.</summary>
+    public class SpinEdit : ButtonEdit
+    {
+        public SpinEdit() { Properties.Buttons.AddRange(new[] { new EditorButton(ButtonPredefines.SpinUp), new EditorButton(ButtonPredefines.SpinDown) }); EditValue = 0m; }
+        protected override RepositoryItem CreateProperties() => new RepositoryItemSpinEdit();
+        public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
+        public decimal Value { get => Convert.ToDecimal(EditValue ?? 0m); set => EditValue = value; }
+        protected override bool CommitOnTextChanged => false;
+
+        protected internal override object ParseText(string text) =>
+            decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out var d) ? (object)d : EditValue;
+
+        internal override void PerformButtonClick(EditorButton button)
+        {
+            if (button.Kind == ButtonPredefines.SpinUp) Value += Properties.Increment;
+            else if (button.Kind == ButtonPredefines.SpinDown) Value -= Properties.Increment;
+            else base.PerformButtonClick(button);
+        }
     }
 
     public class GridLookUpEditBase : LookUpEditBase
@@ -366,6 +415,7 @@ namespace DevExpress.XtraEditors
     {
         public MemoEdit()
         {
+            Box.AutoSize = false;
             Box.Multiline = true;
             Box.ScrollBars = ScrollBars.Vertical;
             Box.AcceptsReturn = true;
@@ -562,7 +612,9 @@ namespace DevExpress.XtraEditors.Repository
         public EditorButtonCollection Buttons { get; }
         public TextEditStyles TextEditStyle { get => textEditStyle; set { textEditStyle = value; OnPropertiesChanged(); } }
         public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
         internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) => ButtonClick?.Invoke(sender, e);
+        internal void RaiseButtonPressed(object sender, ButtonPressedEventArgs e) => ButtonPressed?.Invoke(sender, e);
         internal override BaseEdit CreateEditorCore() => new ButtonEdit();
     }
 
@@ -606,9 +658,21 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Lookup settings: rows of DataSource (DataTable, DataView or IList), keyed by ValueMember.</summary>
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
     {
-        public object DataSource { get; set; }
-        public string DisplayMember { get; set; } = "";
-        public string ValueMember { get; set; } = "";
+        object dataSource;
+        string displayMember = "", valueMember = "";
+
+        public object DataSource { get => dataSource; set { dataSource = value; OnPropertiesChanged(); } }
+        public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; OnPropertiesChanged(); } }
+        public string ValueMember { get => valueMember; set { valueMember = value ?? ""; OnPropertiesChanged(); } }
+
+        /// <summary>Field, caption and width of each column the popup shows: DisplayMember, else every table column.</summary>
+        internal virtual List<Tuple<string, string, int>> PopupColumns()
+        {
+            var cols = new List<Tuple<string, string, int>>();
+            if (!string.IsNullOrEmpty(DisplayMember)) cols.Add(Tuple.Create(DisplayMember, DisplayMember, 150));
+            else if (GetRows() is DataView v) foreach (DataColumn c in v.Table.Columns) cols.Add(Tuple.Create(c.ColumnName, c.ColumnName, 100));
+            return cols;
+        }
 
         /// <summary>The rows of DataSource as a list (DataRowView items for tables).</summary>
         internal IList GetRows()
@@ -660,16 +724,36 @@ namespace DevExpress.XtraEditors.Repository
         internal override BaseEdit CreateEditorCore() => new LookUpEditBase();
     }
 
-    public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase { }
+    public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
+    {
+        internal override BaseEdit CreateEditorCore() => new LookUpEdit();
+    }
+
+    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    {
+        public decimal Increment { get; set; } = 1m;
+        internal override BaseEdit CreateEditorCore() => new SpinEdit();
+    }
 
     public class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase
     {
         /// <summary>The popup's view: its columns say what the popup shows.</summary>
         public GridView View { get; set; } = new GridView();
         internal override BaseEdit CreateEditorCore() => new GridLookUpEditBase();
+
+        /// <summary>The View's visible columns in their order, else the base choice.</summary>
+        internal override List<Tuple<string, string, int>> PopupColumns()
+        {
+            var cols = View?.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex)
+                .Select(c => Tuple.Create(c.FieldName, string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption, c.Width)).ToList();
+            return cols != null && cols.Count > 0 ? cols : base.PopupColumns();
+        }
     }
 
-    public class RepositoryItemGridLookUpEdit : RepositoryItemGridLookUpEditBase { }
+    public class RepositoryItemGridLookUpEdit : RepositoryItemGridLookUpEditBase
+    {
+        internal override BaseEdit CreateEditorCore() => new GridLookUpEdit();
+    }
 
     public class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEditBase
     {
@@ -750,6 +834,8 @@ namespace DevExpress.XtraEditors.Controls
                     case ButtonPredefines.Delete: case ButtonPredefines.Close: return "x";
                     case ButtonPredefines.Plus: return "+";
                     case ButtonPredefines.Minus: return "-";
+                    case ButtonPredefines.SpinUp: return "^";
+                    case ButtonPredefines.SpinDown: return "v";
                     case ButtonPredefines.Glyph: return string.IsNullOrEmpty(Caption) ? "..." : Caption;
                     default: return "...";
                 }
@@ -859,6 +945,17 @@ namespace DevExpress.XtraEditors.Controls
                 return;
             }
             var grid = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 3, RowCount = 4 };
+            for (int i = 0; i < 4; i++)
+            {
+                if (i < 3) grid.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.3f));
+                grid.RowStyles.Add(new RowStyle(SizeType.Percent, 25f));
+            }
+            var bar = new Panel { Dock = DockStyle.Top, Height = 24 };
+            var prev = new Button { Text = "<", Dock = DockStyle.Left, Width = 30 };
+            var next = new Button { Text = ">", Dock = DockStyle.Right, Width = 30 };
+            prev.Click += (s, e) => { DateTime = DateTime.AddYears(-1); Rebuild(); };
+            next.Click += (s, e) => { DateTime = DateTime.AddYears(1); Rebuild(); };
+            bar.Controls.AddRange(new Control[] { new Label { Text = DateTime.Year.ToString(), Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter }, prev, next });
             for (int m = 1; m <= 12; m++)
             {
                 var date = new DateTime(DateTime.Year, m, 1);
@@ -867,6 +964,7 @@ namespace DevExpress.XtraEditors.Controls
                 grid.Controls.Add(b);
             }
             Controls.Add(grid);
+            Controls.Add(bar);
         }
     }
 }
@@ -911,6 +1009,59 @@ namespace DevExpress.XtraEditors.Popup
         {
             base.OnKeyDown(e);
             if (e.KeyCode == Keys.Escape) Close();
+        }
+    }
+
+    /// <summary>A lookup's popup: a search box over the rows; double-click or Enter picks a row.</summary>
+    internal class LookUpPopupForm : PopupBaseForm
+    {
+        readonly LookUpEditBase edit;
+        readonly List<Tuple<string, string, int>> columns;
+        readonly TextBox search = new TextBox { Dock = DockStyle.Top };
+        readonly DataGridView list = new DataGridView
+        {
+            Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false,
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, AllowUserToResizeRows = false
+        };
+
+        public LookUpPopupForm(LookUpEditBase edit)
+        {
+            this.edit = edit;
+            columns = edit.Properties.PopupColumns();
+            foreach (var c in columns) list.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = c.Item2, Width = c.Item3 });
+            Controls.Add(list);
+            Controls.Add(search);
+            Size popup = edit.Properties.PopupFormSize;
+            Size = new Size(popup.Width > 0 ? popup.Width : Math.Max(edit.Width, 360), popup.Height > 0 ? popup.Height : 280);
+            search.TextChanged += (s, e) => Fill();
+            search.KeyDown += (s, e) => { if (e.KeyCode == Keys.Down) list.Focus(); else if (e.KeyCode == Keys.Enter) Pick(); };
+            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.Handled = true; Pick(); } };
+            list.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) Pick(); };
+            ActiveControl = search;
+            Fill();
+        }
+
+        void Fill()
+        {
+            var p = edit.Properties;
+            string filter = search.Text.Trim();
+            list.Rows.Clear();
+            foreach (object row in (IEnumerable)p.GetRows() ?? new object[0])
+            {
+                string[] texts = columns.Select(c => Convert.ToString(RepositoryItemLookUpEditBase.GetField(row, c.Item1))).ToArray();
+                if (filter.Length > 0 && !texts.Any(t => t.IndexOf(filter, StringComparison.CurrentCultureIgnoreCase) >= 0)) continue;
+                DataGridViewRow r = list.Rows[list.Rows.Add(texts)];
+                r.Tag = row;
+                if (RepositoryItemLookUpEditBase.KeysEqual(RepositoryItemLookUpEditBase.GetField(row, p.ValueMember), edit.EditValue)) list.CurrentCell = r.Cells[0];
+            }
+        }
+
+        void Pick()
+        {
+            object row = list.CurrentRow?.Tag;
+            if (row == null) return;
+            edit.EditValue = RepositoryItemLookUpEditBase.GetField(row, edit.Properties.ValueMember);
+            Close();
         }
     }
 

@@ -1,5 +1,5 @@
 // Plain stand-in for the shared part of DevExpress (DevExpress.Utils, Data, LookAndFeel, Skins, UserSkins,
-// XtraSplashScreen, and XtraEditors.XtraForm / XtraMessageBox / ColorWheel), written for NorleVo.
+// XtraSplashScreen, XtraWaitForm, and XtraEditors.XtraForm / XtraMessageBox / ColorWheel), written for NorleVo.
 // Own code, written from NorleVo's callers: only the members NorleVo calls, built on WinForms.
 using System;
 using System.Collections;
@@ -147,9 +147,23 @@ namespace DevExpress.UserSkins
 
 namespace DevExpress.XtraSplashScreen
 {
+    /// <summary>Base of a start-up splash form: a borderless form in the middle of the screen.</summary>
+    public class SplashScreen : DevExpress.XtraEditors.XtraForm
+    {
+        public SplashScreen()
+        {
+            FormBorderStyle = FormBorderStyle.None;
+            StartPosition = FormStartPosition.CenterScreen;
+            ShowInTaskbar = false;
+        }
+
+        public virtual void ProcessCommand(Enum cmd, object arg) { }
+    }
+
     /// <summary>
     /// Shows one splash or wait form at a time. Default is non-null while a form is shown.
-    /// First pass: the form is shown modeless on the calling thread and refreshed once.
+    /// The form is shown modeless on the calling thread, on top, and painted at once (the callers then
+    /// block that thread with service calls); fades and the pending time are not used.
     /// </summary>
     public class SplashScreenManager
     {
@@ -172,6 +186,7 @@ namespace DevExpress.XtraSplashScreen
             var f = (Form)Activator.CreateInstance(splashFormType);
             f.StartPosition = FormStartPosition.CenterScreen;
             f.ShowInTaskbar = false;
+            f.TopMost = true;
             Default = new SplashScreenManager { form = f };
             f.Show();
             f.Refresh();
@@ -181,7 +196,45 @@ namespace DevExpress.XtraSplashScreen
         {
             var m = Default;
             Default = null;
-            if (m?.form != null && !m.form.IsDisposed) m.form.Close();
+            if (m?.form != null && !m.form.IsDisposed) { m.form.Close(); m.form.Dispose(); }
+        }
+    }
+}
+
+namespace DevExpress.XtraWaitForm
+{
+    /// <summary>Base of a "please wait" form: borderless, centred; SetCaption/SetDescription set its texts.</summary>
+    public class WaitForm : DevExpress.XtraEditors.XtraForm
+    {
+        public WaitForm()
+        {
+            FormBorderStyle = FormBorderStyle.None;
+            StartPosition = FormStartPosition.CenterScreen;
+            ShowInTaskbar = false;
+        }
+
+        public virtual void SetCaption(string caption) { }
+        public virtual void SetDescription(string description) { }
+        public virtual void ProcessCommand(Enum cmd, object arg) { }
+    }
+
+    /// <summary>The wait form's panel: a marker, then a caption over a description.</summary>
+    public class ProgressPanel : Control
+    {
+        string caption = "Please Wait", description = "Loading ...";
+
+        public ProgressPanel() { SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true); }
+
+        public string Caption { get => caption; set { caption = value; Refresh(); } }
+        public string Description { get => description; set { description = value; Refresh(); } }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            int x = 44, h = Font.Height + 4;
+            e.Graphics.FillEllipse(SystemBrushes.Highlight, 10, (Height - 24) / 2, 24, 24);
+            TextRenderer.DrawText(e.Graphics, caption, Font, new Point(x, Height / 2 - h), ForeColor);
+            TextRenderer.DrawText(e.Graphics, description, Font, new Point(x, Height / 2 + 2), ForeColor);
         }
     }
 }
