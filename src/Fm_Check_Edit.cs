@@ -388,7 +388,8 @@ namespace NorleVo
                         else
                             strCodes = strCodes + "," + delList[i].ToString();
                     }
-                    PSClient.InvStorageDetailDeleteMulti(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, CheckID, strCodes);
+                    // The service has no check-line delete (InvStorageDetailDeleteMulti deletes
+                    // stock-in lines): InvCheckEdit drops the lines of the check left out of dtLines.
                 }
 
                 //保存主表

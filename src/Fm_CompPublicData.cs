@@ -133,7 +133,7 @@ namespace NorleVo
             this.gv.BeginInit();
             this.gc.BeginInit();
             this.contextMenuStrip1.SuspendLayout();
-            this.bsPage.BeginInit();
+            ((ISupportInitialize)this.bsPage).BeginInit();
             this.bindingNav1.BeginInit();
             this.bindingNav1.SuspendLayout();
             this.toolStrip1.SuspendLayout();
@@ -310,7 +310,7 @@ namespace NorleVo
             this.gv.EndInit();
             this.gc.EndInit();
             this.contextMenuStrip1.ResumeLayout(false);
-            this.bsPage.EndInit();
+            ((ISupportInitialize)this.bsPage).EndInit();
             this.bindingNav1.EndInit();
             this.bindingNav1.ResumeLayout(false);
             this.bindingNav1.PerformLayout();

@@ -252,6 +252,7 @@ namespace NorleVo
             this.gv.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
             this.gv.OptionsView.ShowFooter = true;
             this.gv.OptionsView.ShowGroupPanel = false;
+            this.gv.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gv_CellValueChanged);
             // 
             // col_DetailID
             // 

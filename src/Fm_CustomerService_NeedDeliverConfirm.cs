@@ -345,11 +345,9 @@ namespace NorleVo
 
         private void tsb_Key_KeyDown(object sender, KeyEventArgs e)
         {
-            int ID = GridControlHelper.GetID(gv);
-            if (ID > 0)
+            if (e.KeyCode == Keys.Return)
             {
-                Fm_CutomerService_Detail dlg = new Fm_CutomerService_Detail{ ServiceID = ID };
-                dlg.ShowDialog();
+                RefreshData();
             }
         }
 

@@ -820,6 +820,7 @@ namespace NorleVo
             this.gv2.OptionsBehavior.AllowAddRows = DefaultBoolean.True;
             this.gv2.OptionsView.ShowFooter = true;
             this.gv2.OptionsView.ShowGroupPanel = false;
+            this.gv2.InitNewRow += new InitNewRowEventHandler(this.gv2_InitNewRow);
             this.col_Line_ID.Caption = "行ID";
             this.col_Line_ID.FieldName = "PO_LINE_ID";
             this.col_Line_ID.Name = "col_Line_ID";

@@ -50,12 +50,9 @@ namespace NorleVo
 
         private void tsb_Key_KeyDown(object sender, KeyEventArgs e)
         {
-            int ServiceID = GridControlHelper.GetID(gv);
-            if (ServiceID > 0)
+            if (e.KeyCode == Keys.Return)
             {
-                Fm_CutomerService_Detail F = new Fm_CutomerService_Detail();
-                F.ServiceID = ServiceID;
-                F.ShowDialog();
+                RefreshData();
             }
         }
 

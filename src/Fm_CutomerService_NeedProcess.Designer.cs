@@ -95,6 +95,7 @@ namespace NorleVo
             this.gv.GridControl = this.gc;
             this.gv.Name = "gv";
             this.gv.OptionsView.ShowGroupPanel = false;
+            this.gv.DoubleClick += new System.EventHandler(this.gv_DoubleClick);
             // 
             // col_ServiceID
             // 

@@ -136,6 +136,7 @@ namespace NorleVo
             // 
             this.tsb_Key.Name = "tsb_Key";
             this.tsb_Key.Size = new System.Drawing.Size(88, 26);
+            this.tsb_Key.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tsb_Key_KeyDown);
             // 
             // tsb_Search
             // 

@@ -2073,7 +2073,7 @@ namespace NorleVo
             this.barButtonItem108.Id = 126;
             this.barButtonItem108.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("barButtonItem108.LargeGlyph")));
             this.barButtonItem108.Name = "barButtonItem108";
-            this.barButtonItem108.Tag = "Fm_Batch_Query";
+            this.barButtonItem108.Tag = "Fm_Batch_Storage_Query";
             this.barButtonItem108.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.MainMenu_ItemClick);
             // 
             // btn_Video
@@ -2817,6 +2817,7 @@ namespace NorleVo
             this.ribbonPageGroup2.ItemLinks.Add(this.bi_ProductSort);
             this.ribbonPageGroup2.ItemLinks.Add(this.barButtonItem17);
             this.ribbonPageGroup2.ItemLinks.Add(this.bi_ProductManage);
+            this.ribbonPageGroup2.ItemLinks.Add(this.barButtonItem42);
             this.ribbonPageGroup2.Name = "ribbonPageGroup2";
             this.ribbonPageGroup2.Text = "商品管理";
             // 

@@ -900,6 +900,7 @@ namespace NorleVo
             this.gv2.OptionsView.ColumnAutoWidth = false;
             this.gv2.OptionsView.ShowFooter = true;
             this.gv2.OptionsView.ShowGroupPanel = false;
+            this.gv2.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gv_CellValueChanged);
             // 
             // col_DetailID
             // 

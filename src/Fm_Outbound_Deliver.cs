@@ -90,7 +90,7 @@ namespace NorleVo
                 {
                     // RowCount comes back through the out parameter and is what the paging label
                     // and the navigator buttons work from.
-                    DataTable dt = PSClient.InvOutboundListGetList(out RowCount, PageIndex, PageSize, OutboundTypeID, 0,
+                    DataTable dt = InvOutboundListGetList(out RowCount, PageIndex, PageSize, OutboundTypeID, 0,
                         Status, -1, key);
                     gc.DataSource = dt;
                     // Replacing the DataSource may not raise FocusedRowChanged, so the detail grid

@@ -12,8 +12,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using MelsaVo;
-using SM = MelsaVo.ScMessageBox;
 using System.ServiceModel;
 using System.Data.SqlClient;
 

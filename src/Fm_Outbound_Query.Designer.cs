@@ -549,7 +549,7 @@ namespace NorleVo
             // 
             this.toolStripMenuItem4.Name = "toolStripMenuItem4";
             this.toolStripMenuItem4.Size = new System.Drawing.Size(119, 22);
-            this.toolStripMenuItem4.Tag = "3";
+            this.toolStripMenuItem4.Tag = "9";
             this.toolStripMenuItem4.Text = "已出库";
             // 
             // toolStripSeparator2

@@ -270,7 +270,7 @@ namespace NorleVo
                 // StorageDate and AddDate both take the time at the moment of saving.
                 AlneLix.InvStorageListObject CommerceObj = new AlneLix.InvStorageListObject()
                 {
-                    OrgID = SafeConvert.ToInt32(sEdt_Customer.EditValue),
+                    OrgID = SelCustomerID,
                     OrgName = sEdt_Customer.Text,
                     PaperCode = "",
                     DeliverBillNo = "",

@@ -26,7 +26,7 @@ namespace NorleVo
 
         private void Fm_Storage_PO_Add_Load(object sender, EventArgs e)
         {
-            gv.SetRowIndicator();
+            GridControlHelper.SetRowIndicator(gv);
             InitData();
             InitAccount();//付款账户
             InitGoodsSection(riSLUE_GoodsSection);
@@ -84,7 +84,7 @@ namespace NorleVo
             ricbe.ValueMember = "AccountID";
 
             DevExpress.XtraGrid.Views.Grid.GridView searchLookUpEdit1View = ricbe.View;
-            searchLookUpEdit1View.SetRowIndicator();
+            GridControlHelper.SetRowIndicator(searchLookUpEdit1View);
             searchLookUpEdit1View.Columns.Clear();
             DevExpress.XtraGrid.Columns.GridColumn col0 = searchLookUpEdit1View.Columns.Add();
             col0.FieldName = "AccountName";
@@ -327,8 +327,6 @@ namespace NorleVo
                 inv.UserName = CurrentUserName;
                 inv.AddDate = DateTime.Now;
 
-                
-                string Remark = txt_Remark.Text;
                 //save
                 Int32 billID = PSClient.InvStorageListEdit(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, inv, dtI);
                 // FileName stays empty until a file is picked in be_SelectImg_ButtonClick, so no

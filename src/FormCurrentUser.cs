@@ -44,6 +44,18 @@ namespace NorleVo
             }
         }
 
+        /// <summary>
+        /// A switch for one member (Fm_ProductManage then shows ProducingArea as 库存储位); the code
+        /// does not name that member, so it stays false.
+        /// </summary>
+        public static bool IsSOLVEVIA
+        {
+            get
+            {
+                return false;
+            }
+        }
+
         public static string UserName
         {
             get

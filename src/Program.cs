@@ -48,6 +48,9 @@ namespace NorleVo
 
             //对 ServicePoint 类维护的内部连接池中的最大连接数进行设置
             ServicePointManager.DefaultConnectionLimit = 512;
+            // Under Mono a service call made on the UI thread can wait forever for a continuation
+            // posted back to that thread; the forms marshal with BeginInvoke and need no context.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
 
             //DevExpress皮肤
             BonusSkins.Register();

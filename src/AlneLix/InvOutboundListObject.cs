@@ -59,6 +59,8 @@ namespace NorleVo.AlneLix
         
         private string trackingNumberField;
         
+        private int outboundListIDField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public int AccountID {
@@ -356,6 +358,18 @@ namespace NorleVo.AlneLix
             set {
                 this.trackingNumberField = value;
                 this.RaisePropertyChanged("TrackingNumber");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=25)]
+        public int OutboundListID {
+            get {
+                return this.outboundListIDField;
+            }
+            set {
+                this.outboundListIDField = value;
+                this.RaisePropertyChanged("OutboundListID");
             }
         }
         

@@ -57,6 +57,8 @@ namespace NorleVo.AlneLix
         
         private string userNameField;
         
+        private int storageListIDField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public int AccountID {
@@ -342,6 +344,18 @@ namespace NorleVo.AlneLix
             set {
                 this.userNameField = value;
                 this.RaisePropertyChanged("UserName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=24)]
+        public int StorageListID {
+            get {
+                return this.storageListIDField;
+            }
+            set {
+                this.storageListIDField = value;
+                this.RaisePropertyChanged("StorageListID");
             }
         }
         

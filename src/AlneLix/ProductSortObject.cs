@@ -17,6 +17,8 @@ namespace NorleVo.AlneLix
         
         private string sortNameField;
         
+        private string remarkField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public int ParentSortID {
@@ -62,6 +64,18 @@ namespace NorleVo.AlneLix
             set {
                 this.sortNameField = value;
                 this.RaisePropertyChanged("SortName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string Remark {
+            get {
+                return this.remarkField;
+            }
+            set {
+                this.remarkField = value;
+                this.RaisePropertyChanged("Remark");
             }
         }
         

@@ -13,6 +13,10 @@ namespace NorleVo.AlneLix
         
         private string reportContentField;
         
+        private string reportNameField;
+        
+        private string remarkField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public int PrintRowCount {
@@ -34,6 +38,30 @@ namespace NorleVo.AlneLix
             set {
                 this.reportContentField = value;
                 this.RaisePropertyChanged("ReportContent");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string ReportName {
+            get {
+                return this.reportNameField;
+            }
+            set {
+                this.reportNameField = value;
+                this.RaisePropertyChanged("ReportName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string Remark {
+            get {
+                return this.remarkField;
+            }
+            set {
+                this.remarkField = value;
+                this.RaisePropertyChanged("Remark");
             }
         }
         

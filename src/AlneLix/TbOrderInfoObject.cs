@@ -39,6 +39,8 @@ namespace NorleVo.AlneLix
         
         private string userNameField;
         
+        private int orderIDField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string Address {
@@ -216,6 +218,18 @@ namespace NorleVo.AlneLix
             set {
                 this.userNameField = value;
                 this.RaisePropertyChanged("UserName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        public int OrderID {
+            get {
+                return this.orderIDField;
+            }
+            set {
+                this.orderIDField = value;
+                this.RaisePropertyChanged("OrderID");
             }
         }
         

@@ -3,7 +3,7 @@
 // The ribbon and status bar draw themselves plainly (page tabs, groups, item buttons); items raise ItemClick
 // with themselves; sub-items, the MDI window list and galleries open as drop-down menus; a floating dock
 // panel is a captioned child of its manager's form; the tabbed MDI manager draws a tab strip over the
-// MDI area and shows each child maximized.
+// MDI area and shows each child frameless and maximized.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -641,11 +641,10 @@ namespace DevExpress.XtraBars.Docking
         DockVisibility visibility = DockVisibility.Visible;
         Point? drag;
 
-        public DockPanel()
-        {
-            Padding = new Padding(2, Caption, 2, 2);
-            DoubleBuffered = true;
-        }
+        public DockPanel() { DoubleBuffered = true; }
+
+        /// <summary>The area below the caption bar, where docked children go.</summary>
+        public override Rectangle DisplayRectangle => new Rectangle(2, Caption, Math.Max(0, Width - 4), Math.Max(0, Height - Caption - 2));
 
         internal DockManager Manager { get; set; }
 
@@ -738,7 +737,7 @@ namespace DevExpress.XtraTabbedMdi
 
     /// <summary>
     /// Shows MDI children as tabs: a strip docked at the top of the MDI area has one tab per child (its Text,
-    /// with a close box); each child is shown maximized. A press on a tab activates its child, then raises
+    /// with a close box); each child is shown without its frame, maximized. A press on a tab activates its child, then raises
     /// MouseDown with the manager as sender, so SelectedPage is the pressed tab's page (one page per child,
     /// the same object while the child lives).
     /// </summary>
@@ -799,7 +798,8 @@ namespace DevExpress.XtraTabbedMdi
             if (child != null && !pages.ContainsKey(child))
             {
                 PageOf(child);
-                if (child.WindowState != FormWindowState.Maximized) child.WindowState = FormWindowState.Maximized;
+                child.FormBorderStyle = FormBorderStyle.None;
+                mdiParent.BeginInvoke((Action)(() => { if (!child.IsDisposed) child.WindowState = FormWindowState.Maximized; }));
             }
             strip.Invalidate();
         }

@@ -2,7 +2,8 @@
 // Own code, written from NorleVo's callers: only the members NorleVo calls, built on WinForms.
 // The chart draws plainly: titles, a Y axis from zero (or the lowest value) to the highest value, an X axis
 // over the arguments (numbers in order, or one slot per argument), each visible series as a line in its
-// view's colour with markers and value labels, and a legend. ExportToImage saves what the control shows.
+// view's colour with markers and value labels (where LabelsVisibility is True), axis titles whose
+// Visibility is True, and a legend. ExportToImage saves what the control shows.
 // The other option objects are plain properties.
 using System;
 using System.Collections;
@@ -41,7 +42,7 @@ namespace DevExpress.XtraCharts
     {
         public string Text { get; set; } = "";
         public Font Font { get; set; }
-        public DefaultBoolean Visibility { get; set; }
+        public DefaultBoolean Visibility { get; set; } = DefaultBoolean.Default;
     }
 
     public class AxisRange
@@ -62,7 +63,7 @@ namespace DevExpress.XtraCharts
         public AxisRange VisualRange { get; } = new AxisRange();
         public AxisRange WholeRange { get; } = new AxisRange();
         public bool Interlaced { get; set; }
-        public DefaultBoolean Visibility { get; set; }
+        public DefaultBoolean Visibility { get; set; } = DefaultBoolean.Default;
         public string VisibleInPanesSerializable { get; set; }
     }
 
@@ -71,7 +72,7 @@ namespace DevExpress.XtraCharts
         public GridLines GridLines { get; } = new GridLines();
         public AxisTitle Title { get; } = new AxisTitle();
         public AxisRange WholeRange { get; } = new AxisRange();
-        public DefaultBoolean Visibility { get; set; }
+        public DefaultBoolean Visibility { get; set; } = DefaultBoolean.Default;
         public string VisibleInPanesSerializable { get; set; }
     }
 
@@ -150,7 +151,7 @@ namespace DevExpress.XtraCharts
         public object DataSource { get => dataSource; set { dataSource = value; Redraw(); } }
         public ScaleType ArgumentScaleType { get; set; }
         public PointSeriesLabel Label { get; set; } = new PointSeriesLabel();
-        public DefaultBoolean LabelsVisibility { get; set; }
+        public DefaultBoolean LabelsVisibility { get; set; } = DefaultBoolean.Default;
         public LineSeriesView View { get; set; } = new LineSeriesView();
         public bool Visible { get => visible; set { visible = value; Redraw(); } }
         public void BeginInit() { }
@@ -316,9 +317,9 @@ namespace DevExpress.XtraCharts
                 if (n++ % every == 0) TextRenderer.DrawText(g, numeric ? Text(Number(t).Value) : Convert.ToString(t), Font, new Rectangle((int)x - 30, plot.Bottom + 3, 60, Font.Height), ForeColor, fmt);
             }
             g.DrawRectangle(Pens.Gray, plot);
-            if (ax.Visibility != DefaultBoolean.False && ax.Title.Text != "") TextRenderer.DrawText(g, ax.Title.Text, Font, new Rectangle(plot.Left, plot.Bottom + Font.Height + 6, plot.Width, Font.Height + 2), ForeColor, fmt);
+            if (ax.Visibility != DefaultBoolean.False && ax.Title.Visibility == DefaultBoolean.True) TextRenderer.DrawText(g, ax.Title.Text, Font, new Rectangle(plot.Left, plot.Bottom + Font.Height + 6, plot.Width, Font.Height + 2), ForeColor, fmt);
             AxisTitle yt = Diagram.AxisY.Title;
-            if (Diagram.AxisY.Visibility != DefaultBoolean.False && yt.Visibility != DefaultBoolean.False && yt.Text != "")
+            if (Diagram.AxisY.Visibility != DefaultBoolean.False && yt.Visibility == DefaultBoolean.True)
             {
                 var state = g.Save();
                 g.TranslateTransform(area.Left + 4, plot.Top + plot.Height / 2);
@@ -327,7 +328,7 @@ namespace DevExpress.XtraCharts
                 g.Restore(state);
             }
             var clip = g.Clip;
-            g.SetClip(Rectangle.Inflate(plot, 6, 6));
+            g.SetClip(Rectangle.FromLTRB(plot.Left - 30, plot.Top - Font.Height - 8, plot.Right + 30, plot.Bottom + 6));
             foreach (var s in shown)
             {
                 var pts = s.Points.Select(p => new PointF(X(p.Key), Y(p.Value))).OrderBy(p => p.X).ToArray();

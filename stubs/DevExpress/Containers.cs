@@ -106,6 +106,13 @@ namespace DevExpress.XtraEditors
             ApplySplitter();
         }
 
+        /// <summary>Lays the panels out when shown: a size set by designer code inside SuspendLayout/ResumeLayout(false) raised none.</summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            PerformLayout();
+        }
+
         public void BeginInit() { }
         public void EndInit() { ApplySplitter(); }
     }

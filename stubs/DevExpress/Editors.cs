@@ -226,7 +226,7 @@ namespace DevExpress.XtraEditors
             foreach (var eb in buttons)
             {
                 if (!eb.Visible) continue;
-                var b = new Button { Width = 20, Height = 18, Margin = Padding.Empty, Padding = Padding.Empty, Text = eb.DisplayCaption, Enabled = eb.Enabled, TabStop = false };
+                var b = new EditorButtonBox { Width = 20, Height = 18, Margin = Padding.Empty, Caption = eb.DisplayCaption, Enabled = eb.Enabled, TabStop = false };
                 var captured = eb;
                 b.Click += (s, e) => { if (!Properties.ReadOnly || captured.Kind != ButtonPredefines.Combo) PerformButtonClick(captured); };
                 buttonStrip.Controls.Add(b);
@@ -249,6 +249,19 @@ namespace DevExpress.XtraEditors
         {
             base.OnHandleCreated(e);
             OnPropertiesChanged();
+        }
+    }
+
+    /// <summary>An editor's button; draws its caption itself so that it fits the small button.</summary>
+    internal class EditorButtonBox : Button
+    {
+        internal string Caption = "";
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            TextRenderer.DrawText(e.Graphics, Caption, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
         }
     }
 
@@ -402,6 +415,21 @@ namespace DevExpress.XtraEditors
     {
         protected override RepositoryItem CreateProperties() => new RepositoryItemGridLookUpEditBase();
         public new RepositoryItemGridLookUpEditBase Properties => (RepositoryItemGridLookUpEditBase)base.Properties;
+
+        /// <summary>Before the change is raised, Properties.View shows the DataSource rows with the chosen row focused (handlers read its other columns there).</summary>
+        protected override void OnEditValueChanged()
+        {
+            GridView view = Properties.View;
+            IList rows = Properties.GetRows();
+            if (view != null && rows != null)
+            {
+                if (view.GridControl == null) new DevExpress.XtraGrid.GridControl { MainView = view };
+                if (view.GridControl.DataSource != Properties.DataSource) view.GridControl.DataSource = Properties.DataSource;
+                object row = Properties.FindRowByKey(EditValue);
+                view.FocusedRowHandle = row == null ? -1 : rows.IndexOf(row);
+            }
+            base.OnEditValueChanged();
+        }
     }
 
     public class SearchLookUpEdit : GridLookUpEditBase

@@ -3,8 +3,8 @@
 // A report holds bands of controls (labels, tables, lines, bar codes) bound to the fields of its data source,
 // parameters and a layout. The layout is saved and loaded as a plain text of this stand-in's own (one line per
 // report, parameter, band and control; see ReportLayout); a layout in any other format is kept as it was
-// loaded and the report then prints its rows as a plain table. Preview and printing go through a
-// PrintDocument; ExportToXls/Xlsx (NPOI) and ExportToPdf write the printed lines.
+// loaded and the report then prints its rows as a plain table. Printing goes through a PrintDocument; the
+// preview draws the same pages itself; ExportToXls/Xlsx (NPOI) and ExportToPdf write the printed lines.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -50,14 +50,96 @@ namespace DevExpress.XtraPrinting
 
 namespace DevExpress.XtraPrinting.Preview
 {
-    /// <summary>Shows a report's pages (a print preview control).</summary>
-    public class DocumentViewer : PrintPreviewControl
+    /// <summary>
+    /// Shows a report's printed pages one below the other (drawn by the stand-in itself: Mono's print preview
+    /// needs an installed printer).
+    /// </summary>
+    public class DocumentViewer : ScrollableControl
     {
         XtraReport source;
+        List<List<PrintedItem>> pages = new List<List<PrintedItem>>();
+        float zoom = 1f;
+
+        public DocumentViewer()
+        {
+            AutoScroll = true;
+            DoubleBuffered = true;
+            BackColor = Color.Gray;
+        }
+
         public object DocumentSource
         {
             get => source;
-            set { source = value as XtraReport; Document = source?.CreatePrintDocument(); }
+            set { source = value as XtraReport; RefreshPages(); }
+        }
+
+        public float Zoom { get => zoom; set { zoom = value; RefreshPages(); } }
+        public int PageCount => pages.Count;
+
+        float Scale => 0.96f * zoom;
+        Size PageSize => source == null ? Size.Empty : new Size((int)(source.PageWidth * Scale), (int)(source.PageHeight * Scale));
+
+        /// <summary>Lays the report out again (after its data or layout changed).</summary>
+        public void RefreshPages()
+        {
+            pages = source == null ? new List<List<PrintedItem>>() : ReportRenderer.Paginate(source);
+            AutoScrollMinSize = new Size(PageSize.Width + 40, (PageSize.Height + 20) * pages.Count + 20);
+            Invalidate();
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            Graphics g = e.Graphics;
+            Size size = PageSize;
+            for (int i = 0; i < pages.Count; i++)
+            {
+                var r = new Rectangle(20 + AutoScrollPosition.X, 20 + i * (size.Height + 20) + AutoScrollPosition.Y, size.Width, size.Height);
+                if (!r.IntersectsWith(e.ClipRectangle)) continue;
+                g.FillRectangle(Brushes.White, r);
+                g.DrawRectangle(Pens.Black, r);
+                var state = g.Save();
+                g.TranslateTransform(r.X, r.Y);
+                g.ScaleTransform(Scale, Scale);
+                foreach (var item in pages[i]) ReportRenderer.Draw(g, item);
+                g.Restore(state);
+            }
+        }
+    }
+
+    /// <summary>The preview window: the pages, and print and export commands.</summary>
+    internal class PreviewForm : Form
+    {
+        public PreviewForm(XtraReport report)
+        {
+            Text = "打印预览";
+            Width = 900;
+            Height = 700;
+            var viewer = new DocumentViewer { Dock = DockStyle.Fill, DocumentSource = report };
+            var bar = new ToolStrip();
+            bar.Items.Add("打印...", null, (s, e) => Run(() => report.PrintDialog()));
+            var export = new ToolStripDropDownButton("导出");
+            export.DropDownItems.Add("Excel (*.xlsx)", null, (s, e) => Export("Excel (*.xlsx)|*.xlsx", report.ExportToXlsx));
+            export.DropDownItems.Add("Excel 97-2003 (*.xls)", null, (s, e) => Export("Excel 97-2003 (*.xls)|*.xls", report.ExportToXls));
+            export.DropDownItems.Add("PDF (*.pdf)", null, (s, e) => Export("PDF (*.pdf)|*.pdf", report.ExportToPdf));
+            bar.Items.Add(export);
+            bar.Items.Add("放大", null, (s, e) => viewer.Zoom *= 1.25f);
+            bar.Items.Add("缩小", null, (s, e) => viewer.Zoom /= 1.25f);
+            bar.Items.Add(new ToolStripLabel("共 " + viewer.PageCount + " 页"));
+            Controls.Add(viewer);
+            Controls.Add(bar);
+        }
+
+        void Export(string filter, Action<string> write)
+        {
+            using (var d = new SaveFileDialog { Filter = filter })
+                if (d.ShowDialog(this) == DialogResult.OK) Run(() => write(d.FileName));
+        }
+
+        void Run(Action action)
+        {
+            try { action(); }
+            catch (Exception ex) { MessageBox.Show(this, ex.Message, Text); }
         }
     }
 }
@@ -263,8 +345,8 @@ namespace DevExpress.XtraReports.UI
             return doc;
         }
 
-        public void ShowPreview() => new PrintPreviewDialog { Document = CreatePrintDocument(), Width = 900, Height = 700 }.Show();
-        public void ShowPreviewDialog() { using (var d = new PrintPreviewDialog { Document = CreatePrintDocument(), Width = 900, Height = 700 }) d.ShowDialog(); }
+        public void ShowPreview() => new XtraPrinting.Preview.PreviewForm(this).Show();
+        public void ShowPreviewDialog() { using (var f = new XtraPrinting.Preview.PreviewForm(this)) f.ShowDialog(); }
         public void Print() => CreatePrintDocument().Print();
 
         public bool? PrintDialog()
@@ -400,7 +482,7 @@ namespace DevExpress.XtraReports.UI
             if (source is DataSet ds && member == "" && ds.Tables.Count > 0) source = ds.Tables[0];
             if (source == null) { rows = new object[0]; fields = new PropertyDescriptorCollection(null); return; }
             rows = ListBindingHelper.GetList(source, member) as IList ?? new object[0];
-            fields = ListBindingHelper.GetListItemProperties(source, member, null);
+            fields = ListBindingHelper.GetListItemProperties(rows);
         }
 
         static string Value(object row, PropertyDescriptorCollection fields, string field, string format)
@@ -517,11 +599,11 @@ namespace DevExpress.XtraReports.UI
 
         internal static void Draw(Graphics g, PrintedItem item)
         {
-            g.PageUnit = GraphicsUnit.Display;
             if (item.Rule)
             {
-                if (item.Bounds.Height == 0) g.DrawLine(Pens.Black, item.Bounds.Left, item.Bounds.Top, item.Bounds.Right, item.Bounds.Top);
-                else g.DrawRectangle(Pens.Black, item.Bounds.X, item.Bounds.Y, item.Bounds.Width, item.Bounds.Height);
+                using (var pen = new Pen(Color.Black, 0))
+                    if (item.Bounds.Height == 0) g.DrawLine(pen, item.Bounds.Left, item.Bounds.Top, item.Bounds.Right, item.Bounds.Top);
+                    else g.DrawRectangle(pen, item.Bounds.X, item.Bounds.Y, item.Bounds.Width, item.Bounds.Height);
                 return;
             }
             using (var f = new StringFormat { Alignment = item.Align, LineAlignment = StringAlignment.Center })
@@ -618,20 +700,22 @@ namespace DevExpress.XtraReports.UserDesigner
         XtraReport report;
         bool loading;
         readonly TextBox text = new TextBox { Multiline = true, Dock = DockStyle.Fill, ScrollBars = ScrollBars.Both, WordWrap = false, AcceptsTab = true, Font = new Font(FontFamily.GenericMonospace, 9f) };
-        readonly PrintPreviewControl preview = new PrintPreviewControl { Dock = DockStyle.Fill, Zoom = 0.5 };
+        readonly XtraPrinting.Preview.DocumentViewer preview = new XtraPrinting.Preview.DocumentViewer { Dock = DockStyle.Fill, Zoom = 0.6f };
 
         public XRDesignPanel()
         {
-            var split = new SplitContainer { Dock = DockStyle.Fill, SplitterDistance = 420 };
-            split.Panel1.Controls.Add(text);
-            split.Panel2.Controls.Add(preview);
+            var split = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, RowCount = 1 };
+            split.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
+            split.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
+            split.Controls.Add(text, 0, 0);
+            split.Controls.Add(preview, 1, 0);
             Controls.Add(split);
             text.TextChanged += (s, e) =>
             {
                 if (loading || report == null) return;
                 try { report.SetLayoutText(text.Text); } catch (Exception) { return; }
                 ReportState = ReportState.Changed;
-                preview.InvalidatePreview();
+                preview.RefreshPages();
             };
         }
 
@@ -644,7 +728,7 @@ namespace DevExpress.XtraReports.UserDesigner
                 loading = true;
                 text.Text = value?.LayoutText.Replace("\n", "\r\n") ?? "";
                 loading = false;
-                preview.Document = value?.CreatePrintDocument();
+                preview.DocumentSource = value;
             }
         }
 

@@ -1,10 +1,13 @@
 // Plain stand-in for the spreadsheet part of DevExpress (XtraSpreadsheet, Spreadsheet API, and the
 // RichEdit namespace NorleVo imports), written for NorleVo.
 // Own code, written from NorleVo's callers: only the members NorleVo calls, built on WinForms.
-// First pass: an in-memory sheet of cell values; reading .xls/.xlsx files is later work.
+// LoadDocument reads an .xls or .xlsx workbook with NPOI (cached results of formulas, dates as DateTime,
+// numbers as double); the control shows the active (first) sheet in a plain read-only grid.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Spreadsheet;
 
@@ -47,13 +50,16 @@ namespace DevExpress.Spreadsheet
         public CellValue Value { get; }
     }
 
-    /// <summary>The used range of a sheet: RowCount x ColumnCount cells.</summary>
+    /// <summary>
+    /// The cells of a sheet. DevExpress's range spans the whole sheet, and callers loop to RowCount or
+    /// ColumnCount - 1; this range spans the used cells plus one empty row and column beyond them, which read "".
+    /// </summary>
     public class CellRange
     {
         readonly Worksheet sheet;
         internal CellRange(Worksheet sheet) { this.sheet = sheet; }
-        public int RowCount => sheet.Rows.Count;
-        public int ColumnCount { get { int n = 0; foreach (var r in sheet.Rows) n = Math.Max(n, r.Count); return n; } }
+        public int RowCount => sheet.Rows.Count + 1;
+        public int ColumnCount => sheet.ColumnCount + 1;
 
         public Cell this[int row, int column]
         {
@@ -67,33 +73,110 @@ namespace DevExpress.Spreadsheet
 
     public class Worksheet
     {
+        public string Name { get; internal set; } = "Sheet1";
         internal List<List<object>> Rows { get; } = new List<List<object>>();
+        internal int ColumnCount => Rows.Count == 0 ? 0 : Rows.Max(r => r.Count);
         public CellRange Cells => new CellRange(this);
     }
 
     public interface IWorkbook
     {
         void LoadDocument(string fileName);
+        WorksheetCollection Worksheets { get; }
+    }
+
+    public class WorksheetCollection : IEnumerable<Worksheet>
+    {
+        internal List<Worksheet> List { get; } = new List<Worksheet> { new Worksheet() };
+        public int Count => List.Count;
+        public Worksheet this[int index] => List[index];
+        public Worksheet this[string name] => List.Find(w => string.Equals(w.Name, name, StringComparison.OrdinalIgnoreCase));
+        public IEnumerator<Worksheet> GetEnumerator() => List.GetEnumerator();
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     internal class Workbook : IWorkbook
     {
-        internal Worksheet ActiveWorksheet { get; private set; } = new Worksheet();
+        public WorksheetCollection Worksheets { get; } = new WorksheetCollection();
+        internal Worksheet ActiveWorksheet => Worksheets[0];
+        internal event EventHandler Loaded;
 
+        /// <summary>Reads every sheet of an .xls or .xlsx file (NPOI tells the format from the content).</summary>
         public void LoadDocument(string fileName)
         {
-            throw new NotSupportedException("Reading workbooks is not written yet in the DevExpress stand-in: " + fileName);
+            NPOI.SS.UserModel.IWorkbook book;
+            using (var fs = File.OpenRead(fileName)) book = NPOI.SS.UserModel.WorkbookFactory.Create(fs);
+            Worksheets.List.Clear();
+            for (int s = 0; s < book.NumberOfSheets; s++)
+            {
+                NPOI.SS.UserModel.ISheet src = book.GetSheetAt(s);
+                var sheet = new Worksheet { Name = src.SheetName };
+                for (int r = 0; r <= src.LastRowNum; r++)
+                {
+                    var row = new List<object>();
+                    NPOI.SS.UserModel.IRow line = src.GetRow(r);
+                    for (int c = 0; line != null && c < line.LastCellNum; c++) row.Add(ValueOf(line.GetCell(c)));
+                    while (row.Count > 0 && row[row.Count - 1] == null) row.RemoveAt(row.Count - 1);
+                    sheet.Rows.Add(row);
+                }
+                while (sheet.Rows.Count > 0 && sheet.Rows[sheet.Rows.Count - 1].Count == 0) sheet.Rows.RemoveAt(sheet.Rows.Count - 1);
+                Worksheets.List.Add(sheet);
+            }
+            if (Worksheets.Count == 0) Worksheets.List.Add(new Worksheet());
+            Loaded?.Invoke(this, EventArgs.Empty);
+        }
+
+        static object ValueOf(NPOI.SS.UserModel.ICell cell)
+        {
+            if (cell == null) return null;
+            var type = cell.CellType == NPOI.SS.UserModel.CellType.Formula ? cell.CachedFormulaResultType : cell.CellType;
+            switch (type)
+            {
+                case NPOI.SS.UserModel.CellType.Numeric:
+                    return NPOI.SS.UserModel.DateUtil.IsCellDateFormatted(cell) ? (object)cell.DateCellValue : cell.NumericCellValue;
+                case NPOI.SS.UserModel.CellType.String: return cell.StringCellValue == "" ? null : cell.StringCellValue;
+                case NPOI.SS.UserModel.CellType.Boolean: return cell.BooleanCellValue;
+                default: return null;
+            }
         }
     }
 }
 
 namespace DevExpress.XtraSpreadsheet
 {
-    /// <summary>Shows a workbook (see file comment for what the first pass does).</summary>
+    /// <summary>Shows a workbook's active sheet in a plain read-only grid (columns A, B, ...; rows 1, 2, ...).</summary>
     public class SpreadsheetControl : Control
     {
         readonly Workbook workbook = new Workbook();
+        readonly DataGridView grid = new DataGridView
+        {
+            Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+            RowHeadersWidth = 50, BackgroundColor = System.Drawing.SystemColors.Window
+        };
+
+        public SpreadsheetControl()
+        {
+            Controls.Add(grid);
+            workbook.Loaded += (s, e) => ShowSheet();
+        }
+
         public IWorkbook Document => workbook;
         public Worksheet ActiveWorksheet => workbook.ActiveWorksheet;
+
+        void ShowSheet()
+        {
+            Worksheet sheet = workbook.ActiveWorksheet;
+            grid.Rows.Clear();
+            grid.Columns.Clear();
+            int columns = Math.Max(1, sheet.ColumnCount);
+            for (int c = 0; c < columns; c++) grid.Columns.Add("c" + c, ColumnName(c));
+            foreach (var row in sheet.Rows)
+            {
+                int i = grid.Rows.Add(row.Select(v => (object)new CellValue(v).ToString()).ToArray());
+                grid.Rows[i].HeaderCell.Value = (i + 1).ToString();
+            }
+        }
+
+        static string ColumnName(int c) => c < 26 ? ((char)('A' + c)).ToString() : ColumnName(c / 26 - 1) + (char)('A' + c % 26);
     }
 }

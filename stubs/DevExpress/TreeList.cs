@@ -1,12 +1,16 @@
 // Plain stand-in for the tree list part of DevExpress (XtraTreeList.*), written for NorleVo.
 // Own code, written from NorleVo's callers: only the members NorleVo calls, built on WinForms.
-// First pass: RefreshDataSource builds the node tree from DataSource with KeyFieldName, ParentFieldName
-// and RootValue, and keeps a focused node; drawing and the unbound image column are later work.
+// RefreshDataSource builds the node tree from DataSource with KeyFieldName, ParentFieldName and RootValue
+// (compared as text, so "0" matches int parents); the nodes are shown in an inner TreeView (not named
+// like a DX type) with the texts of the visible columns and, for an unbound column filled by
+// CustomUnboundColumnData, its image. The focused node follows the TreeView's selection.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -37,7 +41,12 @@ namespace DevExpress.XtraTreeList.Columns
         public DevExpress.XtraTreeList.Data.UnboundColumnType UnboundType { get; set; }
     }
 
-    public class TreeListColumnCollection : List<TreeListColumn> { }
+    public class TreeListColumnCollection : List<TreeListColumn>
+    {
+        /// <summary>The column bound to a field (null when absent).</summary>
+        public TreeListColumn this[string fieldName] => Find(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
+        public TreeListColumn ColumnByFieldName(string fieldName) => this[fieldName];
+    }
 }
 
 namespace DevExpress.XtraTreeList.Nodes
@@ -45,20 +54,35 @@ namespace DevExpress.XtraTreeList.Nodes
     /// <summary>A node: one data record with its child nodes.</summary>
     public class TreeListNode
     {
-        internal TreeListNode(object record, object key, TreeListNode parent) { Record = record; Key = key; ParentNode = parent; }
+        bool visible = true;
 
+        internal TreeListNode(TreeList owner, object record, object key, TreeListNode parent) { Owner = owner; Record = record; Key = key; ParentNode = parent; }
+
+        internal TreeList Owner { get; }
         internal object Record { get; }
         internal object Key { get; }
-        internal TreeListNode ParentNode { get; }
+        public TreeListNode ParentNode { get; }
         internal List<TreeListNode> ChildNodes { get; } = new List<TreeListNode>();
-        internal bool Expanded { get; set; }
+        internal TreeNode Shown { get; set; }
+        public bool Expanded { get; set; }
 
-        public bool Visible { get; set; } = true;
+        /// <summary>False hides the node (and its children) from the tree.</summary>
+        public bool Visible
+        {
+            get => visible;
+            set { visible = value; Owner?.ShowNodes(); }
+        }
 
         public void ExpandAll()
         {
+            ExpandTree();
+            Shown?.ExpandAll();
+        }
+
+        void ExpandTree()
+        {
             Expanded = true;
-            foreach (var n in ChildNodes) n.ExpandAll();
+            foreach (var n in ChildNodes) n.ExpandTree();
         }
     }
 }
@@ -95,12 +119,31 @@ namespace DevExpress.XtraTreeList
 
     public delegate void CustomColumnDataEventHandler(object sender, TreeListCustomColumnDataEventArgs e);
 
-    /// <summary>A tree of data records (see file comment for what the first pass does).</summary>
+    /// <summary>A tree of data records shown in an inner TreeView (see the file comment).</summary>
     public class TreeList : Control, ISupportInitialize
     {
         readonly List<TreeListNode> roots = new List<TreeListNode>();
+        readonly NodeTree tree;
+        readonly ImageList images = new ImageList { ColorDepth = ColorDepth.Depth32Bit, ImageSize = new Size(16, 16) };
         TreeListNode focusedNode;
         object dataSource;
+        IBindingList boundList;
+        bool syncing;
+
+        public TreeList()
+        {
+            tree = new NodeTree { Dock = DockStyle.Fill, HideSelection = false, FullRowSelect = true };
+            Controls.Add(tree);
+            tree.AfterSelect += (s, e) => { if (!syncing) FocusedNode = e.Node?.Tag as TreeListNode; };
+            tree.AfterExpand += (s, e) => { if (e.Node.Tag is TreeListNode n) n.Expanded = true; };
+            tree.AfterCollapse += (s, e) => { if (e.Node.Tag is TreeListNode n) n.Expanded = false; };
+            tree.Click += (s, e) => OnClick(e);
+            tree.DoubleClick += (s, e) => OnDoubleClick(e);
+            tree.MouseDown += (s, e) => OnMouseDown(e);
+            tree.KeyDown += (s, e) => OnKeyDown(e);
+            tree.KeyUp += (s, e) => OnKeyUp(e);
+            Size = new Size(200, 200);
+        }
 
         public TreeListColumnCollection Columns { get; } = new TreeListColumnCollection();
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
@@ -127,6 +170,8 @@ namespace DevExpress.XtraTreeList
                 if (value == focusedNode) return;
                 var old = focusedNode;
                 focusedNode = value;
+                syncing = true;
+                try { tree.SelectedNode = value?.Shown; } finally { syncing = false; }
                 FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, value));
             }
         }
@@ -159,15 +204,68 @@ namespace DevExpress.XtraTreeList
                     object key = Field(r, KeyFieldName);
                     string k = Convert.ToString(key);
                     if (!seen.Add(k)) continue;
-                    var node = new TreeListNode(r, key, parent);
+                    var node = new TreeListNode(this, r, key, parent);
                     into.Add(node);
                     Build(k, node, node.ChildNodes);
                 }
             }
             Build(Convert.ToString(RootValue), null, roots);
-            focusedNode = null;
-            FocusedNode = roots.Count > 0 ? roots[0] : null;
-            Invalidate();
+            if (boundList != null) boundList.ListChanged -= BoundListChanged;
+            boundList = rows as IBindingList;
+            if (boundList != null) boundList.ListChanged += BoundListChanged;
+            // The focus stays on the same key when it is still there (no event then), else the first root.
+            TreeListNode old = focusedNode;
+            TreeListNode next = (old == null ? null : FindNodeByKeyID(old.Key)) ?? (roots.Count > 0 ? roots[0] : null);
+            bool same = old != null && next != null && RepositoryItemLookUpEditBase.KeysEqual(old.Key, next.Key);
+            focusedNode = same ? next : null;
+            ShowNodes();
+            if (!same) { focusedNode = old; FocusedNode = next; }
+        }
+
+        /// <summary>Values written into the bound rows show at once.</summary>
+        void BoundListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemChanged) ShowNodes();
+        }
+
+        /// <summary>Fills the inner TreeView with the visible nodes.</summary>
+        internal void ShowNodes()
+        {
+            var cols = Columns.Where(c => c.Visible || c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList();
+            var imageColumn = cols.FirstOrDefault(c => c.ColumnEdit != null || c.UnboundType == DevExpress.XtraTreeList.Data.UnboundColumnType.Object);
+            images.Images.Clear();
+            syncing = true;
+            tree.BeginUpdate();
+            try
+            {
+                tree.ImageList = null;
+                tree.Nodes.Clear();
+                void Add(TreeListNode n, TreeNodeCollection into)
+                {
+                    n.Shown = null;
+                    if (!n.Visible) return;
+                    var texts = cols.Where(c => c != imageColumn).Select(c => Convert.ToString(Field(n.Record, c.FieldName))).Where(x => x.Length > 0);
+                    var tn = new TreeNode(string.Join("    ", texts)) { Tag = n };
+                    n.Shown = tn;
+                    if (imageColumn != null && CustomUnboundColumnData != null)
+                    {
+                        var e = new TreeListCustomColumnDataEventArgs(imageColumn, n, n.Record, true);
+                        CustomUnboundColumnData(this, e);
+                        if (e.Value is Image img)
+                        {
+                            images.Images.Add(img);
+                            tn.ImageIndex = tn.SelectedImageIndex = images.Images.Count - 1;
+                        }
+                    }
+                    into.Add(tn);
+                    foreach (var c in n.ChildNodes) Add(c, tn.Nodes);
+                    if (n.Expanded) tn.Expand();
+                }
+                foreach (var n in roots) Add(n, tree.Nodes);
+                if (images.Images.Count > 0) tree.ImageList = images;
+                tree.SelectedNode = focusedNode?.Shown;
+            }
+            finally { tree.EndUpdate(); syncing = false; }
         }
 
         IEnumerable<TreeListNode> AllNodes()
@@ -195,4 +293,7 @@ namespace DevExpress.XtraTreeList
         public void BeginInit() { }
         public void EndInit() { }
     }
+
+    /// <summary>The tree shown inside a TreeList.</summary>
+    internal class NodeTree : TreeView { }
 }

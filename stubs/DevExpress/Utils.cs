@@ -162,8 +162,9 @@ namespace DevExpress.XtraSplashScreen
 
     /// <summary>
     /// Shows one splash or wait form at a time. Default is non-null while a form is shown.
-    /// The form is shown modeless on the calling thread, on top, and painted at once (the callers then
-    /// block that thread with service calls); fades and the pending time are not used.
+    /// The form is shown modeless on the calling thread, on top, and painted at once (pending messages are
+    /// let through so that it appears, since the callers then block that thread with service calls); fades
+    /// and the pending time are not used.
     /// </summary>
     public class SplashScreenManager
     {
@@ -189,6 +190,7 @@ namespace DevExpress.XtraSplashScreen
             f.TopMost = true;
             Default = new SplashScreenManager { form = f };
             f.Show();
+            Application.DoEvents();
             f.Refresh();
         }
 

@@ -21,6 +21,11 @@ namespace NorleVo.Tests
 
         public DepotServiceFixture()
         {
+            // As Program.Main does before any call: a service point keeps the limit it was made with.
+            System.Net.ServicePointManager.DefaultConnectionLimit = 512;
+            // As Program.Main does: no synchronization context on the UI thread, whose blocking
+            // service calls would otherwise wait for continuations posted back to that same thread.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DepotService", "DepotService.exe");
             if (!File.Exists(exe))
                 throw new FileNotFoundException("the stand-in was not copied beside the tests", exe);
@@ -34,14 +39,17 @@ namespace NorleVo.Tests
                 UseShellExecute = false,
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,
-                RedirectStandardError = true,
             };
             process = Process.Start(start);
             var ready = new ManualResetEventSlim();
-            process.OutputDataReceived += (s, e) => { if (e.Data != null && e.Data.Contains("ready at")) ready.Set(); };
-            process.ErrorDataReceived += (s, e) => { };
-            process.BeginOutputReadLine();
-            process.BeginErrorReadLine();
+            // Read on a thread of its own: Mono's asynchronous reads keep thread-pool workers blocked,
+            // and the service calls of the forms need those workers to complete.
+            new Thread(() =>
+            {
+                string line;
+                while ((line = process.StandardOutput.ReadLine()) != null)
+                    if (line.Contains("ready at")) ready.Set();
+            }) { IsBackground = true }.Start();
             if (!ready.Wait(TimeSpan.FromSeconds(60)) || process.HasExited)
             {
                 Dispose();

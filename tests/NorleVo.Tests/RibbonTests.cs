@@ -1,0 +1,85 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using Xunit;
+
+namespace NorleVo.Tests
+{
+    /// <summary>The main window's ribbon: the permission filter on load, and a button opening the form its Tag names.</summary>
+    [Collection("DepotService")]
+    public class RibbonTests
+    {
+        public RibbonTests(DepotServiceFixture service)
+        {
+            // As a login of zhangsan (UserID 2, role 2: no purchase rights) would leave it.
+            FormCurrentUser.MemberID = 100005;
+            FormCurrentUser.UserInfo = new UserInfoObject { UserID = 2, LoginName = "zhangsan", UserName = "张三", PassWord = FormCommon.GetMD5("123456") };
+            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "client.config");
+            if (!File.Exists(config))
+                new AppUpdaterC.Config().SaveConfig(config);
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        /// <summary>Shows Fm_Main and lets its load finish (the rights arrive through BeginInvoke).</summary>
+        private static Fm_Main ShowMain()
+        {
+            var main = new Fm_Main();
+            main.Show();
+            DateTime until = DateTime.Now.AddSeconds(30);
+            while (Field<DataTable>(main, "dtRight") == null && DateTime.Now < until)
+                Application.DoEvents();
+            Application.DoEvents();
+            return main;
+        }
+
+        [Fact]
+        public void Load_HidesButtonsGroupsAndPagesWithoutRights()
+        {
+            Fm_Main main = ShowMain();
+            try
+            {
+                var rc1 = Field<RibbonControl>(main, "rc1");
+                var rights = Field<DataTable>(main, "dtRight").Rows.Cast<DataRow>().Select(r => r["url"].ToString()).ToList();
+                foreach (BarItem bi in rc1.Items.Where(i => i.GetType().Name == "BarButtonItem" && i.Tag != null))
+                    Assert.Equal(rights.Contains(bi.Tag.ToString()) ? BarItemVisibility.Always : BarItemVisibility.Never, bi.Visibility);
+                Assert.False(Field<RibbonPage>(main, "rp_Purchase").Visible);
+                Assert.False(Field<RibbonPageGroup>(main, "rpg_Storage_Has_Order").Visible);
+                Assert.False(Field<RibbonPage>(main, "rp_System").Visible);
+                Assert.True(Field<RibbonPage>(main, "rp_Basic").Visible);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ButtonClick_OpensTheFormItsTagNamesAsATab()
+        {
+            Fm_Main main = ShowMain();
+            try
+            {
+                var button = Field<BarButtonItem>(main, "bi_ProductSort");
+                string tag = button.Tag.ToString();
+                button.PerformClick();
+                Application.DoEvents();
+                Form child = main.MdiChildren.Single();
+                Assert.Equal("NorleVo." + tag, child.GetType().FullName);
+                Assert.Same(child, Field<DevExpress.XtraTabbedMdi.XtraTabbedMdiManager>(main, "xtraTabbedMdiManager1").SelectedPage.MdiChild);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+    }
+}
