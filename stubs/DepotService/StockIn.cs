@@ -547,7 +547,7 @@ namespace NorleVo.DepotServiceStandIn
         {
             var slo = new InvStorageListObject
             {
-                StorageTypeID = StorageTypeID, OrgID = OrgID, OrgName = OrgName, StorageDate = StorageDate, Quantity = Quantity, Amount = Amount,
+                StorageTypeID = StorageTypeID, OrgID = OrgID, OrgName = OrgName, StorageDate = StorageDate, Amount = Amount,
                 Manager = Manager, MakeBillMan = MakeBillMan, Remark = Remark, Status = 2
             };
             int listID = InvStorageListEdit(out x_return_status, out x_return_mesg, UserInfo, slo, dt);
