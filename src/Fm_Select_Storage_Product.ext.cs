@@ -181,7 +181,12 @@ namespace NorleVo {
                 }
                 if (PForm is Fm_Product_Bom_Edit) {
                     (PForm as Fm_Product_Bom_Edit).SetSelectProduct(this);
-                }                
+                }
+                if (PForm == null) {
+                    // Callers that set no PForm read the pick once the dialog closes with OK.
+                    DialogResult = DialogResult.OK;
+                    Close();
+                }
              }
         }
 

@@ -67,6 +67,24 @@ namespace NorleVo.DepotServiceStandIn
             return result;
         }
 
+        /// <summary>Bins for the bin dialogs (of one storage when StorageID > 0): ID (= GoodsSectionID), GoodsSectionID,
+        /// GoodsSectionName, StorageID, StorageName, StockQuantity (on-hand of the product in the bin's storage; no per-bin stock is kept).</summary>
+        public override DataTable InvGoodsSectionInfoGetListForSale(out string x_return_status, out string x_return_mesg, string UserInfo, int StorageID, int ProductID, string Key)
+        {
+            DataTable result = NewResult("InvGoodsSectionInfo", "ID:Int32", "GoodsSectionID:Int32", "GoodsSectionName", "StorageID:Int32", "StorageName", "StockQuantity:Decimal");
+            Caller caller;
+            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg))
+                return result;
+            var rows = KeyFilter(MemberRows("InvGoodsSectionInfo", caller).Where(r => StorageID <= 0 || Int(r["StorageID"]) == StorageID), Key, "GoodsSectionName", "Remark");
+            foreach (DataRow r in Sort(rows, "GoodsSectionID", "asc"))
+            {
+                DataRow onhand = MemberRows("InvOnhandDetail", caller).FirstOrDefault(o => Int(o["StorageID"]) == Int(r["StorageID"]) && Int(o["ProductID"]) == ProductID);
+                result.Rows.Add(r["GoodsSectionID"], r["GoodsSectionID"], r["GoodsSectionName"], r["StorageID"], StorageName(caller, Int(r["StorageID"])), onhand == null ? 0m : Dec(onhand["Quantity"]));
+            }
+            result.AcceptChanges();
+            return result;
+        }
+
         string StorageName(Caller caller, int storageID)
         {
             DataRow s = FindRow("InvStorageInfo", caller, "StorageID", storageID);

@@ -173,6 +173,35 @@ namespace NorleVo.Tests
         }
 
         [Fact]
+        public void SaleOrderAddAndQueryCompleteAndCancel()
+        {
+            int id;
+            using (var f = Open(new Fm_SaleOrder_Add()))
+            {
+                Field<DevExpress.XtraEditors.ButtonEdit>(f, "sEdt_Customer").Tag = 3;
+                DataTable goods = Grid(f);
+                foreach (int p in new[] { 1, 7 })
+                {
+                    DataRow r = goods.Rows.Add();
+                    r["ProductID"] = p; r["ProductName"] = p == 1 ? "电阻 10K" : "封箱胶带"; r["Quantity"] = 10m; r["UnitPrice"] = 2m;
+                }
+                Assert.Equal(new[] { "保存成功!" }, Messages(() => Call(f, "btnOK_Click")));
+                id = Field<int>(f, "OrderID");
+            }
+            Assert.Equal(2, client.TbOrderGoodGetList(out st, out msg, FormCommon.VerifyCode, id).Rows.Count);
+            using (var q = Open(new Fm_SaleOrder_Query()))
+            {
+                var gv = Field<GridView>(q, "gv");
+                gv.FocusedRowHandle = gv.LocateByValue(0, gv.Columns["OrderID"], id);
+                Messages(() => Call(q, "tsb_Deliver_Click_1"));
+                Assert.Equal("已完成", Grid(q).Rows.Cast<DataRow>().Single(r => (int)r["OrderID"] == id)["StatusName"]);
+                gv.FocusedRowHandle = gv.LocateByValue(0, gv.Columns["OrderID"], id);
+                Messages(() => Call(q, "tsb_CancelComplete_Click"));
+                Assert.Equal("已提交", Grid(q).Rows.Cast<DataRow>().Single(r => (int)r["OrderID"] == id)["StatusName"]);
+            }
+        }
+
+        [Fact]
         public void ApprovalLowersStockOnceAndSendingBackRaisesIt()
         {
             int id = NewNote(3m);
@@ -201,6 +230,22 @@ namespace NorleVo.Tests
                 Field<DevExpress.XtraEditors.SearchLookUpEdit>(f, "slue_Account").EditValue = 1;
                 Assert.Equal(new[] { "保存出错：出库单已审核，不能修改" }, Messages(() => Call(f, "btnOK_Click")));
             }
+        }
+
+        [Fact]
+        public void OrderListEvaluatesTheClientFilterAndOpenLinesLeaveOutClientColumns()
+        {
+            using (var q = Open(new Fm_SaleOrder_Query()))
+            {
+                Field<ToolStripTextBox>(q, "tsTxtKey").Text = "南方";
+                Call(q, "tsbQuery_Click");
+                Pump();
+                Assert.Equal(new[] { "SO20240405001" }, Grid(q).Rows.Cast<DataRow>().Select(r => (string)r["OrderSN"]).ToArray());
+            }
+            DataTable open = client.TbOrderGoodsGetCanOut(out st, out msg, FormCommon.VerifyCode, 1);
+            Assert.Equal(8m, open.Rows.Cast<DataRow>().Single(r => (int)r["RecID"] == 1)["AllowQuantity"]);
+            foreach (string c in new[] { "IsSel", "CustomerID", "StorageID", "OutQuantity", "Quantity2", "GoodsSection", "GoodsSectionGUID", "BatchID", "BatchNo", "ProductionDate", "ExpiryDate", "Remark" })
+                Assert.False(open.Columns.Contains(c), c);
         }
     }
 }
