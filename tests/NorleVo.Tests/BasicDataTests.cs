@@ -12,6 +12,7 @@ using DevExpress.XtraTreeList;
 using NorleVo.AlneLix;
 using NPOI.XSSF.UserModel;
 using Xunit;
+using static NorleVo.Tests.UiDriver;
 
 namespace NorleVo.Tests
 {
@@ -23,27 +24,8 @@ namespace NorleVo.Tests
 
         public BasicDataTests(DepotServiceFixture service)
         {
-            System.Net.ServicePointManager.DefaultConnectionLimit = 512; // as Program.Main sets it
             FormCurrentUser.MemberID = 100005;
             FormCurrentUser.UserInfo = new UserInfoObject { UserID = 1, LoginName = "admin", UserName = "系统管理员", PassWord = FormCommon.GetMD5("admin") };
-        }
-
-        private static void Call(object target, string method)
-        {
-            Type t = target.GetType();
-            while (t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly) == null)
-                t = t.BaseType;
-            t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly).Invoke(target, new object[] { null, EventArgs.Empty });
-        }
-
-        private static T Field<T>(object target, string name)
-        {
-            for (Type t = target.GetType(); ; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (fi != null)
-                    return (T)fi.GetValue(target);
-            }
         }
 
         /// <summary>Once the message loop is idle with a shown form of type T (a modal dialog opened by the code under test), runs act on it.</summary>
@@ -59,42 +41,6 @@ namespace NorleVo.Tests
                 act(f);
             };
             Application.Idle += idle;
-        }
-
-        /// <summary>Answers the next message box with the given button and hands its text to seen.</summary>
-        private static void AnswerMessage(DialogResult answer, Action<string> seen = null, string caption = null)
-        {
-            WhenShown<Form>(f =>
-            {
-                if (seen != null)
-                    seen((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
-                f.DialogResult = answer;
-            }, f => f.GetType().Name == "MessageBoxForm" && (caption == null || f.Text == caption));
-        }
-
-        /// <summary>Pumps the message loop until the condition holds (the lists load through BeginInvoke).</summary>
-        private static void Until(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(20);
-            do
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            } while (!done() && DateTime.Now < end);
-            Application.DoEvents();
-        }
-
-        private static T Open<T>() where T : Form, new()
-        {
-            var f = new T { WindowState = FormWindowState.Maximized };
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        private static DataTable Rows(Form f)
-        {
-            return Field<GridControl>(f, "gc").DataSource as DataTable;
         }
 
         private static DataTable Tree(Form f)
