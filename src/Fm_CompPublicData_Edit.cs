@@ -8,7 +8,7 @@ namespace NorleVo
     /// 公共资料编辑 (Fm_CompPublicData): adds a record (no sort, by the signed-in user), or edits the
     /// record DataID, through CompPublicDataInsert / CompPublicDataUpdate.
     /// </summary>
-    public class Fm_CompPublicData_Edit : FormBase
+    public class Fm_CompPublicData_Edit : Fm_DialogBase
     {
         public int DataID = 0;
 
@@ -42,23 +42,13 @@ namespace NorleVo
                 PSClient.CompPublicDataUpdate(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, DataID, this.txt_DataTitle.Text.Trim(), this.me_DataContent.Text, this.me_Remark.Text);
             else
                 DataID = PSClient.CompPublicDataInsert(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, 0, this.txt_DataTitle.Text.Trim(), this.me_DataContent.Text, CurrentUserID, this.me_Remark.Text);
-            if (x_return_status == "F")
-            {
-                ShowMsg(x_return_mesg);
+            if (Refused())
                 return;
-            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
-        }
-
         #region 设计器
-        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.LabelControl lbl_DataTitle;
         private DevExpress.XtraEditors.TextEdit txt_DataTitle;
         private DevExpress.XtraEditors.LabelControl lbl_DataContent;
@@ -68,15 +58,6 @@ namespace NorleVo
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {

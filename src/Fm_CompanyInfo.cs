@@ -8,7 +8,7 @@ namespace NorleVo
     /// 公司信息: shows the company (CompanyID 1, as the purchase order reads it) in text boxes whose
     /// Tag names the property, and saves it through CompanyInfoUpdate.
     /// </summary>
-    public class Fm_CompanyInfo : FormBase
+    public class Fm_CompanyInfo : Fm_DialogBase
     {
         public Fm_CompanyInfo()
         {
@@ -31,24 +31,14 @@ namespace NorleVo
         {
             GetLayoutControlValue(lc, cio);
             PSClient.CompanyInfoUpdate(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, cio);
-            if (x_return_status == "F")
-            {
-                ShowMsg(x_return_mesg);
+            if (Refused())
                 return;
-            }
             ShowMsg("保存成功!");
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
-        }
-
         #region 设计器
-        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraLayout.LayoutControl lc;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private DevExpress.XtraEditors.TextEdit txt_CompanyName;
@@ -66,15 +56,6 @@ namespace NorleVo
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {

@@ -98,6 +98,7 @@ namespace NorleVo
             this.btnOK.Click += new EventHandler(this.btnOK_Click);
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             FormCommon.AddOKCancel(this, this.btnOK, this.btnCancel, 9);
+            this.StartPosition = FormStartPosition.CenterScreen; // as the project's dialogs: under Mono ShowDialog() gives CenterParent no parent
             this.Name = "Fm_CustomerService_DeliverConfirm";
             this.Text = "发货确认";
             this.Load += new EventHandler(this.Fm_CustomerService_DeliverConfirm_Load);

@@ -27,6 +27,7 @@ namespace NorleVo
             bindingNav1.ItemClicked += new ToolStripItemClickedEventHandler(bindingNav1_ItemClicked);
             this.RefreshData();
             tsb_Delete.Visible = this.CurrentUserID == 1;
+            gv.FocusedRowChanged += delegate { InitPrintMenu(); };
             InitPrintMenu();
         }
         private void RefreshData()

@@ -92,6 +92,7 @@ namespace NorleVo
             this.btnOK.Click += new EventHandler(this.btnOK_Click);
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             FormCommon.AddOKCancel(this, this.btnOK, this.btnCancel, 7);
+            this.StartPosition = FormStartPosition.CenterScreen; // as the project's dialogs: under Mono ShowDialog() gives CenterParent no parent
             this.Name = "Fm_CutomerService_Process";
             this.Text = "处理完成";
             this.Load += new EventHandler(this.Fm_CutomerService_Process_Load);

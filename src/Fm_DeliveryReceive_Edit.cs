@@ -102,6 +102,7 @@ namespace NorleVo
             this.btnOK.Click += new EventHandler(this.btnOK_Click);
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
             FormCommon.AddOKCancel(this, this.btnOK, this.btnCancel, 6);
+            this.StartPosition = FormStartPosition.CenterScreen; // as the project's dialogs: under Mono ShowDialog() gives CenterParent no parent
             this.Name = "Fm_DeliveryReceive_Edit";
             this.Text = "收款单";
             this.Load += new EventHandler(this.Fm_DeliveryReceive_Edit_Load);

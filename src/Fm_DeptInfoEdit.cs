@@ -8,7 +8,7 @@ namespace NorleVo
     /// 部门编辑 (Fm_DeptInfoList): adds a department under ParentDeptID, or edits the department
     /// DeptID (keeping its parent); on OK DeptName, DeptCode and Remark hold what was saved.
     /// </summary>
-    public class Fm_DeptInfoEdit : FormBase
+    public class Fm_DeptInfoEdit : Fm_DialogBase
     {
         public int DeptID = 0;
         public int ParentDeptID = 0;
@@ -50,23 +50,13 @@ namespace NorleVo
                 PSClient.SysDeptInfoUpdate(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, DeptID, DeptName, DeptCode, ParentDeptID, Remark);
             else
                 DeptID = PSClient.SysDeptInfoInsert(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, DeptName, DeptCode, ParentDeptID, Remark);
-            if (x_return_status == "F")
-            {
-                ShowMsg(x_return_mesg);
+            if (Refused())
                 return;
-            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
-        }
-
         #region 设计器
-        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.LabelControl lbl_DeptName;
         private DevExpress.XtraEditors.TextEdit txt_DeptName;
         private DevExpress.XtraEditors.LabelControl lbl_DeptCode;
@@ -76,15 +66,6 @@ namespace NorleVo
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {

@@ -9,7 +9,7 @@ namespace NorleVo
     /// set the main window loads). Saved through SysFieldCaptionCustomUpdate and taken over at once
     /// by FormCommon, so grids opened afterwards show the new captions.
     /// </summary>
-    public class Fm_FieldCustom_Set : FormBase
+    public class Fm_FieldCustom_Set : Fm_DialogBase
     {
         public Fm_FieldCustom_Set()
         {
@@ -33,24 +33,14 @@ namespace NorleVo
         {
             GetLayoutControlValue(lc, sfo);
             PSClient.SysFieldCaptionCustomUpdate(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, sfo);
-            if (x_return_status == "F")
-            {
-                ShowMsg(x_return_mesg);
+            if (Refused())
                 return;
-            }
             FormCommon.FieldCaptionCustomObject = sfo;
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
-        }
-
         #region 设计器
-        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraLayout.LayoutControl lc;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private DevExpress.XtraEditors.TextEdit txt_CustomField1;
@@ -76,15 +66,6 @@ namespace NorleVo
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {

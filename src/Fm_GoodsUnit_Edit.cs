@@ -8,7 +8,7 @@ namespace NorleVo
     /// 单位编辑 (Fm_GoodsUnit_List): adds a unit, or edits the unit GoodsUnitID, through
     /// InvGoodsUnitInsert / InvGoodsUnitUpdate.
     /// </summary>
-    public class Fm_GoodsUnit_Edit : FormBase
+    public class Fm_GoodsUnit_Edit : Fm_DialogBase
     {
         public int GoodsUnitID = 0;
 
@@ -41,23 +41,13 @@ namespace NorleVo
                 PSClient.InvGoodsUnitUpdate(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, GoodsUnitID, this.txt_GoodsUnitName.Text.Trim(), this.txt_Remark.Text);
             else
                 GoodsUnitID = PSClient.InvGoodsUnitInsert(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, this.txt_GoodsUnitName.Text.Trim(), this.txt_Remark.Text);
-            if (x_return_status == "F")
-            {
-                ShowMsg(x_return_mesg);
+            if (Refused())
                 return;
-            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
-        }
-
         #region 设计器
-        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.LabelControl lbl_GoodsUnitName;
         private DevExpress.XtraEditors.TextEdit txt_GoodsUnitName;
         private DevExpress.XtraEditors.LabelControl lbl_Remark;
@@ -65,15 +55,6 @@ namespace NorleVo
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {

@@ -12,8 +12,14 @@ namespace NorleVo
         public string FormTitle = "";
         public string InputText = "";
 
-        public Fm_InputQuery_S()
+        public Fm_InputQuery_S() : this(new DevExpress.XtraEditors.TextEdit())
         {
+        }
+
+        /// <summary>Fm_InputQuery_M passes its multi-line box.</summary>
+        protected Fm_InputQuery_S(DevExpress.XtraEditors.TextEdit input)
+        {
+            this.txt_Input = input;
             InitializeComponent();
         }
 
@@ -37,24 +43,13 @@ namespace NorleVo
         }
 
         #region 设计器
-        private System.ComponentModel.IContainer components = null;
-        private DevExpress.XtraEditors.TextEdit txt_Input;
+        protected DevExpress.XtraEditors.TextEdit txt_Input;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.txt_Input = new DevExpress.XtraEditors.TextEdit();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.btnOK = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();

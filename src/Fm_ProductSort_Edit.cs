@@ -8,7 +8,7 @@ namespace NorleVo
     /// 分类编辑 (Fm_ProductSort): renames the product sort SortID through ProductSortEdit; on OK
     /// SortName, SortCode and Remark hold what was saved.
     /// </summary>
-    public class Fm_ProductSort_Edit : FormBase
+    public class Fm_ProductSort_Edit : Fm_DialogBase
     {
         public int SortID = 0;
         public string SortName = "";
@@ -42,23 +42,13 @@ namespace NorleVo
             SortCode = this.txt_SortCode.Text.Trim();
             Remark = this.me_Remark.Text;
             PSClient.ProductSortEdit(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, SortID, SortName, SortCode, Remark);
-            if (x_return_status == "F")
-            {
-                ShowMsg(x_return_mesg);
+            if (Refused())
                 return;
-            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
-        }
-
         #region 设计器
-        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.LabelControl lbl_SortName;
         private DevExpress.XtraEditors.TextEdit txt_SortName;
         private DevExpress.XtraEditors.LabelControl lbl_SortCode;
@@ -68,15 +58,6 @@ namespace NorleVo
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {

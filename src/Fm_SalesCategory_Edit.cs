@@ -12,7 +12,7 @@ namespace NorleVo
     /// category's picture; the service makes its small picture. On OK CategoryName, CategoryCode,
     /// CategorySmallImg (its URL) and Remark hold what was saved.
     /// </summary>
-    public class Fm_SalesCategory_Edit : FormBase
+    public class Fm_SalesCategory_Edit : Fm_DialogBase
     {
         public int CategoryID = 0;
         public int ParentCategoryID = 0;
@@ -69,11 +69,8 @@ namespace NorleVo
             {
                 img = PSClient.UpLoadFile(out x_return_status, out x_return_mesg, FormCommon.VerifyCode,
                     Convert.ToBase64String(File.ReadAllBytes(this.be_Image.Text)), 0, Path.GetFileName(this.be_Image.Text), 0, "SalesCategory/");
-                if (x_return_status == "F")
-                {
-                    ShowMsg(x_return_mesg);
+                if (Refused())
                     return;
-                }
             }
             if (CategoryID > 0)
             {
@@ -83,11 +80,8 @@ namespace NorleVo
             }
             else
                 CategoryID = PSClient.ShopSalesCategoryAdd(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, ParentCategoryID, CategoryName, CategoryCode, img, "", Remark);
-            if (x_return_status == "F")
-            {
-                ShowMsg(x_return_mesg);
+            if (Refused())
                 return;
-            }
             ShopSalesCategoryObject saved = PSClient.ShopSalesCategorysGeByCategoryID(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, CategoryID);
             if (saved != null)
                 CategorySmallImg = saved.CategorySmallImg;
@@ -95,14 +89,7 @@ namespace NorleVo
             this.Close();
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
-        }
-
         #region 设计器
-        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.LabelControl lbl_CategoryName;
         private DevExpress.XtraEditors.TextEdit txt_CategoryName;
         private DevExpress.XtraEditors.LabelControl lbl_CategoryCode;
@@ -117,15 +104,6 @@ namespace NorleVo
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.OpenFileDialog OPD;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {

@@ -11,7 +11,7 @@ namespace NorleVo
     /// the tree the subclass loads (KeyField/ParentField, root "0"); OK or a double-click picks the
     /// focused node, whose key is then SelID.
     /// </summary>
-    public class Fm_SelectTreeBase : FormBase
+    public class Fm_SelectTreeBase : Fm_DialogBase
     {
         protected int SelID = 0;
         protected string KeyField = "";
@@ -52,29 +52,13 @@ namespace NorleVo
             this.Close();
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
-        }
-
         #region 设计器
-        private System.ComponentModel.IContainer components = null;
         protected DevExpress.XtraTreeList.TreeList tl_Sort;
         protected DevExpress.XtraTreeList.Columns.TreeListColumn col_Name;
         protected DevExpress.XtraTreeList.Columns.TreeListColumn col_Code;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         private void InitializeComponent()
         {

@@ -97,6 +97,19 @@ namespace NorleVo
             {
                 Icon = Resources.Logo;
             }
+            KeepToolStripTextBoxesWide(this);
+        }
+
+        // Under Mono a ToolStripTextBox (a list's key box) is laid out 0 pixels wide; a minimum width keeps it usable.
+        private static void KeepToolStripTextBoxesWide(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is ToolStrip)
+                    foreach (ToolStripTextBox tb in ((ToolStrip)c).Items.OfType<ToolStripTextBox>())
+                        tb.TextBox.MinimumSize = new Size(100, 0);
+                KeepToolStripTextBoxesWide(c);
+            }
         }
 
         private void FormBase_Shown(object sender, EventArgs e)

@@ -83,21 +83,12 @@ namespace NorleVo.DepotServiceStandIn
 
         DataRow FindProduct(Caller caller, int productID, out string status, out string mesg)
         {
-            DataRow row = FindRow("ProductInfo", caller, "ProductID", productID);
-            if (row == null)
-                Fail(out status, out mesg, "没有此商品：" + productID);
-            else
-                Ok(out status, out mesg);
-            return row;
+            return FoundRow(caller, "ProductInfo", "ProductID", productID, "没有此商品：", out status, out mesg);
         }
 
         public override ProductInfoObject ProductInfoGeByProductID(out string x_return_status, out string x_return_mesg, string UserInfo, int ProductID)
         {
-            Caller caller;
-            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg))
-                return null;
-            DataRow row = FindProduct(caller, ProductID, out x_return_status, out x_return_mesg);
-            return row == null ? null : ToObject<ProductInfoObject>(row);
+            return FoundObject<ProductInfoObject>(UserInfo, "ProductInfo", "ProductID", ProductID, "没有此商品：", out x_return_status, out x_return_mesg);
         }
 
         /// <summary>The product (not stopped) with this barcode, or null.</summary>
@@ -393,12 +384,9 @@ namespace NorleVo.DepotServiceStandIn
             Caller caller;
             if (!TryCaller(userInfo, out caller, out status, out mesg))
                 return 0;
-            DataRow row = FindRow(table, caller, key, id);
+            DataRow row = FoundRow(caller, table, key, id, "没有此节点：", out status, out mesg);
             if (row == null)
-            {
-                Fail(out status, out mesg, "没有此节点：" + id);
                 return 0;
-            }
             foreach (DataRow child in MemberRows(table, caller).Where(r => Int(r[parent]) == id))
                 child[parent] = row[parent];
             DeleteRows(new[] { row });
@@ -416,15 +404,26 @@ namespace NorleVo.DepotServiceStandIn
             return true;
         }
 
+        /// <summary>Sets the values (made once the checks pass) on the caller's row with that key; 0 and "F" for an unknown caller, a blank name or no such row.</summary>
+        int EditRow(string userInfo, string name, string what, string table, string key, int id, string missing, Func<Dictionary<string, object>> values, out string status, out string mesg)
+        {
+            Caller caller;
+            if (!TryCaller(userInfo, out caller, out status, out mesg) || Blank(name, what, out status, out mesg))
+                return 0;
+            DataRow row = FoundRow(caller, table, key, id, missing, out status, out mesg);
+            if (row == null)
+                return 0;
+            SetValues(row, values());
+            row.Table.AcceptChanges();
+            return 1;
+        }
+
         // ------------------------------------------------------------------ product sorts
 
         public override DataTable ProductSortGetListAll(out string x_return_status, out string x_return_mesg, string UserInfo)
         {
             string[] columns = { "SortID", "ParentSortID", "SortName", "SortCode", "OrderNo", "ImageIndex", "Remark" };
-            Caller caller;
-            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg))
-                return Result(Table("ProductSort"), new DataRow[0], "ProductSort", columns);
-            return Result(Table("ProductSort"), Sort(MemberRows("ProductSort", caller), "SortID", "asc"), "ProductSort", columns);
+            return ListAll(UserInfo, "ProductSort", "SortID", columns, out x_return_status, out x_return_mesg);
         }
 
         public override ProductSortObject[] ProductSortGetList(out string x_return_status, out string x_return_mesg, string UserInfo)
@@ -437,13 +436,7 @@ namespace NorleVo.DepotServiceStandIn
 
         public override ProductSortObject ProductSortGeBySortID(out string x_return_status, out string x_return_mesg, string UserInfo, int SortID)
         {
-            Caller caller;
-            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg))
-                return null;
-            DataRow row = FindRow("ProductSort", caller, "SortID", SortID);
-            if (row == null)
-                Fail(out x_return_status, out x_return_mesg, "没有此分类：" + SortID);
-            return row == null ? null : ToObject<ProductSortObject>(row);
+            return FoundObject<ProductSortObject>(UserInfo, "ProductSort", "SortID", SortID, "没有此分类：", out x_return_status, out x_return_mesg);
         }
 
         /// <summary>Adds a sort under ParentSortID (0 = root); returns the new SortID (0 and "F" when the name is empty or the parent unknown).</summary>
@@ -452,11 +445,8 @@ namespace NorleVo.DepotServiceStandIn
             Caller caller;
             if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg) || Blank(SortName, "分类名称", out x_return_status, out x_return_mesg))
                 return 0;
-            if (ParentSortID != 0 && FindRow("ProductSort", caller, "SortID", ParentSortID) == null)
-            {
-                Fail(out x_return_status, out x_return_mesg, "没有此分类：" + ParentSortID);
+            if (ParentSortID != 0 && FoundRow(caller, "ProductSort", "SortID", ParentSortID, "没有此分类：", out x_return_status, out x_return_mesg) == null)
                 return 0;
-            }
             int id = NextID("ProductSort", "SortID");
             InsertRow("ProductSort", caller, new Dictionary<string, object>
                 { { "SortID", id }, { "ParentSortID", ParentSortID }, { "SortName", SortName.Trim() }, { "OrderNo", OrderNo }, { "Remark", Remark ?? "" } });
@@ -465,18 +455,8 @@ namespace NorleVo.DepotServiceStandIn
 
         public override int ProductSortEdit(out string x_return_status, out string x_return_mesg, string UserInfo, int SortID, string SortName, string SortCode, string Remark)
         {
-            Caller caller;
-            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg) || Blank(SortName, "分类名称", out x_return_status, out x_return_mesg))
-                return 0;
-            DataRow row = FindRow("ProductSort", caller, "SortID", SortID);
-            if (row == null)
-            {
-                Fail(out x_return_status, out x_return_mesg, "没有此分类：" + SortID);
-                return 0;
-            }
-            SetValues(row, new Dictionary<string, object> { { "SortName", SortName.Trim() }, { "SortCode", SortCode ?? "" }, { "Remark", Remark ?? "" } });
-            row.Table.AcceptChanges();
-            return 1;
+            return EditRow(UserInfo, SortName, "分类名称", "ProductSort", "SortID", SortID, "没有此分类：",
+                () => new Dictionary<string, object> { { "SortName", SortName.Trim() }, { "SortCode", SortCode ?? "" }, { "Remark", Remark ?? "" } }, out x_return_status, out x_return_mesg);
         }
 
         public override int ProductSortUpdateParentID(out string x_return_status, out string x_return_mesg, string UserInfo, int SortID, int ParentSortID)
@@ -493,21 +473,12 @@ namespace NorleVo.DepotServiceStandIn
 
         public override DataTable InvGoodsUnitGetList(out string x_return_status, out string x_return_mesg, string UserInfo)
         {
-            Caller caller;
-            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg))
-                return Result(Table("InvGoodsUnit"), new DataRow[0], "InvGoodsUnit", "GoodsUnitID", "GoodsUnitName", "Remark");
-            return Result(Table("InvGoodsUnit"), Sort(MemberRows("InvGoodsUnit", caller), "GoodsUnitID", "asc"), "InvGoodsUnit", "GoodsUnitID", "GoodsUnitName", "Remark");
+            return ListAll(UserInfo, "InvGoodsUnit", "GoodsUnitID", new[] { "GoodsUnitID", "GoodsUnitName", "Remark" }, out x_return_status, out x_return_mesg);
         }
 
         public override InvGoodsUnitObject InvGoodsUnitGetByGoodsUnitID(out string x_return_status, out string x_return_mesg, string UserInfo, int GoodsUnitID)
         {
-            Caller caller;
-            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg))
-                return null;
-            DataRow row = FindRow("InvGoodsUnit", caller, "GoodsUnitID", GoodsUnitID);
-            if (row == null)
-                Fail(out x_return_status, out x_return_mesg, "没有此单位：" + GoodsUnitID);
-            return row == null ? null : ToObject<InvGoodsUnitObject>(row);
+            return FoundObject<InvGoodsUnitObject>(UserInfo, "InvGoodsUnit", "GoodsUnitID", GoodsUnitID, "没有此单位：", out x_return_status, out x_return_mesg);
         }
 
         /// <summary>"F" when the name is empty or another unit of the member has it.</summary>
@@ -539,12 +510,9 @@ namespace NorleVo.DepotServiceStandIn
             Caller caller;
             if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg) || BadUnitName(caller, GoodsUnitID, GoodsUnitName, out x_return_status, out x_return_mesg))
                 return 0;
-            DataRow row = FindRow("InvGoodsUnit", caller, "GoodsUnitID", GoodsUnitID);
+            DataRow row = FoundRow(caller, "InvGoodsUnit", "GoodsUnitID", GoodsUnitID, "没有此单位：", out x_return_status, out x_return_mesg);
             if (row == null)
-            {
-                Fail(out x_return_status, out x_return_mesg, "没有此单位：" + GoodsUnitID);
                 return 0;
-            }
             row["GoodsUnitName"] = GoodsUnitName.Trim();
             row["Remark"] = Remark ?? "";
             foreach (DataRow p in MemberRows("ProductInfo", caller))
@@ -578,21 +546,12 @@ namespace NorleVo.DepotServiceStandIn
         public override DataTable SysDeptInfoGetListForClient(out string x_return_status, out string x_return_mesg, string UserInfo)
         {
             string[] columns = { "DeptID", "ParentDeptID", "DeptName", "DeptCode", "Remark" };
-            Caller caller;
-            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg))
-                return Result(Table("SysDeptInfo"), new DataRow[0], "SysDeptInfo", columns);
-            return Result(Table("SysDeptInfo"), Sort(MemberRows("SysDeptInfo", caller), "DeptID", "asc"), "SysDeptInfo", columns);
+            return ListAll(UserInfo, "SysDeptInfo", "DeptID", columns, out x_return_status, out x_return_mesg);
         }
 
         public override SysDeptInfoObject SysDeptInfoGeByDeptID(out string x_return_status, out string x_return_mesg, string UserInfo, int DeptID)
         {
-            Caller caller;
-            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg))
-                return null;
-            DataRow row = FindRow("SysDeptInfo", caller, "DeptID", DeptID);
-            if (row == null)
-                Fail(out x_return_status, out x_return_mesg, "没有此部门：" + DeptID);
-            return row == null ? null : ToObject<SysDeptInfoObject>(row);
+            return FoundObject<SysDeptInfoObject>(UserInfo, "SysDeptInfo", "DeptID", DeptID, "没有此部门：", out x_return_status, out x_return_mesg);
         }
 
         public override int SysDeptInfoInsert(out string x_return_status, out string x_return_mesg, string UserInfo, string DeptName, string DeptCode, int ParentDeptID, string Remark)
@@ -600,11 +559,8 @@ namespace NorleVo.DepotServiceStandIn
             Caller caller;
             if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg) || Blank(DeptName, "部门名称", out x_return_status, out x_return_mesg))
                 return 0;
-            if (ParentDeptID != 0 && FindRow("SysDeptInfo", caller, "DeptID", ParentDeptID) == null)
-            {
-                Fail(out x_return_status, out x_return_mesg, "没有此部门：" + ParentDeptID);
+            if (ParentDeptID != 0 && FoundRow(caller, "SysDeptInfo", "DeptID", ParentDeptID, "没有此部门：", out x_return_status, out x_return_mesg) == null)
                 return 0;
-            }
             int id = NextID("SysDeptInfo", "DeptID");
             InsertRow("SysDeptInfo", caller, new Dictionary<string, object>
                 { { "DeptID", id }, { "ParentDeptID", ParentDeptID }, { "DeptName", DeptName.Trim() }, { "DeptCode", DeptCode ?? "" }, { "Remark", Remark ?? "" } });
@@ -616,12 +572,9 @@ namespace NorleVo.DepotServiceStandIn
             Caller caller;
             if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg) || Blank(DeptName, "部门名称", out x_return_status, out x_return_mesg))
                 return 0;
-            DataRow row = FindRow("SysDeptInfo", caller, "DeptID", DeptID);
+            DataRow row = FoundRow(caller, "SysDeptInfo", "DeptID", DeptID, "没有此部门：", out x_return_status, out x_return_mesg);
             if (row == null)
-            {
-                Fail(out x_return_status, out x_return_mesg, "没有此部门：" + DeptID);
                 return 0;
-            }
             if (Int(row["ParentDeptID"]) != ParentDeptID && MoveNode(UserInfo, "SysDeptInfo", "DeptID", "ParentDeptID", DeptID, ParentDeptID, out x_return_status, out x_return_mesg) == 0)
                 return 0;
             SetValues(row, new Dictionary<string, object> { { "DeptName", DeptName.Trim() }, { "DeptCode", DeptCode ?? "" }, { "Remark", Remark ?? "" } });
@@ -651,21 +604,11 @@ namespace NorleVo.DepotServiceStandIn
             return string.Format(CultureInfo.InvariantCulture, "http://127.0.0.1:{0}/UpFiles/{1}", port, path);
         }
 
-        ShopSalesCategoryObject CategoryObject(DataRow row)
-        {
-            ShopSalesCategoryObject obj = ToObject<ShopSalesCategoryObject>(row);
-            obj.CategorySmallImg = UpFileUrl(obj.CategorySmallImg);
-            return obj;
-        }
-
         /// <summary>The categories; CategorySmallImg is the picture's URL, or DBNull when there is none.</summary>
         public override DataTable ShopSalesCategoryGetListAll(out string x_return_status, out string x_return_mesg, string UserInfo)
         {
             string[] columns = { "CategoryID", "ParentCategoryID", "CategoryName", "CategoryCode", "CategoryImg", "CategorySmallImg", "ImageIndex", "Remark" };
-            Caller caller;
-            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg))
-                return Result(Table("ShopSalesCategory"), new DataRow[0], "ShopSalesCategory", columns);
-            DataTable result = Result(Table("ShopSalesCategory"), Sort(MemberRows("ShopSalesCategory", caller), "CategoryID", "asc"), "ShopSalesCategory", columns);
+            DataTable result = ListAll(UserInfo, "ShopSalesCategory", "CategoryID", columns, out x_return_status, out x_return_mesg);
             foreach (DataRow r in result.Rows)
                 r["CategorySmallImg"] = Str(r["CategorySmallImg"]) == "" ? (object)DBNull.Value : UpFileUrl(Str(r["CategorySmallImg"]));
             result.AcceptChanges();
@@ -674,13 +617,10 @@ namespace NorleVo.DepotServiceStandIn
 
         public override ShopSalesCategoryObject ShopSalesCategorysGeByCategoryID(out string x_return_status, out string x_return_mesg, string UserInfo, int CategoryID)
         {
-            Caller caller;
-            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg))
-                return null;
-            DataRow row = FindRow("ShopSalesCategory", caller, "CategoryID", CategoryID);
-            if (row == null)
-                Fail(out x_return_status, out x_return_mesg, "没有此分类：" + CategoryID);
-            return row == null ? null : CategoryObject(row);
+            ShopSalesCategoryObject obj = FoundObject<ShopSalesCategoryObject>(UserInfo, "ShopSalesCategory", "CategoryID", CategoryID, "没有此分类：", out x_return_status, out x_return_mesg);
+            if (obj != null)
+                obj.CategorySmallImg = UpFileUrl(obj.CategorySmallImg);
+            return obj;
         }
 
         /// <summary>Adds a category; with a picture (CategoryImg, a path under UpFiles/) and no small one given, the small one is made from it.</summary>
@@ -689,11 +629,8 @@ namespace NorleVo.DepotServiceStandIn
             Caller caller;
             if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg) || Blank(CategoryName, "分类名称", out x_return_status, out x_return_mesg))
                 return 0;
-            if (ParentCategoryID != 0 && FindRow("ShopSalesCategory", caller, "CategoryID", ParentCategoryID) == null)
-            {
-                Fail(out x_return_status, out x_return_mesg, "没有此分类：" + ParentCategoryID);
+            if (ParentCategoryID != 0 && FoundRow(caller, "ShopSalesCategory", "CategoryID", ParentCategoryID, "没有此分类：", out x_return_status, out x_return_mesg) == null)
                 return 0;
-            }
             int id = NextID("ShopSalesCategory", "CategoryID");
             DataRow row = InsertRow("ShopSalesCategory", caller, new Dictionary<string, object>
             {
@@ -707,18 +644,8 @@ namespace NorleVo.DepotServiceStandIn
 
         public override int ShopSalesCategoryEdit(out string x_return_status, out string x_return_mesg, string UserInfo, int CategoryID, string CategoryName, string CategoryCode, string Remark)
         {
-            Caller caller;
-            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg) || Blank(CategoryName, "分类名称", out x_return_status, out x_return_mesg))
-                return 0;
-            DataRow row = FindRow("ShopSalesCategory", caller, "CategoryID", CategoryID);
-            if (row == null)
-            {
-                Fail(out x_return_status, out x_return_mesg, "没有此分类：" + CategoryID);
-                return 0;
-            }
-            SetValues(row, new Dictionary<string, object> { { "CategoryName", CategoryName.Trim() }, { "CategoryCode", CategoryCode ?? "" }, { "Remark", Remark ?? "" } });
-            row.Table.AcceptChanges();
-            return 1;
+            return EditRow(UserInfo, CategoryName, "分类名称", "ShopSalesCategory", "CategoryID", CategoryID, "没有此分类：",
+                () => new Dictionary<string, object> { { "CategoryName", CategoryName.Trim() }, { "CategoryCode", CategoryCode ?? "" }, { "Remark", Remark ?? "" } }, out x_return_status, out x_return_mesg);
         }
 
         /// <summary>Sets the category's picture (a path under UpFiles/) and makes its small picture.</summary>
@@ -727,12 +654,9 @@ namespace NorleVo.DepotServiceStandIn
             Caller caller;
             if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg))
                 return 0;
-            DataRow row = FindRow("ShopSalesCategory", caller, "CategoryID", CategoryID);
+            DataRow row = FoundRow(caller, "ShopSalesCategory", "CategoryID", CategoryID, "没有此分类：", out x_return_status, out x_return_mesg);
             if (row == null)
-            {
-                Fail(out x_return_status, out x_return_mesg, "没有此分类：" + CategoryID);
                 return 0;
-            }
             row["CategoryImg"] = CategoryImg ?? "";
             row["CategorySmallImg"] = "";
             MakeSmallImg(caller, row);
@@ -805,13 +729,7 @@ namespace NorleVo.DepotServiceStandIn
 
         public override CompPublicDataObject CompPublicDataGetByDataID(out string x_return_status, out string x_return_mesg, string UserInfo, int DataID)
         {
-            Caller caller;
-            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg))
-                return null;
-            DataRow row = FindRow("CompPublicData", caller, "DataID", DataID);
-            if (row == null)
-                Fail(out x_return_status, out x_return_mesg, "没有此数据：" + DataID);
-            return row == null ? null : ToObject<CompPublicDataObject>(row);
+            return FoundObject<CompPublicDataObject>(UserInfo, "CompPublicData", "DataID", DataID, "没有此数据：", out x_return_status, out x_return_mesg);
         }
 
         public override int CompPublicDataInsert(out string x_return_status, out string x_return_mesg, string UserInfo, int SortID, string DataTitle, string DataContent, int UserID, string Remark)
@@ -830,18 +748,8 @@ namespace NorleVo.DepotServiceStandIn
 
         public override int CompPublicDataUpdate(out string x_return_status, out string x_return_mesg, string UserInfo, int DataID, string DataTitle, string DataContent, string Remark)
         {
-            Caller caller;
-            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg) || Blank(DataTitle, "标题", out x_return_status, out x_return_mesg))
-                return 0;
-            DataRow row = FindRow("CompPublicData", caller, "DataID", DataID);
-            if (row == null)
-            {
-                Fail(out x_return_status, out x_return_mesg, "没有此数据：" + DataID);
-                return 0;
-            }
-            SetValues(row, new Dictionary<string, object> { { "DataTitle", DataTitle.Trim() }, { "DataContent", DataContent ?? "" }, { "Remark", Remark ?? "" } });
-            row.Table.AcceptChanges();
-            return 1;
+            return EditRow(UserInfo, DataTitle, "标题", "CompPublicData", "DataID", DataID, "没有此数据：",
+                () => new Dictionary<string, object> { { "DataTitle", DataTitle.Trim() }, { "DataContent", DataContent ?? "" }, { "Remark", Remark ?? "" } }, out x_return_status, out x_return_mesg);
         }
 
         public override int CompPublicDataDelete(out string x_return_status, out string x_return_mesg, string UserInfo, int DataID)
@@ -849,12 +757,9 @@ namespace NorleVo.DepotServiceStandIn
             Caller caller;
             if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg))
                 return 0;
-            DataRow row = FindRow("CompPublicData", caller, "DataID", DataID);
+            DataRow row = FoundRow(caller, "CompPublicData", "DataID", DataID, "没有此数据：", out x_return_status, out x_return_mesg);
             if (row == null)
-            {
-                Fail(out x_return_status, out x_return_mesg, "没有此数据：" + DataID);
                 return 0;
-            }
             DeleteRows(new[] { row });
             return 1;
         }

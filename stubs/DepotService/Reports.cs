@@ -235,8 +235,8 @@ namespace NorleVo.DepotServiceStandIn
                 Fail(out x_return_status, out x_return_mesg, "no service record " + ServiceID);
                 return t;
             }
-            t.Rows.Add(Pick(s, "ServiceSN"), Pick(s, "ServiceTypeName"), Pick(s, "AddTime") is DateTime ? ((DateTime)Pick(s, "AddTime")).ToString("yyyy-MM-dd HH:mm") : "", Pick(s, "State"),
-                Pick(s, "SubmitUserName", "CustomerName"), Pick(s, "ContactMan", "Consignee"), Pick(s, "ContactPhone", "MobilePhone"), Pick(s, "Address"),
+            t.Rows.Add(Pick(s, "ServiceSN"), Pick(s, "ServiceTypeName"), Pick(s, "AddTime") is DateTime ? ((DateTime)Pick(s, "AddTime")).ToString("yyyy-MM-dd HH:mm") : "", StateName(Int(Pick(s, "State"))),
+                Str(Pick(s, "SubmitUserName")) != "" ? Pick(s, "SubmitUserName") : Pick(s, "Consignee"), Pick(s, "ContactMan", "Consignee"), Pick(s, "ContactPhone", "MobilePhone"), Pick(s, "Address"),
                 Product(caller, s, "ProductName"), Named(caller, s, "QuestionTypeName", "QuestionType", "QuestionTypeID"), Pick(s, "QuestionDesc"),
                 Pick(s, "Solution"), Pick(s, "ExpressCompany"), Pick(s, "TrackingNumber"), UserName(caller, Pick(s, "AdminUserID")), caller.UserName);
             return t;

@@ -76,11 +76,7 @@ namespace NorleVo.DepotServiceStandIn
         /// <summary>The member's modules: ModuleID 10..90, ModuleName, IsVisible (1 shows the ribbon page).</summary>
         public override DataTable SysModuleGetList(out string x_return_status, out string x_return_mesg, string UserInfo)
         {
-            Caller caller;
-            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg))
-                return Result(Table("SysModule"), new DataRow[0], "SysModule", "ModuleID", "ModuleName", "IsVisible");
-            return Result(Table("SysModule"), Sort(MemberRows("SysModule", caller), "ModuleID", "asc"),
-                "SysModule", "ModuleID", "ModuleName", "IsVisible");
+            return ListAll(UserInfo, "SysModule", "ModuleID", new[] { "ModuleID", "ModuleName", "IsVisible" }, out x_return_status, out x_return_mesg);
         }
 
         /// <summary>Writes IsVisible of each ModuleID in the table back; returns the number of modules changed.</summary>
@@ -144,16 +140,7 @@ namespace NorleVo.DepotServiceStandIn
         /// <summary>The member's custom captions (properties named after grid FieldNames), or null.</summary>
         public override SysFieldCaptionCustomObject SysFieldCaptionCustomGeByCustomID(out string x_return_status, out string x_return_mesg, string UserInfo, int CustomID)
         {
-            Caller caller;
-            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg))
-                return null;
-            DataRow row = FindRow("SysFieldCaptionCustom", caller, "CustomID", CustomID);
-            if (row == null)
-            {
-                Fail(out x_return_status, out x_return_mesg, "no custom captions " + CustomID);
-                return null;
-            }
-            return ToObject<SysFieldCaptionCustomObject>(row);
+            return FoundObject<SysFieldCaptionCustomObject>(UserInfo, "SysFieldCaptionCustom", "CustomID", CustomID, "no custom captions ", out x_return_status, out x_return_mesg);
         }
 
         /// <summary>Stores the captions under sfo.CustomID (1 when 0); returns the CustomID.</summary>
@@ -175,20 +162,40 @@ namespace NorleVo.DepotServiceStandIn
         /// <summary>A user of the caller's member (password fields left empty), or null.</summary>
         public override UserInfoObject UserInfoGetByUserIDForClient(out string x_return_status, out string x_return_mesg, string UserInfo, int UserID)
         {
-            Caller caller;
-            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg))
+            UserInfoObject user = FoundObject<UserInfoObject>(UserInfo, "SysUser", "UserID", UserID, "no user ", out x_return_status, out x_return_mesg);
+            if (user == null)
                 return null;
-            DataRow row = FindRow("SysUser", caller, "UserID", UserID);
-            if (row == null)
-            {
-                Fail(out x_return_status, out x_return_mesg, "no user " + UserID);
-                return null;
-            }
-            UserInfoObject user = ToObject<UserInfoObject>(row);
             user.PassWord = "";
             user.PassWord2 = "";
-            user.DeptName = LookUp("SysDeptInfo", "DeptID", row["DeptID"], "DeptName");
+            user.DeptName = LookUp("SysDeptInfo", "DeptID", user.DeptID, "DeptName");
             return user;
+        }
+
+        /// <summary>The caller's row whose key column equals id; null with "F" (missing + id) when there is none.</summary>
+        protected DataRow FoundRow(Caller caller, string table, string key, int id, string missing, out string status, out string mesg)
+        {
+            DataRow row = FindRow(table, caller, key, id);
+            if (row == null)
+                Fail(out status, out mesg, missing + id);
+            else
+                Ok(out status, out mesg);
+            return row;
+        }
+
+        /// <summary>That row (see FoundRow) of a signed-in caller as T, or null.</summary>
+        protected T FoundObject<T>(string userInfo, string table, string key, int id, string missing, out string status, out string mesg) where T : class, new()
+        {
+            Caller caller;
+            DataRow row = TryCaller(userInfo, out caller, out status, out mesg) ? FoundRow(caller, table, key, id, missing, out status, out mesg) : null;
+            return row == null ? null : ToObject<T>(row);
+        }
+
+        /// <summary>All the signed-in caller's rows of the table in key order, with those columns (none for an unknown caller).</summary>
+        protected DataTable ListAll(string userInfo, string table, string key, string[] columns, out string status, out string mesg)
+        {
+            Caller caller;
+            IEnumerable<DataRow> rows = TryCaller(userInfo, out caller, out status, out mesg) ? Sort(MemberRows(table, caller), key, "asc") : new DataRow[0];
+            return Result(Table(table), rows, table, columns);
         }
 
         /// <summary>A column of the row whose key column equals the value ("" when the table or row is absent).</summary>
@@ -218,16 +225,7 @@ namespace NorleVo.DepotServiceStandIn
 
         public override CompanyInfoObject CompanyInfoGeByID(out string x_return_status, out string x_return_mesg, string UserInfo, int CompanyID)
         {
-            Caller caller;
-            if (!TryCaller(UserInfo, out caller, out x_return_status, out x_return_mesg))
-                return null;
-            DataRow row = FindRow("CompanyInfo", caller, "CompanyID", CompanyID);
-            if (row == null)
-            {
-                Fail(out x_return_status, out x_return_mesg, "no company " + CompanyID);
-                return null;
-            }
-            return ToObject<CompanyInfoObject>(row);
+            return FoundObject<CompanyInfoObject>(UserInfo, "CompanyInfo", "CompanyID", CompanyID, "no company ", out x_return_status, out x_return_mesg);
         }
 
         /// <summary>Updates the company cio.CompanyID (the member's company when 0, added if it has none); returns its CompanyID.</summary>

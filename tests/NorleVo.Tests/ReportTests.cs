@@ -1,12 +1,12 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using NorleVo.AlneLix;
 using NorleVo.Report;
 using Xunit;
+using static NorleVo.Tests.UiDriver;
 
 namespace NorleVo.Tests
 {
@@ -22,38 +22,6 @@ namespace NorleVo.Tests
             FormCurrentUser.UserInfo = new UserInfoObject { UserID = 1, LoginName = "admin", UserName = "系统管理员", PassWord = FormCommon.GetMD5("admin") };
         }
 
-        private static object Call(object target, string method)
-        {
-            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, new object[] { null, EventArgs.Empty });
-        }
-
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
-        }
-
-        /// <summary>Once the message loop is idle with a shown form of type T (a modal dialog opened by the code under test), runs act on it.</summary>
-        private static void WhenShown<T>(Action<T> act, Func<T, bool> which = null) where T : Form
-        {
-            EventHandler idle = null;
-            idle = (s, e) =>
-            {
-                T f = Application.OpenForms.OfType<T>().LastOrDefault(x => x.Visible && (which == null || which(x)));
-                if (f == null)
-                    return;
-                Application.Idle -= idle;
-                act(f);
-            };
-            Application.Idle += idle;
-        }
-
-        /// <summary>Answers the next message box with the given button and hands its text to seen.</summary>
-        private static void AnswerMessage(DialogResult answer, Action<string> seen = null)
-        {
-            WhenShown<Form>(f => { if (seen != null) seen((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)); f.DialogResult = answer; },
-                f => f.GetType().Name == "MessageBoxForm");
-        }
-
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
         {
             return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
@@ -67,28 +35,20 @@ namespace NorleVo.Tests
             return list;
         }
 
-        private static DataTable Rows(Fm_ReportList list)
-        {
-            return (DataTable)Field<DevExpress.XtraGrid.GridControl>(list, "gc").DataSource;
-        }
-
-        private static void Focus(Fm_ReportList list, int reportID)
-        {
-            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gv");
-            gv.FocusedRowHandle = gv.LocateByValue(0, gv.Columns[0], reportID);
-        }
-
         /// <summary>添加 opens the designer on the built-in report; 保存 stores its layout as a new template of the list's type.</summary>
         private int AddTemplate(Fm_ReportList list)
         {
             int before = Rows(list).Rows.Count;
+            ReportDesigner designer = null;
             WhenShown<ReportDesigner>(d =>
             {
+                designer = d;
                 AnswerMessage(DialogResult.OK);
                 Field<DevExpress.XtraBars.BarItem>(d, "bi_Save").PerformClick();
                 d.Close();
             });
             Call(list, "tsbAdd_Click");
+            designer.Dispose();
             Assert.Equal(before + 1, Rows(list).Rows.Count);
             return Rows(list).Rows.Cast<DataRow>().Max(r => (int)r["ReportID"]);
         }
@@ -102,10 +62,12 @@ namespace NorleVo.Tests
                 using (var client = FormCommon.GetServiceClient())
                     Assert.Contains("入库单", client.ReportListGetByReportID(out st, out msg, FormCommon.VerifyCode, id).ReportContent);
 
-                Focus(list, id);
+                Focus(list, "ReportID", id);
                 string refused = null;
+                Form edit = null;
                 WhenShown<Fm_Report_Property_Edit>(f =>
                 {
+                    edit = f;
                     Field<DevExpress.XtraEditors.TextEdit>(f, "txt_ReportName").Text = "";
                     AnswerMessage(DialogResult.OK, t => refused = t);
                     Call(f, "btnOK_Click");
@@ -115,6 +77,7 @@ namespace NorleVo.Tests
                     Call(f, "btnOK_Click");
                 });
                 Call(list, "tsb_EditProperty_Click");
+                edit.Dispose();
                 Assert.Equal("请输入报表名称!", refused);
                 DataRow row = Rows(list).Rows.Cast<DataRow>().Single(r => (int)r["ReportID"] == id);
                 Assert.Equal("入库单(带行数)", row["ReportName"]);
@@ -128,13 +91,13 @@ namespace NorleVo.Tests
             using (var list = OpenList(21, 8, new Rpt_StorageList()))
             {
                 int first = AddTemplate(list), second = AddTemplate(list);
-                Focus(list, second);
+                Focus(list, "ReportID", second);
                 Call(list, "tsb_SetDefault_Click");
                 Assert.Equal(new[] { false, true }, Rows(list).Rows.Cast<DataRow>().Select(r => (bool)r["IsSel"]).ToArray());
                 using (var client = FormCommon.GetServiceClient())
                     Assert.NotNull(client.ReportListGetByDefault(out st, out msg, FormCommon.VerifyCode, 21, 8));
 
-                Focus(list, second);
+                Focus(list, "ReportID", second);
                 AnswerMessage(DialogResult.OK);
                 Call(list, "tsbDelete_Click");
                 Assert.Equal(new[] { first }, Rows(list).Rows.Cast<DataRow>().Select(r => (int)r["ReportID"]).ToArray());
@@ -162,14 +125,44 @@ namespace NorleVo.Tests
             return pm;
         }
 
-        /// <summary>Clicks (runs the Click handler of) the 条码打印 menu item with the template's Tag and returns the report its preview shows.</summary>
-        private static XtraReport PrintLabels(Fm_ProductManage pm, int reportID)
+        /// <summary>Runs print and returns the report its preview showed laid out on pages; the preview is closed.</summary>
+        private static XtraReport Preview(Action print)
         {
             XtraReport shown = null;
-            WhenShown<Fm_Report_Preview>(f => { shown = f.Report; f.Close(); });
-            ToolStripItem item = Field<ToolStripDropDownButton>(pm, "tsddb_Print").DropDownItems.Cast<ToolStripItem>().First(i => (int)i.Tag == reportID);
-            pm.GetType().GetMethod("tsmi_Ori_Print_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pm, new object[] { item, EventArgs.Empty });
+            Form preview = null;
+            WhenShown<Fm_Report_Preview>(p =>
+            {
+                preview = p;
+                if (Field<DevExpress.XtraPrinting.Preview.DocumentViewer>(p, "documentViewer1").PageCount > 0)
+                    shown = p.Report;
+                p.Close();
+            });
+            print();
+            preview.Dispose();
             return shown;
+        }
+
+        /// <summary>Clicks the item of the form's print menu whose Tag is the template (0 = built-in) and returns the report previewed.</summary>
+        private static XtraReport Print(Form f, string menu, int reportID)
+        {
+            return Preview(Field<ToolStripDropDownItem>(f, menu).DropDownItems.Cast<ToolStripItem>().First(i => Equals(i.Tag, reportID)).PerformClick);
+        }
+
+        /// <summary>The 商品名称 of the printed rows.</summary>
+        private static string[] Products(XtraReport r)
+        {
+            return ((DataTable)r.DataSource).Rows.Cast<DataRow>().Select(x => x["商品名称"].ToString()).ToArray();
+        }
+
+        /// <summary>The list form showing just the document with that number (the key search), focused.</summary>
+        private static T OpenDocument<T>(string keyField, string key, string query, string idColumn, int id) where T : Form, new()
+        {
+            T f = Open<T>();
+            Field<ToolStripTextBox>(f, keyField).Text = key;
+            Call(f, query);
+            Until(() => Rows(f) != null && Rows(f).Rows.Count == 1 && Equals(Rows(f).Rows[0][idColumn], id));
+            Focus(f, idColumn, id);
+            return f;
         }
 
         [Fact]
@@ -177,13 +170,13 @@ namespace NorleVo.Tests
         {
             using (var pm = OpenProducts())
             {
-                XtraReport builtIn = PrintLabels(pm, 0);
+                XtraReport builtIn = Print(pm, "tsddb_Print", 0);
                 Assert.IsType<Rpt_Product_BarCode>(builtIn);
                 DataTable rows = (DataTable)builtIn.DataSource;
                 Assert.Equal(2, rows.Rows.Count);
                 Assert.NotEqual("", rows.Rows[0]["商品名称"]);
 
-                XtraReport stored = PrintLabels(pm, 5);
+                XtraReport stored = Print(pm, "tsddb_Print", 5);
                 Assert.Equal("Rpt_Product_BarCode_5", stored.Name);
                 Assert.Equal(2, ((DataTable)stored.DataSource).Rows.Count);
             }
@@ -194,12 +187,15 @@ namespace NorleVo.Tests
         {
             using (var pm = OpenProducts())
             {
-                WhenShown<Fm_ReportList>(list =>
+                Form list = null;
+                ReportDesigner d = null;
+                WhenShown<Fm_ReportList>(l =>
                 {
-                    Focus(list, 5);
+                    list = l;
+                    Focus(list, "ReportID", 5);
                     Call(list, "tsbEdit_Click");
                     Application.DoEvents();
-                    var d = Application.OpenForms.OfType<ReportDesigner>().Single();
+                    d = Application.OpenForms.OfType<ReportDesigner>().Single();
                     TextBox layout = Descendants(d.ActiveXRDesignPanel).OfType<TextBox>().Single();
                     Assert.Contains("商品名称：[商品名称]", layout.Text);
                     layout.Text = layout.Text.Replace("商品名称：[商品名称]", "品名：[商品名称]");
@@ -209,9 +205,111 @@ namespace NorleVo.Tests
                     list.Close();
                 });
                 Call(pm, "tsb_ReportDesign_Click");
+                d.Dispose();
+                list.Dispose();
 
-                XtraReport printed = PrintLabels(pm, 5);
+                XtraReport printed = Print(pm, "tsddb_Print", 5);
                 Assert.Equal("品名：[商品名称]", printed.Bands[BandKind.Detail].Controls.Single(c => c.Name == "lbl_商品名称").Text);
+            }
+        }
+
+        [Fact]
+        public void PurchaseOrder_PrintWithBuiltInAndStoredTemplate()
+        {
+            using (var f = new Fm_PO_Print { PO_Header_ID = 1 })
+            {
+                f.Show();
+                Focus(f, "ReportID", 0);
+                XtraReport builtIn = Preview(() => Call(f, "tsb_Preview_Click"));
+                Assert.Equal("采购单", builtIn.DisplayName);
+                Assert.Equal(new[] { "电阻 10K", "电容 100uF" }, Products(builtIn));
+                Assert.Equal("贰佰贰拾元整", ((DataTable)builtIn.DataSource).Rows[1]["大写金额"]);
+
+                Focus(f, "ReportID", 8);
+                XtraReport stored = Preview(() => Call(f, "tsb_Preview_Click"));
+                Assert.Equal("Fm_PO_Print_8", stored.Name);
+                Assert.Equal(new[] { "电阻 10K", "电容 100uF" }, Products(stored));
+            }
+        }
+
+        [Fact]
+        public void StockInReceipt_PrintWithBuiltInAndStoredTemplate()
+        {
+            using (var f = OpenDocument<Fm_StorageList_Query>("tsTxtKey", "RK20240406001", "tsbQuery_Click", "StorageListID", 1))
+            {
+                XtraReport builtIn = Print(f, "tsddb_Print", 0);
+                Assert.IsType<Rpt_StorageList>(builtIn);
+                Assert.Equal(new[] { "电阻 10K", "电源模块" }, Products(builtIn));
+                Assert.Equal("Rpt_StorageList_1", Print(f, "tsddb_Print", 1).Name);
+            }
+        }
+
+        [Fact]
+        public void OutboundNote_PrintWithBuiltInAndStoredTemplate_PaddedToItsRowCount()
+        {
+            using (var f = OpenDocument<Fm_Outbound_Query>("tsTxtKey", "CK20240410001", "tsbQuery_Click", "OutboundListID", 1))
+            {
+                XtraReport builtIn = Print(f, "tsd_Print", 0);
+                Assert.IsType<Rpt_OutboundList>(builtIn);
+                Assert.Equal(new[] { "电源模块", "纸箱" }, Products(builtIn));
+
+                XtraReport stored = Print(f, "tsd_Print", 2);
+                Assert.Equal("Rpt_OutboundList_2", stored.Name);
+                DataTable rows = (DataTable)stored.DataSource;
+                Assert.Equal(Enumerable.Range(1, 8), rows.Rows.Cast<DataRow>().Select(r => (int)r["行号"]));
+                Assert.Equal(rows.Rows[0]["制单人"], rows.Rows[7]["制单人"]);
+                Assert.Equal("", rows.Rows[7]["商品名称"].ToString());
+            }
+        }
+
+        [Fact]
+        public void CourierSlip_PrintWithDefaultTemplate_ElseBuiltIn()
+        {
+            using (var f = OpenDocument<Fm_Outbound_Query>("tsTxtKey", "CK20240410001", "tsbQuery_Click", "OutboundListID", 1))
+            using (var client = FormCommon.GetServiceClient())
+            {
+                XtraReport stored = Preview(() => Call(f, "tsb_ExpressBillPrint_Click"));
+                Assert.Equal("Rpt_ExpressBill_4", stored.Name);
+                DataRow slip = ((DataTable)stored.DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal("CK20240410001", slip["单据编号"]);
+                Assert.Equal("电源模块，纸箱", slip["物品"]);
+
+                // A default template whose layout is empty gives no report: the built-in one prints.
+                string layout = client.ReportListGetByReportID(out st, out msg, FormCommon.VerifyCode, 4).ReportContent;
+                client.ReportListUpdateContent(out st, out msg, FormCommon.VerifyCode, 4, "");
+                try
+                {
+                    Assert.IsType<Rpt_ExpressBill>(Preview(() => Call(f, "tsb_ExpressBillPrint_Click")));
+                }
+                finally
+                {
+                    client.ReportListUpdateContent(out st, out msg, FormCommon.VerifyCode, 4, layout);
+                }
+            }
+        }
+
+        [Fact]
+        public void SalesOrder_PrintWithBuiltInAndStoredTemplate()
+        {
+            using (var f = OpenDocument<Fm_SaleOrder_Query>("tsTxtKey", "SO20240401001", "tsbQuery_Click", "OrderID", 1))
+            {
+                XtraReport builtIn = Print(f, "tsddb_Print", 0);
+                Assert.IsType<Rpt_SaleOrder>(builtIn);
+                Assert.Equal(new[] { "电源模块", "纸箱" }, Products(builtIn));
+                Assert.Equal("Rpt_SaleOrder_6", Print(f, "tsddb_Print", 6).Name);
+            }
+        }
+
+        [Fact]
+        public void ServiceSheet_PrintWithBuiltInAndStoredTemplate()
+        {
+            using (var f = OpenDocument<Fm_CutomerService_List>("tsb_Key", "SH202405200006", "tsb_Query_Click", "ServiceID", 6))
+            {
+                XtraReport builtIn = Print(f, "tsd_Print", 0);
+                Assert.IsType<rpt_CutomerService>(builtIn);
+                DataRow sheet = ((DataTable)builtIn.DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { "SH202405200006", "已发货" }, new[] { sheet["服务单号"], sheet["状态"] });
+                Assert.Equal("rpt_CutomerService_7", Print(f, "tsd_Print", 7).Name);
             }
         }
 

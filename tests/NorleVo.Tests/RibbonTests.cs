@@ -2,11 +2,11 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using Xunit;
+using static NorleVo.Tests.UiDriver;
 
 namespace NorleVo.Tests
 {
@@ -24,27 +24,10 @@ namespace NorleVo.Tests
                 new AppUpdaterC.Config().SaveConfig(config);
         }
 
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
-        }
-
-        /// <summary>Shows Fm_Main and lets its load finish (the rights arrive through BeginInvoke).</summary>
-        private static Fm_Main ShowMain()
-        {
-            var main = new Fm_Main();
-            main.Show();
-            DateTime until = DateTime.Now.AddSeconds(30);
-            while (Field<DataTable>(main, "dtRight") == null && DateTime.Now < until)
-                Application.DoEvents();
-            Application.DoEvents();
-            return main;
-        }
-
         [Fact]
         public void Load_HidesButtonsGroupsAndPagesWithoutRights()
         {
-            Fm_Main main = ShowMain();
+            Fm_Main main = StartTests.ShowMain();
             try
             {
                 var rc1 = Field<RibbonControl>(main, "rc1");
@@ -65,7 +48,7 @@ namespace NorleVo.Tests
         [Fact]
         public void ButtonClick_OpensTheFormItsTagNamesAsATab()
         {
-            Fm_Main main = ShowMain();
+            Fm_Main main = StartTests.ShowMain();
             try
             {
                 var button = Field<BarButtonItem>(main, "bi_ProductSort");

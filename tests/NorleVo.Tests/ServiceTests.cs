@@ -1,10 +1,12 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using NorleVo.AlneLix;
+using NPOI.XSSF.UserModel;
 using Xunit;
 using static NorleVo.Tests.UiDriver;
 
@@ -303,6 +305,37 @@ namespace NorleVo.Tests
                 AnswerMessage(DialogResult.OK);
                 Call(f, "tsbDelete_Click");
                 Assert.DoesNotContain(Rows(f).Rows.Cast<DataRow>(), r => (int)r["BillID"] == id);
+            }
+        }
+
+        [Fact]
+        public void DeliveryReceive_Export_WritesTheListToTheFileChosen()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "收款单-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                using (var f = Open<Fm_DeliveryReceive_List>())
+                {
+                    Until(() => Rows(f) != null);
+                    // The SaveFileDialog as a user answers it (Mono's dialog form): types the file name, presses Save.
+                    var sd = Field<SaveFileDialog>(f, "SD");
+                    WhenShown<Form>(d =>
+                    {
+                        Field<ComboBox>(sd, "fileNameComboBox").Text = file;
+                        Field<Button>(sd, "openSaveButton").PerformClick();
+                    }, d => d.GetType().Name == "DialogForm");
+                    Call(f, "tsb_Export_Click");
+                    using (var wb = new XSSFWorkbook(file))
+                    {
+                        var sheet = wb.GetSheetAt(0);
+                        Assert.Equal("收款客户", sheet.GetRow(0).GetCell(0).StringCellValue);
+                        Assert.Equal(Rows(f).Rows.Count, sheet.LastRowNum);
+                    }
+                }
+            }
+            finally
+            {
+                File.Delete(file);
             }
         }
 

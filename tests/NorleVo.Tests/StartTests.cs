@@ -9,6 +9,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using ScSoft.Portal.Facilities;
 using Xunit;
+using static NorleVo.Tests.UiDriver;
 
 namespace NorleVo.Tests
 {
@@ -33,52 +34,11 @@ namespace NorleVo.Tests
             FormCurrentUser.UserInfo = new UserInfoObject { UserID = userID, LoginName = loginName, UserName = userName, PassWord = FormCommon.GetMD5(password) };
         }
 
-        private static T Field<T>(object target, string name)
+        /// <summary>Shows Fm_Main and lets its load finish (the rights arrive through BeginInvoke).</summary>
+        internal static Fm_Main ShowMain()
         {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
-        }
-
-        private static object Call(object target, string method, params object[] args)
-        {
-            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
-        }
-
-        /// <summary>
-        /// While the message loop is idle: answers each message box with OK (its text goes to seen),
-        /// else runs the next step on the shown form of type T.
-        /// </summary>
-        private static EventHandler Drive<T>(List<string> seen, params Action<T>[] steps) where T : Form
-        {
-            var queue = new Queue<Action<T>>(steps);
-            bool busy = false;
-            EventHandler idle = (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
-                if (box != null)
-                {
-                    seen.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                    box.DialogResult = DialogResult.OK;
-                    return;
-                }
-                T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
-                if (busy || form == null || queue.Count == 0)
-                    return;
-                busy = true;
-                queue.Dequeue()(form);
-                busy = false;
-            };
-            Application.Idle += idle;
-            return idle;
-        }
-
-        private static Fm_Main ShowMain()
-        {
-            var main = new Fm_Main();
-            main.Show();
-            DateTime until = DateTime.Now.AddSeconds(30);
-            while (Field<DataTable>(main, "dtRight") == null && DateTime.Now < until)
-                Application.DoEvents();
-            Application.DoEvents();
+            var main = Open<Fm_Main>();
+            Until(() => Field<DataTable>(main, "dtRight") != null);
             return main;
         }
 
@@ -90,35 +50,22 @@ namespace NorleVo.Tests
             IniFunc.writeString("System", "DefaultLoginName", "admin", FormCommon.GetConfigFileName());
             var seen = new List<string>();
             string prefilled = null;
-            EventHandler idle = Drive<Fm_Login>(seen,
-                f =>
-                {
-                    prefilled = Field<Control>(f, "Edt_MemberID").Text + "/" + Field<Control>(f, "txtUserName").Text;
-                    Field<Control>(f, "Edt_MemberID").Text = "";
-                    Field<DevExpress.XtraEditors.SimpleButton>(f, "sb_Login").PerformClick();
-                },
-                f =>
-                {
-                    Field<Control>(f, "Edt_MemberID").Text = "100005";
-                    Field<Control>(f, "txtUserName").Text = " ";
-                    Field<DevExpress.XtraEditors.SimpleButton>(f, "sb_Login").PerformClick();
-                },
-                f =>
-                {
-                    Field<Control>(f, "txtUserName").Text = "admin";
-                    Field<Control>(f, "txtPassWord").Text = "admin";
-                    Field<DevExpress.XtraEditors.SimpleButton>(f, "sb_Login").PerformClick();
-                },
-                f => Field<DevExpress.XtraEditors.SimpleButton>(f, "sb_Cancel").PerformClick());
-            try
+            WhenShown<Fm_Login>(f =>
             {
-                // As Program.Main does after the updater.
-                typeof(FormCommon).Assembly.GetType("NorleVo.Program").GetMethod("LoginSys", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
-            }
-            finally
-            {
-                Application.Idle -= idle;
-            }
+                Action login = () => { AnswerMessage(DialogResult.OK, seen.Add); Field<DevExpress.XtraEditors.SimpleButton>(f, "sb_Login").PerformClick(); };
+                prefilled = Field<Control>(f, "Edt_MemberID").Text + "/" + Field<Control>(f, "txtUserName").Text;
+                Field<Control>(f, "Edt_MemberID").Text = "";
+                login();
+                Field<Control>(f, "Edt_MemberID").Text = "100005";
+                Field<Control>(f, "txtUserName").Text = " ";
+                login();
+                Field<Control>(f, "txtUserName").Text = "admin";
+                Field<Control>(f, "txtPassWord").Text = "admin";
+                login();
+                Field<DevExpress.XtraEditors.SimpleButton>(f, "sb_Cancel").PerformClick();
+            });
+            // As Program.Main does after the updater.
+            typeof(FormCommon).Assembly.GetType("NorleVo.Program").GetMethod("LoginSys", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
             Assert.Equal("100005/admin", prefilled);
             Assert.Equal(new[] { "请输入会员ID!", "请输入用户名!", "无法验证会员身份，请确认会员ID是否正确！" }, seen);
             Assert.False(FormCurrentUser.IsLogin);
@@ -130,8 +77,6 @@ namespace NorleVo.Tests
         {
             SignIn(1, "admin", "系统管理员", "admin");
             Fm_Main main = ShowMain();
-            var seen = new List<string>();
-            EventHandler idle = null;
             try
             {
                 foreach (string page in new[] { "rp_Purchase", "rp_Storage", "rp_Sale", "rp_Outbound", "rp_SaleAfter", "rp_Onhand", "rp_Fin", "rp_Stat", "rp_Basic", "rp_System" })
@@ -142,20 +87,17 @@ namespace NorleVo.Tests
                 Assert.Contains("系统管理员", Field<BarStaticItem>(main, "bsi_UserName").Caption);
                 Assert.Contains("会员ID：100005", Field<BarStaticItem>(main, "bsi_ServerAddress").Caption);
 
-                idle = Drive<Fm_Module>(seen, f =>
+                WhenShown<Fm_Module>(f =>
                 {
                     Field<DataTable>(f, "dtModule").Select("ModuleID=10")[0]["IsVisible"] = 0;
-                    Field<Button>(f, "btnOK").PerformClick();
+                    Call(f, "btnOK_Click");
                 });
-                Call(main, "bbi_SysModule_ItemClick", null, null);
+                Field<BarButtonItem>(main, "bbi_SysModule").PerformClick();
                 Assert.False(Field<RibbonPage>(main, "rp_Purchase").Visible);
                 Assert.True(Field<RibbonPage>(main, "rp_Storage").Visible);
-                Assert.Empty(seen);
             }
             finally
             {
-                if (idle != null)
-                    Application.Idle -= idle;
                 main.Dispose();
                 using (var client = FormCommon.GetServiceClient())
                 {
@@ -173,8 +115,6 @@ namespace NorleVo.Tests
         {
             SignIn(1, "admin", "系统管理员", "admin");
             Fm_Main main = ShowMain();
-            var seen = new List<string>();
-            EventHandler idle = Drive<Form>(seen);
             try
             {
                 var help = Field<BarButtonItem>(main, "btn_Help");
@@ -183,13 +123,14 @@ namespace NorleVo.Tests
                 Application.DoEvents();
                 Assert.Equal("Fm_Help", main.MdiChildren.Single().Name);
 
-                Call(main, "OpenForm", "Fm_NoSuchForm");
+                string seen = null;
+                AnswerMessage(DialogResult.OK, s => seen = s);
+                typeof(Fm_Main).GetMethod("OpenForm", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { "Fm_NoSuchForm" });
                 Assert.Single(main.MdiChildren);
-                Assert.Contains(seen, m => m.Contains("OpenForm"));
+                Assert.Contains("OpenForm", seen);
             }
             finally
             {
-                Application.Idle -= idle;
                 main.Dispose();
             }
         }

@@ -60,7 +60,23 @@ namespace NorleVo.Tests
                     // A dialog that stays open after act (a refused save) would block the run too.
                     if (f.Visible && f.Modal)
                         f.Close();
+                    if (f.Modal)
+                        DisposeWhenClosed(f);
                 }
+            };
+            Application.Idle += idle;
+        }
+
+        /// <summary>ShowDialog leaves a closed form undisposed; finalized at exit after its owner, it makes Mono crash the runner.</summary>
+        static void DisposeWhenClosed(Form f)
+        {
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                if (f.Visible)
+                    return;
+                Application.Idle -= idle;
+                f.Dispose();
             };
             Application.Idle += idle;
         }
