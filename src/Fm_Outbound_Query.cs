@@ -125,8 +125,8 @@ namespace NorleVo
         {
             if (e.ClickedItem != null)
             {
-                // Tags are strings "0" to "3" set in the designer. The chosen status persists for
-                // later queries and exports.
+                // Tags are the status strings "0" to "3" and "9" set in the designer. The chosen
+                // status persists for later queries and exports.
                 this.Status = SafeConvert.ToInt32(e.ClickedItem.Tag);
                 RefreshData();
             }

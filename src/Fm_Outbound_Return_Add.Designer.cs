@@ -388,7 +388,7 @@ namespace NorleVo
 			// GoodsSectionGUID
 			// 
 			this.GoodsSectionGUID.Caption = "库位";
-			this.GoodsSectionGUID.FieldName = "col_GoodsSectionGUID";
+			this.GoodsSectionGUID.FieldName = "GoodsSectionGUID";
 			this.GoodsSectionGUID.Name = "GoodsSectionGUID";
 			// 
 			// col_GoodsSection
