@@ -958,6 +958,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         BaseEdit activeEditor;
         int editRow;
         GridColumn editColumn;
+        object editStartValue;   // the editor's value when opened or last posted: an editor the user left unchanged posts nothing
         int indicatorWidth = -1, rowHeight = -1;
 
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
@@ -1047,6 +1048,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             BaseEdit edit = item.CreateEditorCore();
             edit.EditValue = GetRowCellValue(rowHandle, column);   // before the item is attached: raises none of its events
             edit.AttachProperties(item);
+            editStartValue = edit.EditValue;
             edit.KeyDown += EditorKeyDown;
             activeEditor = edit;
             editRow = rowHandle;
@@ -1077,6 +1079,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (edit == null) return;
             if (edit is TextEdit te && te.Box.Text != te.GetDisplayText(te.EditValue)) te.Text = te.Box.Text;
             object value = edit.EditValue;
+            if (Equals(value, editStartValue)) return;   // a value the code wrote to the cell meanwhile stays
+            editStartValue = value;
             object old = GetRowCellValue(editRow, editColumn);
             bool same = Equals(old, value) || ((old == null || old is DBNull) && (value == null || value is DBNull))
                 || (value is string s && old != null && !(old is DBNull) && Convert.ToString(old) == s);

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -16,6 +18,8 @@ namespace NorleVo.Tests
     public class CheckMoveTests
     {
         private string st, msg;
+        /// <summary>The dialogs the code opened and closed, disposed after the list button that led to them (a form left to the finalizer can bring Mono down).</summary>
+        private static readonly List<Form> dialogs = new List<Form>();
         private readonly DepotServiceSoapClient client;
 
         public CheckMoveTests(DepotServiceFixture service)
@@ -31,17 +35,32 @@ namespace NorleVo.Tests
                 .Where(r => (int)r["ProductID"] == productID).Sum(r => (decimal)r["Quantity"]);
         }
 
-        /// <summary>Ticks every on-hand product of the storage in the picker (all categories) and confirms.</summary>
+        /// <summary>Ticks every on-hand product of the storage in the picker (检索: all categories) and confirms.</summary>
         private static void PickAll()
         {
             WhenShown<Fm_Select_OnHand_Product>(p =>
             {
-                typeof(Fm_Select_OnHand_Product).GetField("SortID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(p, 0);
-                p.GetType().GetMethod("RefreshData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(p, new object[] { 0 });
+                dialogs.Add(p);
+                Call(p, "tsb_Search_Click");
                 foreach (DataRow r in Rows(p).Rows)
                     r["IsSel"] = true;
                 Call(p, "tsb_Ok_Click");
             });
+        }
+
+        /// <summary>Clicks the button of a grid cell as a user would: the cell's in-place editor opens, then its button.</summary>
+        private static void ClickCell(GridView gv, int row, string field)
+        {
+            gv.FocusedRowHandle = row;
+            gv.FocusedColumn = gv.Columns[field];
+            gv.ShowEditor();
+            gv.ActiveEditor.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().First().PerformClick();
+        }
+
+        /// <summary>Clicks a button of the editor's line toolbar ts_Oper (its ItemClicked handler gets the button).</summary>
+        private static void ClickItem(Form f, string handler, string button)
+        {
+            f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, new ToolStripItemClickedEventArgs(Field<ToolStripButton>(f, button)) });
         }
 
         private static string Save(Form editor)
@@ -53,28 +72,41 @@ namespace NorleVo.Tests
             return shown;
         }
 
-        /// <summary>A new check of 原料仓 counted for both its products; returns the CheckID.</summary>
+        /// <summary>Runs a list button (新增, 修改, ...) that opens the editor E, lets work use the editor, and returns the list.</summary>
+        private static Form FromList<T, E>(string button, Action<E> work, int focus = 0, string idColumn = null) where T : Form, new() where E : Form
+        {
+            var list = Open<T>();
+            if (focus > 0)
+                Focus(list, idColumn, focus);
+            WhenShown<E>(e =>
+            {
+                dialogs.Add(e);
+                work(e);
+            });
+            Call(list, button);
+            dialogs.ForEach(d => d.Dispose());
+            dialogs.Clear();
+            return list;
+        }
+
+        /// <summary>A new check of 原料仓 (from 盘点申请 新增) counted for both its products; returns the CheckID.</summary>
         private int NewCheck(decimal delta)
         {
-            var f = Open<Fm_Check_Edit>();
-            try
+            var list = FromList<Fm_Check_Apply, Fm_Check_Edit>("tsb_Add_Click", f =>
             {
                 Field<SearchLookUpEdit>(f, "sEdt_Storage").EditValue = 1;
+                ClickItem(f, "ts_Oper_ItemClicked_1", "tsb_Add");
                 PickAll();
-                f.GetType().GetMethod("be_ProudctName_ButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, new object[] { null, null });
                 var gv = Field<GridView>(f, "gv");
+                ClickCell(gv, 0, "ProductID");
                 Assert.Equal(2, gv.RowCount);
                 for (int i = 0; i < gv.RowCount; i++)
                     gv.SetRowCellValue(i, gv.Columns["RealQuantity"], (decimal)gv.GetRowCellValue(i, "InvQuantity") + delta);
                 Assert.Equal(delta, Convert.ToDecimal(gv.GetRowCellValue(1, "Quantity")));
                 Assert.Equal("保存成功!", Save(f));
-            }
-            finally
-            {
-                f.Dispose();
-            }
-            int n;
-            return (int)client.InvCheckGetList(out st, out msg, out n, FormCommon.VerifyCode, 1, 1, 0, "").Rows[0]["CheckID"];
+            });
+            using (list)
+                return (int)Rows(list).Rows[0]["CheckID"];
         }
 
         private DataTable CheckLines(int checkID)
@@ -96,21 +128,13 @@ namespace NorleVo.Tests
         public void CheckEdit_DeletedLineIsGoneAfterSave()
         {
             int id = NewCheck(1m);
-            var f = new Fm_Check_Edit { CheckID = id };
-            f.Show();
-            Application.DoEvents();
-            try
+            FromList<Fm_Check_Apply, Fm_Check_Edit>("tsb_Edit_Click", f =>
             {
                 Assert.Equal(2, Field<GridView>(f, "gv").RowCount);
                 Field<GridView>(f, "gv").FocusedRowHandle = 0;
-                f.GetType().GetMethod("ts_Oper_ItemClicked_1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(f, new object[] { null, new ToolStripItemClickedEventArgs(Field<ToolStripButton>(f, "tsb_Delete")) });
+                ClickItem(f, "ts_Oper_ItemClicked_1", "tsb_Delete");
                 Assert.Equal("保存成功!", Save(f));
-            }
-            finally
-            {
-                f.Dispose();
-            }
+            }, id, "CheckID").Dispose();
             Assert.Equal(1, CheckLines(id).Rows.Count);
         }
 
@@ -122,8 +146,7 @@ namespace NorleVo.Tests
             {
                 string shown = null;
                 AnswerMessage(DialogResult.OK, s => shown = s);
-                f.GetType().GetMethod("ts_Oper_ItemClicked_1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(f, new object[] { null, new ToolStripItemClickedEventArgs(Field<ToolStripButton>(f, "tsb_Add")) });
+                ClickItem(f, "ts_Oper_ItemClicked_1", "tsb_Add");
                 Until(() => shown != null);
                 Assert.Equal("请先选择盘点库房！", shown);
                 Assert.Equal(0, Field<GridView>(f, "gv").RowCount);
@@ -176,7 +199,13 @@ namespace NorleVo.Tests
             {
                 string shown = null;
                 AnswerMessage(DialogResult.OK, s => shown = s);
-                typeof(Fm_Check_Apply).GetMethod("ExportTo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, new object[] { file });
+                WhenShown<Form>(d =>
+                {
+                    FileDialog sd = Field<FileDialog>(d, "owner");
+                    Field<ComboBox>(sd, "fileNameComboBox").Text = file;
+                    Field<Button>(sd, "openSaveButton").PerformClick();
+                }, d => d.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm");
+                Call(f, "tsb_Export_Click");
                 Until(() => shown != null);
                 Assert.Equal("导出成功!", shown);
                 Assert.True(new FileInfo(file).Length > 0);
@@ -188,29 +217,23 @@ namespace NorleVo.Tests
             }
         }
 
-        /// <summary>A new move of both 原料仓 products to 成品仓 (quantities 2 and 1); returns the MoveID.</summary>
+        /// <summary>A new move (from 调拨申请 新增) of both 原料仓 products to 成品仓 (quantities 2 and 1); returns the MoveID.</summary>
         private int NewMove()
         {
-            var f = Open<Fm_Move_Edit>();
-            try
+            var list = FromList<Fm_Move_Apply, Fm_Move_Edit>("tsb_Add_Click", f =>
             {
                 Field<SearchLookUpEdit>(f, "sEdt_SourStorage").EditValue = 1;
                 Field<SearchLookUpEdit>(f, "sEdt_DestStorage").EditValue = 2;
                 PickAll();
-                f.GetType().GetMethod("ts_Oper_ItemClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(f, new object[] { null, new ToolStripItemClickedEventArgs(Field<ToolStripButton>(f, "tsb_Add")) });
+                ClickItem(f, "ts_Oper_ItemClicked", "tsb_Add");
                 var gv = Field<GridView>(f, "gv2");
                 Assert.Equal(2, gv.RowCount);
                 gv.SetRowCellValue(0, gv.Columns["Quantity"], 2m);
                 gv.SetRowCellValue(1, gv.Columns["Quantity"], 1m);
                 Assert.Equal("保存成功!", Save(f));
-            }
-            finally
-            {
-                f.Dispose();
-            }
-            int n;
-            return (int)client.InvMoveGetList(out st, out msg, out n, FormCommon.VerifyCode, 1, 1, 0, "").Rows[0]["MoveID"];
+            });
+            using (list)
+                return (int)Rows(list).Rows[0]["MoveID"];
         }
 
         private DataTable MoveLines(int moveID)
@@ -232,23 +255,73 @@ namespace NorleVo.Tests
         public void MoveEdit_DeletedLineIsDeletedOnSave()
         {
             int id = NewMove();
-            var f = new Fm_Move_Edit { MoveID = id };
-            f.Show();
-            Application.DoEvents();
-            try
+            FromList<Fm_Move_Apply, Fm_Move_Edit>("tsb_Edit_Click", f =>
             {
                 var gv = Field<GridView>(f, "gv2");
                 Assert.Equal(2, gv.RowCount);
                 gv.FocusedRowHandle = 0;
-                f.GetType().GetMethod("ts_Oper_ItemClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(f, new object[] { null, new ToolStripItemClickedEventArgs(Field<ToolStripButton>(f, "tsb_Delete")) });
+                ClickItem(f, "ts_Oper_ItemClicked", "tsb_Delete");
                 Assert.Equal("保存成功!", Save(f));
-            }
-            finally
-            {
-                f.Dispose();
-            }
+            }, id, "MoveID").Dispose();
             Assert.Equal(1m, (decimal)MoveLines(id).Rows.Cast<DataRow>().Single()["Quantity"]);
+        }
+
+        /// <summary>In the bin dialog: picks the destination bin of the row as a user would (its cell button, then the bin list).</summary>
+        private static void PickDestination(Fm_GoodsMoveGoodsSectionDetail d, int row, string bin)
+        {
+            WhenShown<Fm_SelectSingleGoodsSection>(s =>
+            {
+                dialogs.Add(s);
+                Focus(s, "GoodsSectionName", bin);
+                Call(s, "btnOK_Click");
+            });
+            ClickCell(Field<GridView>(d, "gv"), row, "DestGoodsSectionName");
+        }
+
+        [Fact]
+        public void MoveEdit_SplitsALineOverBins_AndReopensThem()
+        {
+            int id = NewMove();
+            string refused = null;
+            FromList<Fm_Move_Apply, Fm_Move_Edit>("tsb_Edit_Click", f =>
+            {
+                var gv = Field<GridView>(f, "gv2");
+                WhenShown<Fm_GoodsMoveGoodsSectionDetail>(d =>
+                {
+                    dialogs.Add(d);
+                    DataTable bins = Rows(d);
+                    Assert.Equal(new[] { "A-01", "A-02" }, bins.Rows.Cast<DataRow>().Select(r => (string)r["GoodsSectionName"]).ToArray());
+                    foreach (DataRow r in bins.Rows)
+                    {
+                        r["IsSel"] = true;
+                        r["MoveQuantity"] = 1m;
+                    }
+                    PickDestination(d, 0, "B-02");
+                    AnswerMessage(DialogResult.OK, s => refused = s);
+                    Call(d, "btnOK_Click");
+                    Until(() => refused != null);
+                    Assert.True(d.Visible);
+                    PickDestination(d, 1, "B-01");
+                    Call(d, "btnOK_Click");
+                });
+                ClickCell(gv, 0, "SourGoodsSection");
+                Assert.Equal("B-02;B-01", gv.GetRowCellValue(0, "DestGoodsSection"));
+                Assert.Equal("保存成功!", Save(f));
+            }, id, "MoveID").Dispose();
+            Assert.Equal("请选择目标库位！", refused);
+            Assert.Equal("A-01;A-02", MoveLines(id).Rows[0]["SourGoodsSection"]);
+            DataTable shown = null;
+            FromList<Fm_Move_Apply, Fm_Move_Edit>("tsb_Edit_Click", f =>
+            {
+                WhenShown<Fm_GoodsMoveGoodsSectionDetail>(d =>
+                {
+                    dialogs.Add(d);
+                    shown = Rows(d);
+                });
+                ClickCell(Field<GridView>(f, "gv2"), 0, "SourGoodsSection");
+            }, id, "MoveID").Dispose();
+            Assert.Equal(new[] { "B-02", "B-01" }, shown.Rows.Cast<DataRow>().Where(r => (bool)r["IsSel"]).Select(r => (string)r["DestGoodsSectionName"]).ToArray());
+            Assert.Equal(2m, shown.Rows.Cast<DataRow>().Sum(r => (decimal)r["MoveQuantity"]));
         }
 
         [Fact]
