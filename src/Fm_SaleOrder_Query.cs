@@ -87,6 +87,7 @@ namespace NorleVo
         //发送查询信息
         private void tsbQuery_Click(object sender, EventArgs e)
         {
+            PageIndex = 1;
             RefreshData();
         }
 
@@ -143,6 +144,7 @@ namespace NorleVo
         {
             if (e.KeyCode == Keys.Return)
             {
+                PageIndex = 1;
                 RefreshData();
             }
         }

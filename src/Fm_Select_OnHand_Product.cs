@@ -278,7 +278,7 @@ namespace NorleVo
                 {
                     this.OutQuantity = dlg.StorageQuantity;
                     // Selected re-reads the whole focused row and passes it to the parent. The
-                    // dialog stays open for further picks.
+                    // dialog stays open for further picks when there is a parent form.
                     Selected();
 
                     // Clears and refocuses the keyword box so the next product can be searched
@@ -306,6 +306,8 @@ namespace NorleVo
                 // MoldStorage takes the row's BarCode value, not the storage name.
                 this.MoldStorage = gv.GetRowCellValue(gv.FocusedRowHandle, "BarCode").ToString();
                 this.Quantity = SafeConvert.ToDecimal(gv.GetRowCellValue(gv.FocusedRowHandle, "Quantity"));
+                // Fm_Check_Edit reads the stock of a single pick as StockQuantity.
+                this.StockQuantity = this.Quantity;
                 this.AvePrice = SafeConvert.ToDecimal(gv.GetRowCellValue(gv.FocusedRowHandle, "AvePrice"));
                 this.SalePrice = SafeConvert.ToDecimal(gv.GetRowCellValue(gv.FocusedRowHandle, "SalePrice"));
                 // A zero preset sale price falls back to the average cost. For example, SalePrice
@@ -331,8 +333,8 @@ namespace NorleVo
                 // SelRow.
                 this.IsMultiSelect = false;
 
-                // Only these two parent types are notified. Any other PForm, or null, gets no
-                // callback.
+                // Only these two parent types are notified. Callers that set no PForm read the
+                // pick once the dialog closes with OK.
                 if (PForm is Fm_Outbound_Sale_Edit)
                 {
                     (PForm as Fm_Outbound_Sale_Edit).SetSelectProduct(this);
@@ -340,6 +342,11 @@ namespace NorleVo
                 if (PForm is Fm_Move_Edit)
                 {
                     (PForm as Fm_Move_Edit).SetSelectProduct(this);
+                }
+                if (PForm == null)
+                {
+                    DialogResult = DialogResult.OK;
+                    Close();
                 }
             }
         }

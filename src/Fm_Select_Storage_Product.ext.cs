@@ -147,7 +147,8 @@ namespace NorleVo {
 
         /// <summary>
         /// Copies the focused row into the public fields and pushes it to a parent form of one of
-        /// two known types. The dialog stays open. IsMultiSelect is cleared so the parent reads
+        /// two known types; the dialog stays open for them and closes with OK when there is no
+        /// parent form. IsMultiSelect is cleared so the parent reads
         /// these single-product fields and not SelRow.
         /// </summary>
         private void Selected() { 

@@ -1319,6 +1319,7 @@ namespace NorleVo
             try
             {
                 ShowSplashForm();
+                PageIndex = 1;
                 RefreshData();
             }
             finally
@@ -1395,6 +1396,7 @@ namespace NorleVo
             {
                 // Tag holds the status code as a string: "0", "1", "2" or "9".
                 Status = SafeConvert.ToInt32(e.ClickedItem.Tag);
+                PageIndex = 1;
                 RefreshData();
             }
         }
@@ -1406,6 +1408,7 @@ namespace NorleVo
             {
                 // The same handler serves every type item, and only Tag distinguishes them.
                 StorageTypeID = SafeConvert.ToInt32(item.Tag);
+                PageIndex = 1;
                 RefreshData();
             }
         }
@@ -1434,6 +1437,7 @@ namespace NorleVo
         {
             if (e.KeyCode == Keys.Return)
             {
+                PageIndex = 1;
                 RefreshData();
             }
         }

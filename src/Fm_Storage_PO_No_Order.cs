@@ -174,6 +174,7 @@ namespace NorleVo
         }
         private void tsbQuery_Click(object sender, EventArgs e)
         {
+            this.PageIndex = 1;
             this.RefreshData();
         }
         private void tsbEdit_Click(object sender, EventArgs e)

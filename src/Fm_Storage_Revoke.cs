@@ -205,6 +205,7 @@ namespace NorleVo
 			try
 			{
 				this.ShowSplashForm();
+				this.PageIndex = 1;
 				this.RefreshData();
 			}
 			finally
@@ -284,6 +285,7 @@ namespace NorleVo
 			if (menu != null)
 			{
 				this.StorageTypeID = SafeConvert.ToInt32(menu.Tag);
+				this.PageIndex = 1;
 				this.RefreshData();
 			}
 		}

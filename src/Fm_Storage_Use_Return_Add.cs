@@ -354,6 +354,7 @@ namespace NorleVo
             this.repositoryItemCalcEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit();
             this.col_StorageID = new DevExpress.XtraGrid.Columns.GridColumn();
             this.riSLUE_Storage = new DevExpress.XtraEditors.Repository.RepositoryItemSearchLookUpEdit();
+            this.ribe_GoodsSection = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.repositoryItemSearchLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.col_GoodsUnitName2 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.col_Quantity5 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -393,6 +394,7 @@ namespace NorleVo
             ((System.ComponentModel.ISupportInitialize)(this.gv)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCalcEdit1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.riSLUE_Storage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribe_GoodsSection)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemSearchLookUpEdit1View)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckedComboBoxEdit1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_Consignee.Properties)).BeginInit();
@@ -484,7 +486,8 @@ namespace NorleVo
             this.gc.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repositoryItemCheckedComboBoxEdit1,
             this.repositoryItemCalcEdit1,
-            this.riSLUE_Storage});
+            this.riSLUE_Storage,
+            this.ribe_GoodsSection});
             this.gc.Size = new System.Drawing.Size(1106, 420);
             this.gc.TabIndex = 80;
             this.gc.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
@@ -722,11 +725,20 @@ namespace NorleVo
             // col_GoodsSection
             // 
             this.col_GoodsSection.Caption = "库位";
+            this.col_GoodsSection.ColumnEdit = this.ribe_GoodsSection;
             this.col_GoodsSection.FieldName = "GoodsSection";
             this.col_GoodsSection.Name = "col_GoodsSection";
             this.col_GoodsSection.Visible = true;
             this.col_GoodsSection.VisibleIndex = 12;
             this.col_GoodsSection.Width = 98;
+            // 
+            // ribe_GoodsSection
+            // 
+            this.ribe_GoodsSection.AutoHeight = false;
+            this.ribe_GoodsSection.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.ribe_GoodsSection.Name = "ribe_GoodsSection";
+            this.ribe_GoodsSection.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.ribe_GoodsSection_ButtonClick);
             // 
             // col_Remark
             // 
@@ -995,6 +1007,7 @@ namespace NorleVo
             ((System.ComponentModel.ISupportInitialize)(this.gv)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCalcEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.riSLUE_Storage)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribe_GoodsSection)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemSearchLookUpEdit1View)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckedComboBoxEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_Consignee.Properties)).EndInit();
@@ -1070,6 +1083,7 @@ namespace NorleVo
         private DevExpress.XtraGrid.Columns.GridColumn col_ReturnQuantity2;
         private DevExpress.XtraGrid.Columns.GridColumn col_StorageID;
         private DevExpress.XtraEditors.Repository.RepositoryItemSearchLookUpEdit riSLUE_Storage;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit ribe_GoodsSection;
         private DevExpress.XtraGrid.Views.Grid.GridView repositoryItemSearchLookUpEdit1View;
     }
 }
