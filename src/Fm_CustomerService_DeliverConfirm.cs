@@ -10,7 +10,7 @@ namespace NorleVo
     /// (工厂维修完成) goes back to, with CustomerServiceUpdateAddress, and logs it; the record then
     /// waits for shipping (待发货).
     /// </summary>
-    public class Fm_CustomerService_DeliverConfirm : FormBase
+    public class Fm_CustomerService_DeliverConfirm : Fm_DialogBase
     {
         public int ServiceID { get; set; }
 
@@ -62,11 +62,6 @@ namespace NorleVo
             {
                 ShowMsg("保存出错：" + ex.Message);
             }
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            Close();
         }
 
         #region 设计器

@@ -10,7 +10,7 @@ namespace NorleVo
     /// 收款单: adds (BillID 0) or edits the delivery receipt BillID: date, customer, abstract,
     /// amount and remark, saved with DeliveryReceiveEdit.
     /// </summary>
-    public class Fm_DeliveryReceive_Edit : FormBase
+    public class Fm_DeliveryReceive_Edit : Fm_DialogBase
     {
         public int BillID = 0;
 
@@ -73,11 +73,6 @@ namespace NorleVo
             {
                 ShowMsg("保存出错：" + ex.Message);
             }
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            Close();
         }
 
         #region 设计器

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace NorleVo
 {
     /// <summary>
-    /// What the OK/Cancel dialogs of the basic data share: Cancel closes with DialogResult.Cancel, and
+    /// What the OK/Cancel dialogs share: Cancel closes with DialogResult.Cancel, and
     /// a save the service refused shows its message and keeps the dialog open.
     /// </summary>
     public class Fm_DialogBase : FormBase

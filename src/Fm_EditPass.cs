@@ -7,7 +7,7 @@ namespace NorleVo
     /// 修改密码: checks the old password against the signed-in user's, the new one against its
     /// confirmation, and stores the new one through UpdatePassWord (as MD5, like the login).
     /// </summary>
-    public class Fm_EditPass : FormBase
+    public class Fm_EditPass : Fm_DialogBase
     {
         public Fm_EditPass()
         {
@@ -28,21 +28,12 @@ namespace NorleVo
             }
             string PassWord = FormCommon.GetMD5(this.txt_NewPass.Text);
             PSClient.UpdatePassWord(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, PassWord);
-            if (x_return_status == "F")
-            {
-                ShowMsg(x_return_mesg);
+            if (Refused())
                 return;
-            }
             // The verify code sent with every call carries the password, so the signed-in copy follows.
             FormCurrentUser.UserInfo.PassWord = PassWord;
             ShowMsg("密码修改成功!");
             this.DialogResult = DialogResult.OK;
-            this.Close();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
             this.Close();
         }
 

@@ -10,7 +10,7 @@ namespace NorleVo
     /// StorageQuantity2 (the second unit: quantity × SubUnitRate, or ÷ when IsMaxUnit is 1, only when
     /// SubUnitRate is above 0).
     /// </summary>
-    public class Fm_Input_Storage_Quantity : FormBase
+    public class Fm_Input_Storage_Quantity : Fm_DialogBase
     {
         public new string ProductName = "";
         public string ProductSpec = "";
@@ -50,12 +50,6 @@ namespace NorleVo
             StorageQuantity = SafeConvert.ToDecimal(txt_Quantity.EditValue);
             StorageQuantity2 = SafeConvert.ToDecimal(txt_Quantity2.EditValue);
             this.DialogResult = DialogResult.OK;
-            this.Close();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
             this.Close();
         }
 

@@ -10,7 +10,7 @@ namespace NorleVo
     /// of their editors, which nothing else opens. 新增 opens the editor for a new bill, 修改 (and a
     /// double-click) the focused one, read only (查看) outside 待提交; 提交 sends it to approval, 审核
     /// approves it, 导出 writes the lines of the listed bills to Excel where the bill has an export.
-    /// The first grid column is the bill's id.
+    /// The first grid column is the bill's id. The stock-in list (Fm_Storage_PO) shows 新增 and 修改/查看 only.
     /// </summary>
     public abstract class Fm_InvBill_List : FormBase, IForm
     {
@@ -28,18 +28,19 @@ namespace NorleVo
         protected abstract DataTable GetList(string Key);
         /// <summary>The editor of a bill (0: a new one).</summary>
         protected abstract Form Editor(int ID, bool ReadOnly);
-        protected abstract void Submit(int ID);
-        protected abstract void Exam(int ID);
+        protected virtual void Submit(int ID) { }
+        protected virtual void Exam(int ID) { }
         /// <summary>One row per line of the bills of this status matching the keyword.</summary>
         protected virtual DataTable GetExport(string Key) { return null; }
 
         /// <summary>Adds a grid column (the first one added is the hidden id).</summary>
-        protected void AddGridColumn(string FieldName, string Caption, int Width)
+        protected DevExpress.XtraGrid.Columns.GridColumn AddGridColumn(string FieldName, string Caption, int Width)
         {
             var col = new DevExpress.XtraGrid.Columns.GridColumn { Caption = Caption, FieldName = FieldName, Name = "col_" + FieldName, Width = Width };
             gv.Columns.Add(col);
             col.Visible = gv.Columns.Count > 1;
             col.VisibleIndex = gv.Columns.Count - 2;
+            return col;
         }
 
         private void Fm_InvBill_List_Load(object sender, EventArgs e)
@@ -153,8 +154,8 @@ namespace NorleVo
         private System.Windows.Forms.ToolStripLabel toolStripLabel1;
         private System.Windows.Forms.ToolStripTextBox tsTxtKey;
         private System.Windows.Forms.ToolStripButton tsb_Search;
-        private System.Windows.Forms.ToolStripButton tsb_Add;
-        private System.Windows.Forms.ToolStripButton tsb_Edit;
+        protected System.Windows.Forms.ToolStripButton tsb_Add;
+        protected System.Windows.Forms.ToolStripButton tsb_Edit;
         private System.Windows.Forms.ToolStripButton tsb_Submit;
         private System.Windows.Forms.ToolStripButton tsb_Exam;
         private System.Windows.Forms.ToolStripButton tsb_Export;

@@ -8,7 +8,7 @@ namespace NorleVo
     /// 系统模块设置: turns the member's modules (ribbon pages 10..90) on and off; OK stores them
     /// through SysModuleUpdate and the main window then applies them again.
     /// </summary>
-    public class Fm_Module : FormBase
+    public class Fm_Module : Fm_DialogBase
     {
         DataTable dtModule = null;
 
@@ -28,18 +28,9 @@ namespace NorleVo
             gv.PostEditor();
             gv.UpdateCurrentRow();
             PSClient.SysModuleUpdate(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, dtModule);
-            if (x_return_status == "F")
-            {
-                ShowMsg(x_return_mesg);
+            if (Refused())
                 return;
-            }
             this.DialogResult = DialogResult.OK;
-            this.Close();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
             this.Close();
         }
 

@@ -9,7 +9,7 @@ namespace NorleVo
     /// 选项: the member's system parameters. Each editor's Tag names its parameter; a check box
     /// stores "1" or "0".
     /// </summary>
-    public class Fm_Option : FormBase
+    public class Fm_Option : Fm_DialogBase
     {
         public Fm_Option()
         {
@@ -66,12 +66,6 @@ namespace NorleVo
             // Lists opened from now on page with the new size.
             FormCommon.PageSize = SafeConvert.ToInt32(this.txt_PageSize.Text);
             this.DialogResult = DialogResult.OK;
-            this.Close();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
             this.Close();
         }
 

@@ -31,9 +31,9 @@ namespace NorleVo
         private Button btnOK;
         private PanelControl panelControl1;
         private LabelControl labelControl1;
-        private ButtonEdit be_SelectTrdeFile;
-        private SpreadsheetControl spreadsheetControl1;
-        private OpenFileDialog OPD;
+        protected ButtonEdit be_SelectTrdeFile;
+        protected SpreadsheetControl spreadsheetControl1;
+        protected OpenFileDialog OPD;
         private IContainer components = null;
 
         public Fm_OutboundList_Import()
@@ -73,7 +73,7 @@ namespace NorleVo
         /// This template defines both the table that is sent and the caption lookup. A sheet header
         /// must equal a caption here exactly, after trimming, or that column is ignored.
         /// </summary>
-        private DataTable GetNullTable()
+        protected virtual DataTable GetNullTable()
         {
             DataTable mydt = new DataTable();
             FormCommon.AddColumn(mydt, "OutboundListSN", typeof(string), "出库单编号");
@@ -154,7 +154,7 @@ namespace NorleVo
             }
         }
 
-        private DataTable GetImportData()
+        protected virtual DataTable GetImportData()
         {
             DataTable mydt = GetNullTable();
             Worksheet WS = spreadsheetControl1.ActiveWorksheet;
@@ -215,7 +215,7 @@ namespace NorleVo
             return mydt;
         }
 
-        private void btnOK_Click(object sender, EventArgs e)
+        protected virtual void btnOK_Click(object sender, EventArgs e)
         {
             try
             {

@@ -11,8 +11,10 @@ namespace NorleVo
     /// stocked in, preselected), quantity (second unit by SubUnitRate, ÷ when IsMaxUnit is 1), price
     /// (its sale price), bins (Fm_SaleSelectGoodsSection under a new GUID), batch
     /// (Fm_Select_Out_Batch), dates and remark; OK hands them back in the public fields.
+    /// Fm_Storage_BarCode_Select_Product (扫码入库) is this dialog with its own captions, price, bins and
+    /// batch pickers.
     /// </summary>
-    public class Fm_Outbound_BarCode_Select_Product : FormBase
+    public class Fm_Outbound_BarCode_Select_Product : Fm_DialogBase
     {
         public ProductInfoObject pio;
         public int StorageID = 0;
@@ -27,8 +29,17 @@ namespace NorleVo
         public DateTime ProductionDate = DateTime.MinValue;
         public DateTime ExpiryDate = DateTime.MinValue;
 
-        public Fm_Outbound_BarCode_Select_Product()
+        private readonly string StorageCaption, QuantityCaption;
+
+        public Fm_Outbound_BarCode_Select_Product() : this("出库仓库", "出库数量")
         {
+        }
+
+        /// <summary>The captions of the storage and quantity fields, also named by the OK checks.</summary>
+        protected Fm_Outbound_BarCode_Select_Product(string StorageCaption, string QuantityCaption)
+        {
+            this.StorageCaption = StorageCaption;
+            this.QuantityCaption = QuantityCaption;
             InitializeComponent();
         }
 
@@ -41,9 +52,15 @@ namespace NorleVo
             {
                 sEdt_Storage.EditValue = pio.StorageID;
             }
-            txt_Price.EditValue = pio.SalePrice;
+            txt_Price.EditValue = GetPrice();
             GUID = Guid.NewGuid().ToString();
             txt_Quantity.Focus();
+        }
+
+        /// <summary>The price the dialog opens with.</summary>
+        protected virtual decimal GetPrice()
+        {
+            return pio.SalePrice;
         }
 
         private void txt_Quantity_EditValueChanged(object sender, EventArgs e)
@@ -55,7 +72,7 @@ namespace NorleVo
             }
         }
 
-        private void be_GoodsSection_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        protected virtual void be_GoodsSection_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             Fm_SaleSelectGoodsSection fm = new Fm_SaleSelectGoodsSection();
             fm.OperType = 2;
@@ -69,23 +86,29 @@ namespace NorleVo
             }
         }
 
-        private void be_Batch_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        protected virtual void be_Batch_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             Fm_Select_Out_Batch fm = new Fm_Select_Out_Batch();
             fm.ProductID = pio.ProductID;
             fm.StorageID = SafeConvert.ToInt32(sEdt_Storage.EditValue);
             if (DialogResult.OK == fm.ShowDialog())
             {
-                BatchID = fm.BatchID;
-                be_Batch.Text = fm.BatchNo;
-                if (fm.ProductionDate != DateTime.MinValue)
-                {
-                    de_ProductionDate.EditValue = fm.ProductionDate;
-                }
-                if (fm.ExpiryDate != DateTime.MinValue)
-                {
-                    de_ExpiryDate.EditValue = fm.ExpiryDate;
-                }
+                SetBatch(fm.BatchID, fm.BatchNo, fm.ProductionDate, fm.ExpiryDate);
+            }
+        }
+
+        /// <summary>Takes the picked batch, with its dates where it has them.</summary>
+        protected void SetBatch(int ID, string No, DateTime Production, DateTime Expiry)
+        {
+            BatchID = ID;
+            be_Batch.Text = No;
+            if (Production != DateTime.MinValue)
+            {
+                de_ProductionDate.EditValue = Production;
+            }
+            if (Expiry != DateTime.MinValue)
+            {
+                de_ExpiryDate.EditValue = Expiry;
             }
         }
 
@@ -93,12 +116,12 @@ namespace NorleVo
         {
             if (SafeConvert.ToInt32(sEdt_Storage.EditValue) == 0)
             {
-                ShowMsg("请选择出库仓库！");
+                ShowMsg("请选择" + StorageCaption + "！");
                 return;
             }
             if (SafeConvert.ToDecimal(txt_Quantity.EditValue) == 0)
             {
-                ShowMsg("请输入出库数量！");
+                ShowMsg("请输入" + QuantityCaption + "！");
                 txt_Quantity.Focus();
                 return;
             }
@@ -115,18 +138,13 @@ namespace NorleVo
             Close();
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
-
         #region 设计器
         private TextEdit txt_Product;
         private SearchLookUpEdit sEdt_Storage;
-        private CalcEdit txt_Quantity;
+        protected CalcEdit txt_Quantity;
         private CalcEdit txt_Quantity2;
         private CalcEdit txt_Price;
-        private ButtonEdit be_GoodsSection;
+        protected ButtonEdit be_GoodsSection;
         private ButtonEdit be_Batch;
         private DateEdit de_ProductionDate;
         private DateEdit de_ExpiryDate;
@@ -138,8 +156,8 @@ namespace NorleVo
         {
             this.txt_Product = FormCommon.AddField(this, "商品:", new TextEdit(), 0);
             this.txt_Product.Properties.ReadOnly = true;
-            this.sEdt_Storage = FormCommon.AddField(this, "出库仓库:", new SearchLookUpEdit(), 1);
-            this.txt_Quantity = FormCommon.AddField(this, "出库数量:", new CalcEdit(), 2);
+            this.sEdt_Storage = FormCommon.AddField(this, StorageCaption + ":", new SearchLookUpEdit(), 1);
+            this.txt_Quantity = FormCommon.AddField(this, QuantityCaption + ":", new CalcEdit(), 2);
             this.txt_Quantity.EditValueChanged += new EventHandler(this.txt_Quantity_EditValueChanged);
             this.txt_Quantity2 = FormCommon.AddField(this, "辅助数量:", new CalcEdit(), 3);
             this.txt_Price = FormCommon.AddField(this, "单价:", new CalcEdit(), 4);

@@ -10,7 +10,7 @@ namespace NorleVo
     /// 发货: ships the outbound note OutboundListID (待发货) with its courier, tracking number,
     /// delivery time, real freight and remark (InvOutboundListDeliver); the note becomes 已出库.
     /// </summary>
-    public class Fm_Outbound_Deliver_Edit : FormBase
+    public class Fm_Outbound_Deliver_Edit : Fm_DialogBase
     {
         public int OutboundListID = 0;
         public int OutboundTypeID = 0;
@@ -53,11 +53,6 @@ namespace NorleVo
             {
                 ShowMsg("发货出错：" + ex.Message);
             }
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            Close();
         }
 
         #region 设计器

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 
 namespace NorleVo
 {
@@ -12,24 +9,30 @@ namespace NorleVo
     /// 导入 opening Fm_OutboundList_Import. Fm_Outbound_Use, Fm_Outbound_Other, Fm_Outbound_Sale_HasOrder
     /// and Fm_Outbound_Return below differ by type, order flag and editor.
     /// </summary>
-    public class Fm_Outbound_Sale : FormBase, IForm
+    public class Fm_Outbound_Sale : Fm_BillList
     {
         protected int OutboundTypeID = 31;
         protected int HasOrder = -1;
-        private int RowCount = 0;
+        protected ToolStripButton tsbAdd;
+        protected ToolStripButton tsbEdit;
+        protected ToolStripButton tsb_Detail;
+        protected ToolStripButton tsb_Import;
 
         public Fm_Outbound_Sale()
         {
-            InitializeComponent();
+            this.tsbAdd = new ToolStripButton("新增", global::NorleVo.Properties.Resources.Add, this.tsbAdd_Click, "tsbAdd");
+            this.tsbEdit = new ToolStripButton("修改", null, this.tsbEdit_Click, "tsbEdit");
+            this.tsb_Detail = new ToolStripButton("查看", null, this.tsb_Detail_Click, "tsb_Detail");
+            this.tsb_Import = new ToolStripButton("导入", null, this.tsb_Import_Click, "tsb_Import");
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.tsbAdd, this.tsbEdit, this.tsb_Detail, this.tsb_Import });
+            this.gv.DoubleClick += new EventHandler(this.tsb_Detail_Click);
+            AddColumns(new[] { "OutboundListID", "OutboundListSN", "OutboundDate", "OrgName", "SaleOrderSN", "Quantity", "Amount", "Consignee", "ConsigneePhone", "Manager", "MakeBillMan", "StatusName", "Remark" },
+                new[] { "ID", "出库单号", "出库日期", "客户/部门", "订单号", "数量", "金额", "收件人", "收件人电话", "经办人", "制单人", "状态", "备注" }, 3);
+            this.Name = "Fm_Outbound_Sale";
+            this.Text = "销售出库申请";
         }
 
-        private void Fm_Outbound_Sale_Load(object sender, EventArgs e)
-        {
-            GridControlHelper.FormatGridControl(gc);
-            RefreshData();
-        }
-
-        public void RefreshData()
+        public override void RefreshData()
         {
             gc.DataSource = InvOutboundListGetList(out RowCount, 1, 1000, OutboundTypeID, 0, 0, HasOrder, "");
         }
@@ -74,54 +77,6 @@ namespace NorleVo
             if (frm.ShowDialog() == DialogResult.OK)
                 RefreshData();
         }
-
-        #region 设计器
-        protected ToolStrip toolStrip1;
-        protected ToolStripButton tsbAdd;
-        protected ToolStripButton tsbEdit;
-        protected ToolStripButton tsb_Detail;
-        protected ToolStripButton tsb_Import;
-        private GridControl gc;
-        private GridView gv;
-
-        private void InitializeComponent()
-        {
-            this.toolStrip1 = new ToolStrip();
-            this.tsbAdd = new ToolStripButton("新增", global::NorleVo.Properties.Resources.Add, this.tsbAdd_Click, "tsbAdd");
-            this.tsbEdit = new ToolStripButton("修改", null, this.tsbEdit_Click, "tsbEdit");
-            this.tsb_Detail = new ToolStripButton("查看", null, this.tsb_Detail_Click, "tsb_Detail");
-            this.tsb_Import = new ToolStripButton("导入", null, this.tsb_Import_Click, "tsb_Import");
-            this.gc = new GridControl();
-            this.gv = new GridView();
-            this.toolStrip1.GripStyle = ToolStripGripStyle.Hidden;
-            this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.tsbAdd, this.tsbEdit, this.tsb_Detail, this.tsb_Import });
-            this.gc.Dock = DockStyle.Fill;
-            this.gc.MainView = this.gv;
-            this.gc.Name = "gc";
-            this.gc.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gv });
-            this.gv.GridControl = this.gc;
-            this.gv.Name = "gv";
-            this.gv.OptionsView.ColumnAutoWidth = false;
-            this.gv.DoubleClick += new EventHandler(this.tsb_Detail_Click);
-            string[] fields = { "OutboundListID", "OutboundListSN", "OutboundDate", "OrgName", "SaleOrderSN", "Quantity", "Amount", "Consignee", "ConsigneePhone", "Manager", "MakeBillMan", "StatusName", "Remark" };
-            string[] captions = { "ID", "出库单号", "出库日期", "客户/部门", "订单号", "数量", "金额", "收件人", "收件人电话", "经办人", "制单人", "状态", "备注" };
-            for (int i = 0; i < fields.Length; i++)
-            {
-                GridColumn col = this.gv.Columns.Add();
-                col.FieldName = fields[i];
-                col.Caption = captions[i];
-                col.Name = "col_" + fields[i];
-                col.Width = i == 3 ? 180 : 100;
-                col.Visible = i > 0;
-            }
-            this.ClientSize = new System.Drawing.Size(974, 464);
-            this.Controls.Add(this.gc);
-            this.Controls.Add(this.toolStrip1);
-            this.Name = "Fm_Outbound_Sale";
-            this.Text = "销售出库申请";
-            this.Load += new EventHandler(this.Fm_Outbound_Sale_Load);
-        }
-        #endregion
     }
 
     /// <summary>领用出库申请 (ribbon Tag Fm_Outbound_Use): type 32.</summary>

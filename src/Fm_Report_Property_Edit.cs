@@ -8,7 +8,7 @@ namespace NorleVo
     /// 报表属性 (Fm_ReportList): name, print row count (stored templates pad their printouts to it) and
     /// remark of the template ReportID, saved through ReportListUpdate.
     /// </summary>
-    public class Fm_Report_Property_Edit : FormBase
+    public class Fm_Report_Property_Edit : Fm_DialogBase
     {
         public int ReportID = 0;
 
@@ -37,18 +37,9 @@ namespace NorleVo
             }
             PSClient.ReportListUpdate(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, ReportID
                 , this.txt_ReportName.Text.Trim(), (int)this.se_PrintRowCount.Value, this.me_Remark.Text);
-            if (x_return_status == "F")
-            {
-                ShowMsg(x_return_mesg);
+            if (Refused())
                 return;
-            }
             this.DialogResult = DialogResult.OK;
-            this.Close();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
             this.Close();
         }
 

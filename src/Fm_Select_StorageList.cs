@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
 using ScSoft.Portal.Facilities;
 
 namespace NorleVo
@@ -10,7 +9,7 @@ namespace NorleVo
     /// OK or a double-click returns the focused bill; callers ignore the DialogResult and test
     /// SelStorageListID &gt; 0, so cancelling leaves it 0.
     /// </summary>
-    public class Fm_Select_StorageList : FormBase
+    public class Fm_Select_StorageList : Fm_SelectList
     {
         public int StorageTypeID = 0;
         public int SelStorageListID = 0;
@@ -22,303 +21,32 @@ namespace NorleVo
 
         public Fm_Select_StorageList()
         {
-            InitializeComponent();
+            Name = "Fm_Select_StorageList";
+            Text = "选择入库单";
+            AddGridColumn("StorageListID", "入库单ID", 60);
+            AddGridColumn("StorageListSN", "入库单号", 130);
+            AddGridColumn("StorageDate", "入库日期", 90);
+            AddGridColumn("OrgName", "供应商/部门", 180);
+            AddGridColumn("Manager", "经办人", 80);
+            AddGridColumn("Quantity", "数量", 70);
+            AddGridColumn("Amount", "金额", 80);
+            AddGridColumn("Remark", "备注", 150);
         }
 
-        private void Fm_Select_StorageList_Load(object sender, EventArgs e)
-        {
-            GridControlHelper.SetRowIndicator(gv);
-            RefreshData();
-        }
-
-        private void RefreshData()
+        protected override void RefreshData()
         {
             int RowCount = 0;
             gc.DataSource = InvStorageListGetList(out RowCount, 1, 1000, StorageTypeID, 0, -1, 9, tsTxtKey.Text.Trim().Replace("'", "''"));
         }
 
-        private void tsTxtKey_KeyDown(object sender, KeyEventArgs e)
+        protected override void Pick(DataRow dr)
         {
-            if (e.KeyCode == Keys.Return)
-            {
-                RefreshData();
-            }
-        }
-
-        private void tsb_Search_Click(object sender, EventArgs e)
-        {
-            RefreshData();
-        }
-
-        private void gv_DoubleClick(object sender, EventArgs e)
-        {
-            btnOK_Click(sender, e);
-        }
-
-        private void btnOK_Click(object sender, EventArgs e)
-        {
-            DataRow dr = gv.GetFocusedDataRow();
-            if (dr == null)
-            {
-                ShowMsg("您没有选择任何行！");
-                return;
-            }
             SelStorageListID = SafeConvert.ToInt32(dr["StorageListID"]);
             StorageListSN = dr["StorageListSN"].ToString();
             StorageDate = SafeConvert.ToDateTime(dr["StorageDate"]);
             ContactMan = dr["Manager"].ToString();
             OrgID = SafeConvert.ToInt32(dr["OrgID"]);
             OrgName = dr["OrgName"].ToString();
-            this.DialogResult = DialogResult.OK;
-            this.Close();
         }
-
-        private void btnCancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
-        }
-
-        #region 设计器
-        private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.ToolStrip ts_Oper;
-        private System.Windows.Forms.ToolStripLabel toolStripLabel1;
-        private System.Windows.Forms.ToolStripTextBox tsTxtKey;
-        private System.Windows.Forms.ToolStripButton tsb_Search;
-        private DevExpress.XtraGrid.GridControl gc;
-        private DevExpress.XtraGrid.Views.Grid.GridView gv;
-        private DevExpress.XtraGrid.Columns.GridColumn col_StorageListID;
-        private DevExpress.XtraGrid.Columns.GridColumn col_StorageListSN;
-        private DevExpress.XtraGrid.Columns.GridColumn col_StorageDate;
-        private DevExpress.XtraGrid.Columns.GridColumn col_OrgName;
-        private DevExpress.XtraGrid.Columns.GridColumn col_Manager;
-        private DevExpress.XtraGrid.Columns.GridColumn col_Quantity;
-        private DevExpress.XtraGrid.Columns.GridColumn col_Amount;
-        private DevExpress.XtraGrid.Columns.GridColumn col_Remark;
-        private DevExpress.XtraEditors.PanelControl panelControl1;
-        private System.Windows.Forms.Button btnOK;
-        private System.Windows.Forms.Button btnCancel;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.ts_Oper = new System.Windows.Forms.ToolStrip();
-            this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
-            this.tsTxtKey = new System.Windows.Forms.ToolStripTextBox();
-            this.tsb_Search = new System.Windows.Forms.ToolStripButton();
-            this.gc = new DevExpress.XtraGrid.GridControl();
-            this.gv = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.col_StorageListID = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.col_StorageListSN = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.col_StorageDate = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.col_OrgName = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.col_Manager = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.col_Quantity = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.col_Amount = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.col_Remark = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.btnOK = new System.Windows.Forms.Button();
-            this.btnCancel = new System.Windows.Forms.Button();
-            this.ts_Oper.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.gc)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gv)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
-            this.panelControl1.SuspendLayout();
-            this.SuspendLayout();
-            // 
-            // ts_Oper
-            // 
-            this.ts_Oper.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripLabel1,
-            this.tsTxtKey,
-            this.tsb_Search});
-            this.ts_Oper.Location = new System.Drawing.Point(0, 0);
-            this.ts_Oper.Name = "ts_Oper";
-            this.ts_Oper.Size = new System.Drawing.Size(800, 25);
-            this.ts_Oper.TabIndex = 0;
-            // 
-            // toolStripLabel1
-            // 
-            this.toolStripLabel1.Name = "toolStripLabel1";
-            this.toolStripLabel1.Size = new System.Drawing.Size(44, 22);
-            this.toolStripLabel1.Text = "关键字";
-            // 
-            // tsTxtKey
-            // 
-            this.tsTxtKey.Name = "tsTxtKey";
-            this.tsTxtKey.Size = new System.Drawing.Size(180, 25);
-            this.tsTxtKey.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tsTxtKey_KeyDown);
-            // 
-            // tsb_Search
-            // 
-            this.tsb_Search.Name = "tsb_Search";
-            this.tsb_Search.Size = new System.Drawing.Size(36, 22);
-            this.tsb_Search.Text = "检索";
-            this.tsb_Search.Click += new System.EventHandler(this.tsb_Search_Click);
-            // 
-            // gc
-            // 
-            this.gc.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gc.Location = new System.Drawing.Point(0, 25);
-            this.gc.MainView = this.gv;
-            this.gc.Name = "gc";
-            this.gc.Size = new System.Drawing.Size(800, 375);
-            this.gc.TabIndex = 1;
-            this.gc.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gv});
-            // 
-            // gv
-            // 
-            this.gv.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.col_StorageListID,
-            this.col_StorageListSN,
-            this.col_StorageDate,
-            this.col_OrgName,
-            this.col_Manager,
-            this.col_Quantity,
-            this.col_Amount,
-            this.col_Remark});
-            this.gv.GridControl = this.gc;
-            this.gv.Name = "gv";
-            this.gv.OptionsBehavior.Editable = false;
-            this.gv.OptionsView.ShowGroupPanel = false;
-            this.gv.DoubleClick += new System.EventHandler(this.gv_DoubleClick);
-            // 
-            // col_StorageListID
-            // 
-            this.col_StorageListID.Caption = "入库单ID";
-            this.col_StorageListID.FieldName = "StorageListID";
-            this.col_StorageListID.Name = "col_StorageListID";
-            this.col_StorageListID.Width = 60;
-            // 
-            // col_StorageListSN
-            // 
-            this.col_StorageListSN.Caption = "入库单号";
-            this.col_StorageListSN.FieldName = "StorageListSN";
-            this.col_StorageListSN.Name = "col_StorageListSN";
-            this.col_StorageListSN.Visible = true;
-            this.col_StorageListSN.VisibleIndex = 0;
-            this.col_StorageListSN.Width = 130;
-            // 
-            // col_StorageDate
-            // 
-            this.col_StorageDate.Caption = "入库日期";
-            this.col_StorageDate.FieldName = "StorageDate";
-            this.col_StorageDate.Name = "col_StorageDate";
-            this.col_StorageDate.Visible = true;
-            this.col_StorageDate.VisibleIndex = 1;
-            this.col_StorageDate.Width = 90;
-            // 
-            // col_OrgName
-            // 
-            this.col_OrgName.Caption = "供应商/部门";
-            this.col_OrgName.FieldName = "OrgName";
-            this.col_OrgName.Name = "col_OrgName";
-            this.col_OrgName.Visible = true;
-            this.col_OrgName.VisibleIndex = 2;
-            this.col_OrgName.Width = 180;
-            // 
-            // col_Manager
-            // 
-            this.col_Manager.Caption = "经办人";
-            this.col_Manager.FieldName = "Manager";
-            this.col_Manager.Name = "col_Manager";
-            this.col_Manager.Visible = true;
-            this.col_Manager.VisibleIndex = 3;
-            this.col_Manager.Width = 80;
-            // 
-            // col_Quantity
-            // 
-            this.col_Quantity.Caption = "数量";
-            this.col_Quantity.FieldName = "Quantity";
-            this.col_Quantity.Name = "col_Quantity";
-            this.col_Quantity.Visible = true;
-            this.col_Quantity.VisibleIndex = 4;
-            this.col_Quantity.Width = 70;
-            // 
-            // col_Amount
-            // 
-            this.col_Amount.Caption = "金额";
-            this.col_Amount.FieldName = "Amount";
-            this.col_Amount.Name = "col_Amount";
-            this.col_Amount.Visible = true;
-            this.col_Amount.VisibleIndex = 5;
-            this.col_Amount.Width = 80;
-            // 
-            // col_Remark
-            // 
-            this.col_Remark.Caption = "备注";
-            this.col_Remark.FieldName = "Remark";
-            this.col_Remark.Name = "col_Remark";
-            this.col_Remark.Visible = true;
-            this.col_Remark.VisibleIndex = 6;
-            this.col_Remark.Width = 150;
-            // 
-            // panelControl1
-            // 
-            this.panelControl1.Controls.Add(this.btnOK);
-            this.panelControl1.Controls.Add(this.btnCancel);
-            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelControl1.Location = new System.Drawing.Point(0, 400);
-            this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new System.Drawing.Size(800, 40);
-            this.panelControl1.TabIndex = 2;
-            // 
-            // btnOK
-            // 
-            this.btnOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnOK.Location = new System.Drawing.Point(630, 8);
-            this.btnOK.Name = "btnOK";
-            this.btnOK.Size = new System.Drawing.Size(75, 25);
-            this.btnOK.TabIndex = 0;
-            this.btnOK.Tag = "99";
-            this.btnOK.Text = "确定(&O)";
-            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
-            // 
-            // btnCancel
-            // 
-            this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnCancel.Location = new System.Drawing.Point(712, 8);
-            this.btnCancel.Name = "btnCancel";
-            this.btnCancel.Size = new System.Drawing.Size(75, 25);
-            this.btnCancel.TabIndex = 1;
-            this.btnCancel.Tag = "99";
-            this.btnCancel.Text = "取消(&C)";
-            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
-            // 
-            // Fm_Select_StorageList
-            // 
-            this.AcceptButton = this.btnOK;
-            this.CancelButton = this.btnCancel;
-            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(800, 440);
-            this.Controls.Add(this.gc);
-            this.Controls.Add(this.ts_Oper);
-            this.Controls.Add(this.panelControl1);
-            this.MinimizeBox = false;
-            this.Name = "Fm_Select_StorageList";
-            this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "选择入库单";
-            this.Load += new System.EventHandler(this.Fm_Select_StorageList_Load);
-            this.ts_Oper.ResumeLayout(false);
-            this.ts_Oper.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.gc)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gv)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
-            this.panelControl1.ResumeLayout(false);
-            this.ResumeLayout(false);
-            this.PerformLayout();
-        }
-        #endregion
     }
 }

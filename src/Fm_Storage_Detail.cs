@@ -9,7 +9,7 @@ namespace NorleVo
     /// 入库单明细: one receipt read-only: its header (InvStorageListGetByID) above its lines
     /// (InvStorageDetailGetByStorageListID).
     /// </summary>
-    public class Fm_Storage_Detail : FormBase
+    public class Fm_Storage_Detail : Fm_DialogBase
     {
         public int StorageListID = 0;
 
@@ -31,11 +31,6 @@ namespace NorleVo
         }
 
         private void btnOK_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        private void btnCancel_Click(object sender, EventArgs e)
         {
             this.Close();
         }

@@ -146,6 +146,29 @@ namespace NorleVo.DepotServiceStandIn
             return MemberRows(table, caller).FirstOrDefault(r => Equals(r[column], Convert.ChangeType(value, r.Table.Columns[column].DataType, CultureInfo.InvariantCulture)));
         }
 
+        /// <summary>
+        /// A found document row (null: its finder's refusal stands) moves from a status in 'from' to 'to'
+        /// (0 = stays) after 'work'; status "F" with the refusal otherwise. Returns id, or 0.
+        /// </summary>
+        protected int MoveStatus(DataRow row, Caller caller, int id, int[] from, int to, string refusal, Action<Caller, DataRow> work, ref string x_return_status, ref string x_return_mesg)
+        {
+            if (row == null)
+                return 0;
+            if (!from.Contains(Int(row["Status"])))
+            {
+                Fail(out x_return_status, out x_return_mesg, refusal);
+                return 0;
+            }
+            if (work != null)
+                work(caller, row);
+            if (to > 0)
+            {
+                row["Status"] = to;
+                row.Table.AcceptChanges();
+            }
+            return id;
+        }
+
         /// <summary>max(column)+1 over the whole table (IDs are unique across members).</summary>
         protected int NextID(string table, string column)
         {

@@ -157,21 +157,7 @@ namespace NorleVo.DepotServiceStandIn
         {
             Caller caller;
             DataRow row = Note(out x_return_status, out x_return_mesg, UserInfo, OutboundListID, out caller);
-            if (row == null)
-                return 0;
-            if (!from.Contains(Int(row["Status"])))
-            {
-                Fail(out x_return_status, out x_return_mesg, refusal);
-                return 0;
-            }
-            if (work != null)
-                work(caller, row);
-            if (to > 0)
-            {
-                row["Status"] = to;
-                row.Table.AcceptChanges();
-            }
-            return OutboundListID;
+            return MoveStatus(row, caller, OutboundListID, from, to, refusal, work, ref x_return_status, ref x_return_mesg);
         }
 
         /// <summary>Lowers (post) or raises again (unpost) the on-hand stock of the note's lines, once.</summary>

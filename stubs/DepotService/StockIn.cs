@@ -596,21 +596,7 @@ namespace NorleVo.DepotServiceStandIn
         {
             Caller caller;
             DataRow row = Bill(out x_return_status, out x_return_mesg, UserInfo, StorageListID, out caller);
-            if (row == null)
-                return 0;
-            if (!from.Contains(Int(row["Status"])))
-            {
-                Fail(out x_return_status, out x_return_mesg, refusal);
-                return 0;
-            }
-            if (work != null)
-                work(caller, row);
-            if (to > 0)
-            {
-                row["Status"] = to;
-                row.Table.AcceptChanges();
-            }
-            return StorageListID;
+            return MoveStatus(row, caller, StorageListID, from, to, refusal, work, ref x_return_status, ref x_return_mesg);
         }
 
         public override int InvStorageListSubmit(out string x_return_status, out string x_return_mesg, string UserInfo, int StorageListID)

@@ -449,6 +449,13 @@ namespace DevExpress.XtraEditors
             Box.AcceptsReturn = true;
         }
 
+        // Under Mono the multi-line box keeps a one-line height until the editor lays out again once shown.
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            PerformLayout();
+        }
+
         protected override RepositoryItem CreateProperties() => new RepositoryItemMemoEdit();
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
     }

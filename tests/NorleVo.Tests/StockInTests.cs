@@ -570,6 +570,29 @@ namespace NorleVo.Tests
         }
 
         [Fact]
+        public void Exam_ApprovesTheFocusedReceipt_RaisingOnhandStock()
+        {
+            int id = NewBill(11, 2);
+            decimal before = Onhand(1, 4);
+            var f = Open<Fm_Storage_PO_No_Order_Exam>();
+            try
+            {
+                Until(() => Rows(f) != null && Rows(f).Rows.Cast<DataRow>().Any(r => (int)r["StorageListID"] == id));
+                Focus(f, "StorageListID", id);
+                string seen = null;
+                AnswerMessage(DialogResult.OK, m => seen = m);
+                Call(f, "tsb_Exam_Click");
+                Assert.Equal("审核成功!", seen);
+                Assert.Equal(before + 100m, Onhand(1, 4));
+                Assert.DoesNotContain(Rows(f).Rows.Cast<DataRow>(), r => (int)r["StorageListID"] == id);
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        [Fact]
         public void Revoke_OfAnApprovedReceipt_LowersOnhandStockAgain()
         {
             int id = NewBill(19, 0);
