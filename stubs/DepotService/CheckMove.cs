@@ -39,23 +39,13 @@ namespace NorleVo.DepotServiceStandIn
         {
             Caller caller;
             DataRow row = Doc(out x_return_status, out x_return_mesg, UserInfo, table, key, id, out caller);
-            if (row == null)
-                return 0;
-            if (!from.Contains(Int(row["Status"])))
+            return MoveStatus(row, caller, id, from, to, refusal, (c, r) =>
             {
-                Fail(out x_return_status, out x_return_mesg, refusal);
-                return 0;
-            }
-            if (work != null)
-                work(caller, row);
-            if (to > 0)
-            {
-                row["Status"] = to;
+                if (work != null)
+                    work(c, r);
                 if (to == 9)
-                    row["ExamDate"] = DateTime.Now;
-                row.Table.AcceptChanges();
-            }
-            return id;
+                    r["ExamDate"] = DateTime.Now;
+            }, ref x_return_status, ref x_return_mesg);
         }
 
         /// <summary>Writes the sent lines into the detail table under the document (DetailID 0 = new line); returns the document's lines.</summary>
