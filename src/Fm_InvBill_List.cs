@@ -36,11 +36,7 @@ namespace NorleVo
         /// <summary>Adds a grid column (the first one added is the hidden id).</summary>
         protected DevExpress.XtraGrid.Columns.GridColumn AddGridColumn(string FieldName, string Caption, int Width)
         {
-            var col = new DevExpress.XtraGrid.Columns.GridColumn { Caption = Caption, FieldName = FieldName, Name = "col_" + FieldName, Width = Width };
-            gv.Columns.Add(col);
-            col.Visible = gv.Columns.Count > 1;
-            col.VisibleIndex = gv.Columns.Count - 2;
-            return col;
+            return GridControlHelper.AddColumn(gv, FieldName, Caption, Width);
         }
 
         private void Fm_InvBill_List_Load(object sender, EventArgs e)

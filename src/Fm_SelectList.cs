@@ -26,10 +26,7 @@ namespace NorleVo
         /// <summary>Adds a grid column (the first one added is the hidden id).</summary>
         protected void AddGridColumn(string FieldName, string Caption, int Width)
         {
-            var col = new DevExpress.XtraGrid.Columns.GridColumn { Caption = Caption, FieldName = FieldName, Name = "col_" + FieldName, Width = Width };
-            gv.Columns.Add(col);
-            col.Visible = gv.Columns.Count > 1;
-            col.VisibleIndex = gv.Columns.Count - 2;
+            GridControlHelper.AddColumn(gv, FieldName, Caption, Width);
         }
 
         private void Fm_SelectList_Load(object sender, EventArgs e)

@@ -123,6 +123,16 @@ namespace NorleVo
             return retValue;
         }
 
+        /// <summary>Adds a column to a list made in code: the first one added is the hidden id, which GetID reads.</summary>
+        public static DevExpress.XtraGrid.Columns.GridColumn AddColumn(GridView gv, string FieldName, string Caption, int Width)
+        {
+            var col = new DevExpress.XtraGrid.Columns.GridColumn { Caption = Caption, FieldName = FieldName, Name = "col_" + FieldName, Width = Width };
+            gv.Columns.Add(col);
+            col.Visible = gv.Columns.Count > 1;
+            col.VisibleIndex = gv.Columns.Count - 2;
+            return col;
+        }
+
         /// <summary>
         /// 全选标题绘制
         /// </summary>
