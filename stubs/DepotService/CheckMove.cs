@@ -3,7 +3,8 @@
 // return and delete of checks (InvCheck*) and moves (InvMove*), the bins of a move line
 // (InvMoveGoodsSection*) and the bins of a stock-in / outbound line (InvStockGoodsSection*). An
 // approved check adds each line's difference to on-hand stock; an approved move takes its lines out
-// of the source storage and into the destination (both through ChangeOnhand of StockIn.cs).
+// of the source storage and into the destination (both through ChangeOnhand of StockIn.cs), and
+// out of the source bins of each line's split into its destination bins (ChangeBinOnhand).
 // Tables: data/checkmove.xml (described at its top).
 using System;
 using System.Collections.Generic;
@@ -321,7 +322,8 @@ namespace NorleVo.DepotServiceStandIn
 
         /// <summary>
         /// Approval: 待审核 → 已审核; each line's quantity (and batch) leaves the source storage and
-        /// enters the destination at the source's average cost. Refused when a line asks for more
+        /// enters the destination at the source's average cost, and its bin split (InvMoveGoodsSection)
+        /// leaves the source bins for the destination bins. Refused when a line asks for more
         /// than the source holds.
         /// </summary>
         public override int InvMoveExam(out string x_return_status, out string x_return_mesg, string UserInfo, int MoveID)
@@ -349,6 +351,9 @@ namespace NorleVo.DepotServiceStandIn
                     decimal price = oh == null ? 0m : Dec(oh["AvePrice"]);
                     ChangeOnhand(caller, Int(head["SourceStorageID"]), Int(d["ProductID"]), Int(d["BatchID"]), -Dec(d["Quantity"]), 0m, price);
                     ChangeOnhand(caller, Int(head["DestStorageID"]), Int(d["ProductID"]), Int(d["BatchID"]), Dec(d["Quantity"]), 0m, price);
+                    var split = MemberRows("InvMoveGoodsSection", caller).Where(r => Str(d["GoodsSectionGUID"]) != "" && Str(r["GUID"]) == Str(d["GoodsSectionGUID"])).ToList();
+                    ChangeBinOnhand(caller, Int(head["SourceStorageID"]), Int(d["ProductID"]), split.Select(r => new KeyValuePair<int, decimal>(Int(r["SourGoodsSectionID"]), Dec(r["MoveQuantity"]))), -1);
+                    ChangeBinOnhand(caller, Int(head["DestStorageID"]), Int(d["ProductID"]), split.Select(r => new KeyValuePair<int, decimal>(Int(r["DestGoodsSectionID"]), Dec(r["MoveQuantity"]))), 1);
                 }
             });
         }

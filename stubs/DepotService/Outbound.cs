@@ -3,8 +3,9 @@
 // save, submit, approve, deliver, send back, delete, purchase returns, export, Excel import) with
 // their lines, the on-hand line found by a barcode, BOMs for outbound, dealers, and the sales orders
 // (list on the client's SQL fragment, get, save, withdraw, complete, cancel completion) with their
-// goods and the goods still to ship. A note lowers on-hand stock (ChangeOnhand of StockIn.cs) once,
-// when it is approved or, if never approved, when it is delivered; sending it back raises it again.
+// goods and the goods still to ship. A note lowers on-hand stock (ChangeOnhand of StockIn.cs), and the
+// stock of the bins its lines name, once, when it is approved or, if never approved, when it is
+// delivered; sending it back raises it again.
 // Tables: data/outbound.xml (described at its top).
 using System;
 using System.Collections.Generic;
@@ -160,14 +161,17 @@ namespace NorleVo.DepotServiceStandIn
             return MoveStatus(row, caller, OutboundListID, from, to, refusal, work, ref x_return_status, ref x_return_mesg);
         }
 
-        /// <summary>Lowers (post) or raises again (unpost) the on-hand stock of the note's lines, once.</summary>
+        /// <summary>Lowers (post) or raises again (unpost) the on-hand stock of the note's lines (and of their bins), once.</summary>
         void PostNote(Caller caller, DataRow head, bool post)
         {
             if ((Int(head["Posted"]) == 1) == post)
                 return;
             int sign = post ? -1 : 1;
             foreach (DataRow d in NoteLines(caller, Int(head["OutboundListID"])))
+            {
                 ChangeOnhand(caller, Int(d["StorageID"]), Int(d["ProductID"]), Int(d["BatchID"]), sign * Dec(d["Quantity"]), sign * Dec(d["Quantity2"]), 0m);
+                ChangeBinOnhand(caller, Int(d["StorageID"]), Int(d["ProductID"]), LineBins(caller, d), sign);
+            }
             head["Posted"] = post ? 1 : 0;
             head.Table.AcceptChanges();
         }

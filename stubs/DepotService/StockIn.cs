@@ -1,6 +1,7 @@
 // DepotService stand-in: a small working replacement of the depot web service for NorleVo. This file
 // holds the operations of stock-in (issue 09): storages, bins, transaction types, accounts,
-// customers, batches, on-hand stock (and ChangeOnhand, through which every area moves it), the
+// customers, batches, on-hand stock (and ChangeOnhand, through which every area moves it; the stock
+// per bin moves with it through ChangeBinOnhand where a document names bins), the
 // stock-in bills (list, get, edit, submit, approve, delete, revoke, export, import) with their
 // lines, and the outbound lines a borrow-back can return. An approved bill (status 9) has raised
 // on-hand stock; revoking it lowers the stock again. Tables: data/stockin.xml (columns described at
@@ -68,7 +69,7 @@ namespace NorleVo.DepotServiceStandIn
         }
 
         /// <summary>Bins for the bin dialogs (of one storage when StorageID > 0): ID (= GoodsSectionID), GoodsSectionID,
-        /// GoodsSectionName, StorageID, StorageName, StockQuantity (on-hand of the product in the bin's storage; no per-bin stock is kept).</summary>
+        /// GoodsSectionName, StorageID, StorageName, StockQuantity (the product's stock in the bin, InvGoodsSectionOnhand).</summary>
         public override DataTable InvGoodsSectionInfoGetListForSale(out string x_return_status, out string x_return_mesg, string UserInfo, int StorageID, int ProductID, string Key)
         {
             DataTable result = NewResult("InvGoodsSectionInfo", "ID:Int32", "GoodsSectionID:Int32", "GoodsSectionName", "StorageID:Int32", "StorageName", "StockQuantity:Decimal");
@@ -78,7 +79,7 @@ namespace NorleVo.DepotServiceStandIn
             var rows = KeyFilter(MemberRows("InvGoodsSectionInfo", caller).Where(r => StorageID <= 0 || Int(r["StorageID"]) == StorageID), Key, "GoodsSectionName", "Remark");
             foreach (DataRow r in Sort(rows, "GoodsSectionID", "asc"))
             {
-                DataRow onhand = MemberRows("InvOnhandDetail", caller).FirstOrDefault(o => Int(o["StorageID"]) == Int(r["StorageID"]) && Int(o["ProductID"]) == ProductID);
+                DataRow onhand = BinOnhand(caller, Int(r["StorageID"]), ProductID, Int(r["GoodsSectionID"]));
                 result.Rows.Add(r["GoodsSectionID"], r["GoodsSectionID"], r["GoodsSectionName"], r["StorageID"], StorageName(caller, Int(r["StorageID"])), onhand == null ? 0m : Dec(onhand["Quantity"]));
             }
             result.AcceptChanges();
@@ -200,6 +201,35 @@ namespace NorleVo.DepotServiceStandIn
                 b.Table.AcceptChanges();
             }
             row.Table.AcceptChanges();
+        }
+
+        DataRow BinOnhand(Caller caller, int storageID, int productID, int goodsSectionID)
+        {
+            return MemberRows("InvGoodsSectionOnhand", caller).FirstOrDefault(r => Int(r["StorageID"]) == storageID && Int(r["ProductID"]) == productID && Int(r["GoodsSectionID"]) == goodsSectionID);
+        }
+
+        /// <summary>Moves the stock of a product in bins of a storage (InvGoodsSectionOnhand) by each bin's quantity times sign.</summary>
+        protected void ChangeBinOnhand(Caller caller, int storageID, int productID, IEnumerable<KeyValuePair<int, decimal>> bins, int sign)
+        {
+            foreach (var bin in bins.Where(b => b.Key > 0))
+            {
+                DataRow row = BinOnhand(caller, storageID, productID, bin.Key) ?? InsertRow("InvGoodsSectionOnhand", caller, new Dictionary<string, object>
+                    { { "ID", NextID("InvGoodsSectionOnhand", "ID") }, { "StorageID", storageID }, { "ProductID", productID }, { "GoodsSectionID", bin.Key } });
+                row["Quantity"] = Dec(row["Quantity"]) + sign * bin.Value;
+                row.Table.AcceptChanges();
+            }
+        }
+
+        /// <summary>The bins a stock-in or outbound line names, each with its quantity: the split the bin dialog saved
+        /// under the line's GoodsSectionGUID, else its one bin (GoodsSectionID) with the whole quantity.</summary>
+        protected List<KeyValuePair<int, decimal>> LineBins(Caller caller, DataRow line)
+        {
+            string guid = line.Table.Columns.Contains("GoodsSectionGUID") ? Str(line["GoodsSectionGUID"]) : "";
+            var split = MemberRows("InvStockGoodsSection", caller).Where(r => guid != "" && Str(r["GUID"]) == guid)
+                .Select(r => new KeyValuePair<int, decimal>(Int(r["GoodsSectionID"]), Dec(r["MoveQuantity"]))).ToList();
+            if (split.Count == 0 && line.Table.Columns.Contains("GoodsSectionID"))
+                split.Add(new KeyValuePair<int, decimal>(Int(line["GoodsSectionID"]), Dec(line["Quantity"])));
+            return split;
         }
 
         /// <summary>
@@ -604,7 +634,7 @@ namespace NorleVo.DepotServiceStandIn
             return Move(out x_return_status, out x_return_mesg, UserInfo, StorageListID, new[] { 1 }, 2, "只有待提交的入库单可以提交", null);
         }
 
-        /// <summary>Approval: 待审核 → 已入库; every line raises on-hand stock (and the PO line's accepted quantity).</summary>
+        /// <summary>Approval: 待审核 → 已入库; every line raises on-hand stock, in the bins it names (and the PO line's accepted quantity).</summary>
         public override int InvStorageListExam(out string x_return_status, out string x_return_mesg, string UserInfo, int StorageListID)
         {
             return Move(out x_return_status, out x_return_mesg, UserInfo, StorageListID, new[] { 2 }, 9, "只有待审核的入库单可以审核", (caller, row) =>
@@ -629,6 +659,7 @@ namespace NorleVo.DepotServiceStandIn
             foreach (DataRow d in MemberRows("InvStorageDetail", caller).Where(r => Int(r["StorageListID"]) == Int(head["StorageListID"])))
             {
                 ChangeOnhand(caller, Int(d["StorageID"]), Int(d["ProductID"]), Int(d["BatchID"]), sign * Dec(d["Quantity"]), sign * Dec(d["Quantity2"]), Dec(d["UnitPrice"]));
+                ChangeBinOnhand(caller, Int(d["StorageID"]), Int(d["ProductID"]), LineBins(caller, d), sign);
                 DataRow po = Int(d["PO_LINE_ID"]) > 0 && HasTable("PoLines") ? FindRow("PoLines", caller, "PO_LINE_ID", Int(d["PO_LINE_ID"])) : null;
                 if (po != null)
                 {

@@ -361,6 +361,65 @@ namespace NorleVo.Tests
             Assert.Equal(dest + 1m, Onhand(2, 3));
         }
 
+        /// <summary>The stock per bin the outbound bin picker (over every bin) shows for the product; with pick, that bin is
+        /// ticked for the whole quantity of the line under guid and confirmed, as from the outbound editor's bin button.</summary>
+        private static Dictionary<string, decimal> BinStock(int productID, string guid = "", string pick = null, decimal quantity = 0m)
+        {
+            Dictionary<string, decimal> shown = null;
+            WhenShown<Fm_SaleSelectGoodsSection>(g =>
+            {
+                shown = Rows(g).Rows.Cast<DataRow>().ToDictionary(r => (string)r["GoodsSectionName"], r => (decimal)r["StockQuantity"]);
+                if (pick != null)
+                {
+                    Rows(g).Select("GoodsSectionName = '" + pick + "'")[0]["IsSel"] = true;
+                    Call(g, "btnOK_Click");
+                }
+            });
+            new Fm_SaleSelectGoodsSection { ProductID = productID, GUID = guid, TotalQuantity = quantity }.ShowDialog();
+            return shown;
+        }
+
+        [Fact]
+        public void BinStock_FollowsAReceiptIntoA01_AMoveOfPartToB01_AndAnOutboundFromB01()
+        {
+            var before = BinStock(3);
+            DataTable receipt = client.InvStorageDetailGetByStorageListID(out st, out msg, FormCommon.VerifyCode, 0);
+            receipt.TableName = "lines";
+            receipt.Rows.Add()["ProductID"] = 3;
+            receipt.Rows[0]["StorageID"] = 1; receipt.Rows[0]["Quantity"] = 10m; receipt.Rows[0]["GoodsSectionID"] = 1; receipt.Rows[0]["GoodsSection"] = "A-01";
+            client.InvStorageListExam(out st, out msg, FormCommon.VerifyCode, client.InvStorageListEdit(out st, out msg, FormCommon.VerifyCode, new InvStorageListObject { StorageTypeID = 19 }, receipt));
+            int id = NewMove();
+            DataTable shown = null;
+            FromList<Fm_Move_Apply, Fm_Move_Edit>("tsb_Edit_Click", f =>
+            {
+                var gv = Field<GridView>(f, "gv2");
+                gv.SetRowCellValue(1, gv.Columns["Quantity"], 4m);
+                WhenShown<Fm_GoodsMoveGoodsSectionDetail>(d =>
+                {
+                    dialogs.Add(d);
+                    shown = Rows(d).Copy();
+                    Rows(d).Rows[0]["IsSel"] = true;
+                    Rows(d).Rows[0]["MoveQuantity"] = 4m;
+                    PickDestination(d, 0, "B-01");
+                    Call(d, "btnOK_Click");
+                });
+                ClickCell(gv, 1, "SourGoodsSection");
+                Assert.Equal("保存成功!", Save(f));
+            }, id, "MoveID").Dispose();
+            Assert.Equal(new[] { before["A-01"] + 10m, before["A-02"] }, shown.Rows.Cast<DataRow>().Select(r => (decimal)r["StockQuantity"]));
+            ListButton<Fm_Move_Apply>(id, "MoveID", "tsb_Submit_Click");
+            Assert.Equal("审核成功!", ListButton<Fm_Move_Exam>(id, "MoveID", "tsb_Exam_Click"));
+            string guid = Guid.NewGuid().ToString();
+            var moved = BinStock(3, guid, "B-01", 1m);
+            Assert.Equal(new[] { before["A-01"] + 6m, before["B-01"] + 4m }, new[] { moved["A-01"], moved["B-01"] });
+            DataTable note = client.InvInvOutboundListsDetailGetByInvOutboundListID(out st, out msg, FormCommon.VerifyCode, 0);
+            note.TableName = "lines";
+            note.Rows.Add()["ProductID"] = 3;
+            note.Rows[0]["StorageID"] = 2; note.Rows[0]["Quantity"] = 1m; note.Rows[0]["GoodsSectionGUID"] = guid;
+            client.InvOutboundListExam(out st, out msg, FormCommon.VerifyCode, client.InvOutboundListUpdate(out st, out msg, FormCommon.VerifyCode, new InvOutboundListObject { OutboundTypeID = 34, Status = 2 }, note));
+            Assert.Equal(before["B-01"] + 3m, BinStock(3)["B-01"]);
+        }
+
         [Fact]
         public void MoveApproval_MoreThanTheSourceHolds_IsRefusedAndStockStays()
         {
