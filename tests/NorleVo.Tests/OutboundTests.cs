@@ -733,6 +733,118 @@ namespace NorleVo.Tests
             Assert.Equal("保存出错：出库单已审核，不能修改", seen);
         }
 
+        // ------------------------------------------------------------------ submit, approval, delete
+
+        /// <summary>The list's 新增: product 5 from storage 2 and product 3 from storage 1, two of each, for a customer (sale) or department (use); returns the saved note.</summary>
+        private static int AddNote(Fm_Outbound_Sale list)
+        {
+            int id = 0;
+            WhenEditorShown(d =>
+            {
+                foreach (var p in new[] { new object[] { 5, "电源模块", 2 }, new object[] { 3, "纸箱", 1 } })
+                {
+                    DataRow r = Rows(d).Rows.Add();
+                    r["ProductID"] = p[0]; r["ProductName"] = p[1]; r["StorageID"] = p[2]; r["Quantity"] = 2m; r["UnitPrice"] = 5m;
+                }
+                Field<ButtonEdit>(d, "sEdt_Customer").Tag = 2;
+                Field<ButtonEdit>(d, "sEdt_Customer").Text = "南方科技";
+                Field<SearchLookUpEdit>(d, "slue_Account").EditValue = 1;
+                if (d.OutboundTypeID == 32)
+                {
+                    Until(() => Field<SearchLookUpEdit>(d, "sEdt_Dept").Properties.DataSource != null);
+                    Field<SearchLookUpEdit>(d, "sEdt_Dept").EditValue = 6;
+                }
+                AnswerMessage(DialogResult.OK);
+                Call(d, "btnOK_Click");
+                id = Field<int>(d, "OutboundListID");
+            });
+            Call(list, "tsbAdd_Click");
+            return id;
+        }
+
+        /// <summary>The status the query list shows for the note.</summary>
+        private static string QueryStatus(Fm_Outbound_Query q, string sn)
+        {
+            ShowNote(q, sn);
+            return Field<GridView>(q, "gv").GetRowCellDisplayText(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(q, "col_Status"));
+        }
+
+        /// <summary>A note made and submitted in its list, approved in its 出库审核 list and shipped in 出库单发货, seen in 出库单查询 at each step.</summary>
+        private void MakeApproveShip<TList, TExam>() where TList : Fm_Outbound_Sale, new() where TExam : Fm_Outbound_Sale, new()
+        {
+            string asked = null, approved = null;
+            decimal before = Onhand(5);
+            using (var list = Open<TList>())
+            {
+                int id = AddNote(list);
+                string sn = (string)Note(id)["OutboundListSN"];
+                using (var q = OpenQuery())
+                {
+                    Assert.Equal("待提交", QueryStatus(q, sn));
+                    Focus(list, "OutboundListID", id);
+                    AnswerMessage(DialogResult.OK, t => asked = t);
+                    Call(list, "tsb_Submit_Click");
+                    Assert.Equal("待审核", QueryStatus(q, sn));
+                    using (var exam = Open<TExam>())
+                    {
+                        Assert.All(Rows(exam).Rows.Cast<DataRow>(), r => Assert.Equal(2, (int)r["Status"]));
+                        Focus(exam, "OutboundListID", id);
+                        AnswerMessage(DialogResult.OK, t => approved = t);
+                        Call(exam, "tsb_Exam_Click");
+                        Assert.DoesNotContain(Rows(exam).Rows.Cast<DataRow>(), r => (int)r["OutboundListID"] == id);
+                    }
+                    Assert.Equal("待发货", QueryStatus(q, sn));
+                    Assert.Equal(before - 2m, Onhand(5));
+                    using (var f = OpenDeliver())
+                    {
+                        Focus(f, "OutboundListID", id);
+                        WhenShown<Fm_Outbound_Deliver_Edit>(d =>
+                        {
+                            Field<TextEdit>(d, "txt_ExpressCompany").Text = "顺丰速运";
+                            Field<TextEdit>(d, "txt_TrackingNumber").Text = "SF" + id;
+                            Call(d, "btnOK_Click");
+                        });
+                        Call(f, "tsb_Deliver_Click");
+                        Until(() => !Rows(f).Rows.Cast<DataRow>().Any(r => (int)r["OutboundListID"] == id));
+                    }
+                    Assert.Equal("已出库", QueryStatus(q, sn));
+                    Settle();
+                }
+            }
+            Assert.Equal("您确认提交当前出库单吗？", asked);
+            Assert.Equal("审核成功!", approved);
+            Assert.Equal(before - 2m, Onhand(5));
+        }
+
+        [Fact]
+        public void SaleAndUseNotesAreSubmittedApprovedAndShipped()
+        {
+            MakeApproveShip<Fm_Outbound_Sale, Fm_Outbound_Sale_Exam>();
+            MakeApproveShip<Fm_Outbound_Use, Fm_Outbound_Use_Exam>();
+        }
+
+        [Fact]
+        public void ListDeletesANoteStillToSubmit()
+        {
+            string asked = null;
+            int id;
+            using (var list = Open<Fm_Outbound_Sale>())
+            {
+                id = AddNote(list);
+                Focus(list, "OutboundListID", id);
+                AnswerMessage(DialogResult.OK, t => asked = t);
+                Call(list, "tsbDelete_Click");
+                Assert.DoesNotContain(Rows(list).Rows.Cast<DataRow>(), r => (int)r["OutboundListID"] == id);
+            }
+            Assert.Equal("您确认删除当前出库单吗？", asked);
+            Assert.Equal(0, NoteLines(id).Rows.Count);
+            using (var q = OpenQuery())
+            {
+                Assert.DoesNotContain(Rows(q).Rows.Cast<DataRow>(), r => (int)r["OutboundListID"] == id);
+                Settle();
+            }
+        }
+
         // ------------------------------------------------------------------ sales orders
 
         private static Fm_SaleOrder_Query OpenOrders()
