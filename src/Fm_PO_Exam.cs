@@ -41,8 +41,8 @@ namespace NorleVo
 
         private void RefreshData()
         {
-            string key = "";
-            // The condition and key are fixed, so every page load sends the same filter.
+            string key = tsTxtKey.Text;
+            // The condition is fixed: only orders waiting for approval are listed.
             int condition = 2;
             DataTable dt = PSClient.PoHeadersGetList(out x_return_status, out x_return_mesg, out RowCount, FormCommon.VerifyCode, PageIndex, PageSize, condition, key);
             gc.DataSource = dt;

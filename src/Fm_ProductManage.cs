@@ -746,7 +746,7 @@ namespace NorleVo
 
         #region 批量生成商品条形码
         private void tsmi_BatchGenrateBarCode_Click(object sender, EventArgs e) {
-            DialogResult dlg = MessageBox.Show("您确认批量生成商品编码吗，系统会自动生成所有编码为空的商品的编码？", "删除提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+            DialogResult dlg = MessageBox.Show("您确认批量生成商品条码吗，系统会自动生成所有条码为空的商品的条码？", "删除提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
             if (System.Windows.Forms.DialogResult.OK == dlg) {
                 try {
                     ShowSplashForm();

@@ -36,13 +36,13 @@ namespace NorleVo
         public void SetSelectProduct(Fm_Select_Storage_Product fm)
         {
             DataTable dtLines = (DataTable)gc.DataSource;
-            foreach (DataRow sel in fm.SelRow)
-            {
-                DataRow dr = dtLines.Rows.Add();
-                foreach (string col in new[] { "ProductID", "ProductCode", "ProductName", "ProductSpec", "GoodsUnitName" })
-                    dr[col] = sel[col];
-                dr["Quantity"] = 1m;
-            }
+            DataRow dr = dtLines.Rows.Add();
+            dr["ProductID"] = fm.ProductID;
+            dr["ProductCode"] = fm.ProductCode;
+            dr["ProductName"] = fm.ProductName;
+            dr["ProductSpec"] = fm.ProductSpec;
+            dr["GoodsUnitName"] = fm.GoodsUnitName;
+            dr["Quantity"] = fm.StorageQuantity;
         }
     }
 }

@@ -527,7 +527,7 @@ namespace NorleVo
                         rn["ProductModal"] = rs[i]["ProductModal"];
                         rn["GoodsUnitName"] = rs[i]["GoodsUnitName"];
                         rn["GoodsUnitName2"] =rs[i]["GoodsUnitName2"];
-                        rn["UnitPrice"] = rs[i]["StockPrice"];
+                        rn["UnitPrice"] = rs[i]["SalePrice"];
                         
 
                     }

@@ -1558,13 +1558,14 @@ namespace NorleVo
             DataTable dt = GetPrintTable();
             object[] values = new object[] { };
             // Only one row is built, from the focused line of gv2, so one label set is printed per
-            // click. 商品条码 is left empty in that row.
+            // click.
             DataRow row = dt.Rows.Add(values);
             int index = this.gv2.FocusedRowHandle;
             row["商品名称"] = gv2.GetRowCellValue(index, "ProductName").ToString();
             row["商品编码"] = gv2.GetRowCellValue(index, "ProductCode").ToString();
             row["商品规格"] = gv2.GetRowCellValue(index, "ProductSpec").ToString();
             row["商品型号"] = gv2.GetRowCellValue(index, "ProductModal").ToString();
+            row["商品条码"] = gv2.GetRowCellValue(index, "BarCode").ToString();
             return dt;
         }
         private void tsp_Print_BarCode_Click(object sender, EventArgs e)

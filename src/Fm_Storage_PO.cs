@@ -8,8 +8,8 @@ namespace NorleVo
     /// 入库申请 (ribbon Tag Fm_Storage_PO): the stock-in bills of one type, the start of the editors
     /// that nothing else opens. 新增 opens the type's editor (Fm_Storage_PO_Add, Fm_Storage_Return_Add,
     /// Fm_Storage_Use_Return_Add, Fm_Storage_Back_Edit); 修改 opens Fm_Storage_Back_Update for a
-    /// borrow-back, 查看 (and a double-click) the read-only Fm_Storage_Detail for the others. The
-    /// Tags that differ only by the type are the subclasses below; the 审核 Tags list the bills of
+    /// borrow-back not yet approved, 查看 (and a double-click) the read-only Fm_Storage_Detail for the
+    /// others. The Tags that differ only by the type are the subclasses below; the 审核 Tags list the bills of
     /// their type waiting for approval (status 2), and 审核 approves the focused one.
     /// </summary>
     public class Fm_Storage_PO : Fm_InvBill_List
@@ -62,7 +62,7 @@ namespace NorleVo
         {
             if (ID > 0)
             {
-                return StorageTypeID == 16 && Status == 0 ? new Fm_Storage_Back_Update { StorageListID = ID } : (Form)new Fm_Storage_Detail { StorageListID = ID };
+                return StorageTypeID == 16 && Status == 0 && InvStorageListGetByID(ID).Status != 9 ? new Fm_Storage_Back_Update { StorageListID = ID } : (Form)new Fm_Storage_Detail { StorageListID = ID };
             }
             switch (StorageTypeID)
             {

@@ -120,9 +120,6 @@ namespace NorleVo.Report
 
         private void bbi_Save_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            string ReportPath = FormCommon.GetRepotPath();
-            string FileName = String.Format("{0}/{1}.Repx", ReportPath, ReportID);
-
             MemoryStream ms = new MemoryStream();
             XRDesignPanel tab = reportDesigner1.ActiveDesignPanel;
             tab.Report.SaveLayout(ms);
@@ -141,12 +138,15 @@ namespace NorleVo.Report
             NorleVo.AlneLix.DepotServiceSoapClient Service = FormCommon.GetServiceClient();
             if (ReportID == 0)
             {
-                Service.ReportListInsert(out TNo, out LogErrorMsg, FormCommon.VerifyCode, ReportTypeID, TwoTypeID, UID, strReportLayout);
+                ReportID = Service.ReportListInsert(out TNo, out LogErrorMsg, FormCommon.VerifyCode, ReportTypeID, TwoTypeID, UID, strReportLayout);
             }
             else
             {
                 Service.ReportListUpdateContent(out TNo, out LogErrorMsg, FormCommon.VerifyCode, ReportID, strReportLayout);
             }
+            string ReportPath = FormCommon.GetRepotPath();
+            string FileName = String.Format("{0}/{1}.Repx", ReportPath, ReportID);
+            tab.Report.SaveLayout(FileName);
 
             DevExpress.XtraEditors.XtraMessageBox.Show("保存成功");
         }

@@ -235,13 +235,15 @@ namespace NorleVo.Tests
         public void Products_GenerateCodesAndBarcodesForTheProductsWithout()
         {
             int id = NewProduct("无编码", "");
+            string asked = null;
             using (var f = OpenProducts())
             {
                 AnswerMessage(DialogResult.OK);
                 Call(f, "tsmi_BatchGenrateProductCode_Click");
-                AnswerMessage(DialogResult.OK);
+                AnswerMessage(DialogResult.OK, t => asked = t);
                 Call(f, "tsmi_BatchGenrateBarCode_Click");
             }
+            Assert.Equal("您确认批量生成商品条码吗，系统会自动生成所有条码为空的商品的条码？", asked);
             ProductInfoObject p = Product(id);
             Assert.Matches("^P\\d{3}$", p.ProductCode);
             Assert.Matches("^\\d{13}$", p.BarCode);

@@ -760,23 +760,30 @@ namespace NorleVo.Tests
         public void SaleOrderAddAndQueryCompleteAndCancel()
         {
             int id = 0;
+            decimal[] prices = null;
             using (var list = Open<Fm_SaleOrder_Apply>())
             {
                 WhenShown<Fm_SaleOrder_Add>(f =>
                 {
                     Until(() => Rows(f) != null);
                     Field<ButtonEdit>(f, "sEdt_Customer").Tag = 3;
-                    foreach (int p in new[] { 1, 7 })
+                    WhenShown<Fm_Select_Storage_Product>(p =>
                     {
-                        DataRow r = Rows(f).Rows.Add();
-                        r["ProductID"] = p; r["ProductName"] = p == 1 ? "电阻 10K" : "封箱胶带"; r["Quantity"] = 10m; r["UnitPrice"] = 2m;
-                    }
+                        foreach (DataRow r in Rows(p).Rows)
+                            r["IsSel"] = (int)r["ProductID"] == 1 || (int)r["ProductID"] == 7;
+                        Call(p, "tsb_Ok_Click");
+                    });
+                    Raise(f, "riBE_SelectProduct_ButtonClick", null);
+                    prices = Rows(f).Rows.Cast<DataRow>().Select(r => (decimal)r["UnitPrice"]).ToArray();
+                    foreach (DataRow r in Rows(f).Rows)
+                        r["Quantity"] = 10m;
                     AnswerMessage(DialogResult.OK);
                     Call(f, "btnOK_Click");
                     id = Field<int>(f, "OrderID");
                 });
                 Call(list, "tsbAdd_Click");
             }
+            Assert.Equal(new[] { 0.05m, 4m }, prices);
             Assert.Equal(2, client.TbOrderGoodGetList(out st, out msg, FormCommon.VerifyCode, id).Rows.Count);
             using (var q = OpenOrders())
             {

@@ -91,6 +91,9 @@ namespace NorleVo.Tests
         {
             using (var f = Open<Fm_PO_Exam>())
             {
+                Field<ToolStripTextBox>(f, "tsTxtKey").Text = "PO20240306001";
+                Call(f, "tsbQuery_Click");
+                Assert.Equal(new[] { 4 }, Rows(f).Rows.Cast<DataRow>().Select(r => (int)r["PO_Header_ID"]).ToArray());
                 Focus(f, "PO_Header_ID", 4);
                 WhenShown<Fm_PO_Detail>(d =>
                 {

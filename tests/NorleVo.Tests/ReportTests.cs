@@ -35,21 +35,35 @@ namespace NorleVo.Tests
             return list;
         }
 
-        /// <summary>添加 opens the designer on the built-in report; 保存 stores its layout as a new template of the list's type.</summary>
+        /// <summary>添加 opens the designer on the built-in report; 保存 (twice) stores its layout as one new template of the list's type; 打开 loads it back.</summary>
         private int AddTemplate(Fm_ReportList list)
         {
             int before = Rows(list).Rows.Count;
+            foreach (string file in System.IO.Directory.GetFiles(FormCommon.GetRepotPath(), "*.Repx"))
+                System.IO.File.Delete(file);
             ReportDesigner designer = null;
+            XtraReport saved = null, opened = null;
+            string savedLayout = null, openedLayout = null;
             WhenShown<ReportDesigner>(d =>
             {
                 designer = d;
-                AnswerMessage(DialogResult.OK);
-                Field<DevExpress.XtraBars.BarItem>(d, "bi_Save").PerformClick();
+                for (int i = 0; i < 2; i++)
+                {
+                    AnswerMessage(DialogResult.OK);
+                    Field<DevExpress.XtraBars.BarItem>(d, "bi_Save").PerformClick();
+                }
+                saved = d.ActiveXRDesignPanel.Report;
+                savedLayout = Descendants(d.ActiveXRDesignPanel).OfType<TextBox>().Single().Text;
+                Field<DevExpress.XtraBars.BarItem>(d, "bi_Open").PerformClick();
+                opened = d.ActiveXRDesignPanel.Report;
+                openedLayout = Descendants(d.ActiveXRDesignPanel).OfType<TextBox>().Single().Text;
                 d.Close();
             });
             Call(list, "tsbAdd_Click");
             designer.Dispose();
             Assert.Equal(before + 1, Rows(list).Rows.Count);
+            Assert.NotSame(saved, opened);
+            Assert.Equal(savedLayout, openedLayout);
             return Rows(list).Rows.Cast<DataRow>().Max(r => (int)r["ReportID"]);
         }
 
@@ -241,6 +255,8 @@ namespace NorleVo.Tests
                 Assert.IsType<Rpt_StorageList>(builtIn);
                 Assert.Equal(new[] { "电阻 10K", "电源模块" }, Products(builtIn));
                 Assert.Equal("Rpt_StorageList_1", Print(f, "tsddb_Print", 1).Name);
+                XtraReport label = Preview(() => Call(f, "tsp_Print_BarCode_Click"));
+                Assert.Equal("6901000000011", ((DataTable)label.DataSource).Rows[0]["商品条码"]);
             }
         }
 

@@ -156,11 +156,29 @@ namespace NorleVo.Tests
                 DataTable after = Bills(16, 2);
                 Assert.Equal(before + 1, after.Rows.Count);
                 Assert.Equal(1, (int)after.Rows[0]["OrgID"]);
+                int id = after.Rows.Cast<DataRow>().Max(r => (int)r["StorageListID"]);
+                Assert.Equal(typeof(Fm_Storage_Back_Update), BorrowBackEditor(id));
+                using (var client = FormCommon.GetServiceClient())
+                    client.InvStorageListExam(out st, out msg, FormCommon.VerifyCode, id);
+                Assert.Equal(typeof(Fm_Storage_Detail), BorrowBackEditor(id));
             }
             finally
             {
                 f.Dispose();
             }
+        }
+
+        /// <summary>The form 修改 of the 还入申请 list opens for the bill.</summary>
+        private static Type BorrowBackEditor(int id)
+        {
+            Type shown = null;
+            using (var list = Open<Fm_Storage_Back>())
+            {
+                Focus(list, "StorageListID", id);
+                WhenShown<Form>(d => { shown = d.GetType(); d.Close(); }, d => d.Modal);
+                Call(list, "tsb_Edit_Click");
+            }
+            return shown;
         }
 
         /// <summary>Fm_Storage_PO_No_Order → 新增: vendor and account, two products ticked in the picker, one scanned
