@@ -129,8 +129,8 @@ namespace NorleVo
                     FormBase frm = (FormBase)System.Reflection.Assembly.Load("NorleVo").CreateInstance(FormName);
                     frm.TopLevel = false;
                     frm.Dock = System.Windows.Forms.DockStyle.Fill;
-                    frm.Visible = true;
                     frm.MdiParent = this.MainForm;
+                    frm.Visible = true;
                     frm.Show();
                 }
             }

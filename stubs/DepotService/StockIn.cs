@@ -494,7 +494,9 @@ namespace NorleVo.DepotServiceStandIn
 
         /// <summary>
         /// Saves a bill and its lines ("lines": DetailID 0 = new line). A new bill gets a number, the
-        /// caller as maker, Status 1 when the client asks for it (待提交) and 2 (待审核) otherwise.
+        /// caller as maker, Status 1 when the client asks for it (待提交) and 2 (待审核) otherwise;
+        /// a use return (type 15), which no screen approves, is posted at once (9, stock raised).
+        /// When lines are sent, the header quantity and amount are their sums.
         /// An approved bill cannot be changed. Returns the StorageListID; status "S".
         /// </summary>
         public override int InvStorageListEdit(out string x_return_status, out string x_return_mesg, string UserInfo, InvStorageListObject slo, DataTable dt)
@@ -552,10 +554,18 @@ namespace NorleVo.DepotServiceStandIn
                     d["OutboundListID"] = d["PO_Header_ID"];
             }
             detail.AcceptChanges();
-            var all = MemberRows("InvStorageDetail", caller).Where(r => Int(r["StorageListID"]) == listID).ToList();
-            head["Quantity"] = all.Sum(r => Dec(r["Quantity"]));
-            if (Dec(head["Amount"]) == 0)
+            if (lines.Count > 0)
+            {
+                var all = MemberRows("InvStorageDetail", caller).Where(r => Int(r["StorageListID"]) == listID).ToList();
+                head["Quantity"] = all.Sum(r => Dec(r["Quantity"]));
                 head["Amount"] = all.Sum(r => Dec(r["Amount"]));
+            }
+            if (slo.StorageTypeID == 15)
+            {
+                head["Status"] = 9;
+                head["ExamDate"] = DateTime.Now;
+                Post(caller, head, 1);
+            }
             head.Table.AcceptChanges();
             return listID;
         }

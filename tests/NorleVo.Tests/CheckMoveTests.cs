@@ -176,14 +176,31 @@ namespace NorleVo.Tests
             }
         }
 
+        /// <summary>Opens the approval screen of the document from the main window's to-do panel (转向审批), runs 审核 there on it and returns the message shown.</summary>
+        private static string ExamFromToDo(string formName, int id, string idColumn)
+        {
+            using (Fm_Main main = StartTests.ShowMain())
+            {
+                Form f = StartTests.FromToDo(main, formName, id);
+                Assert.Equal(formName, f.GetType().Name);
+                Until(() => Rows(f) != null && Rows(f).Rows.Cast<DataRow>().Any(r => Equals(r[idColumn], id)));
+                Focus(f, idColumn, id);
+                string shown = null;
+                AnswerMessage(DialogResult.OK, s => shown = s);
+                Call(f, "tsb_Exam_Click");
+                Until(() => shown != null);
+                return shown;
+            }
+        }
+
         [Fact]
-        public void CheckApproval_AddsTheDifferencesToOnhandStock()
+        public void CheckApproval_FromTheToDoPanel_AddsTheDifferencesToOnhandStock()
         {
             int id = NewCheck(3m);
             decimal before = Onhand(1, 3);
             Assert.Equal("提交成功!", ListButton<Fm_Check_Apply>(id, "CheckID", "tsb_Submit_Click"));
             Assert.Equal(before, Onhand(1, 3));
-            Assert.Equal("审核成功!", ListButton<Fm_Check_Exam>(id, "CheckID", "tsb_Exam_Click"));
+            Assert.Equal("审核成功!", ExamFromToDo("Fm_Check_Exam", id, "CheckID"));
             Assert.Equal(before + 3m, Onhand(1, 3));
             Assert.StartsWith("审核出错：", ListButton<Fm_Check_Query>(id, "CheckID", "tsb_Exam_Click"));
             Assert.Equal(before + 3m, Onhand(1, 3));
@@ -351,12 +368,12 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void MoveApproval_TakesStockOutOfTheSourceIntoTheDestination()
+        public void MoveApproval_FromTheToDoPanel_TakesStockOutOfTheSourceIntoTheDestination()
         {
             int id = NewMove();
             decimal source = Onhand(1, 3), dest = Onhand(2, 3);
             Assert.Equal("提交成功!", ListButton<Fm_Move_Apply>(id, "MoveID", "tsb_Submit_Click"));
-            Assert.Equal("审核成功!", ListButton<Fm_Move_Exam>(id, "MoveID", "tsb_Exam_Click"));
+            Assert.Equal("审核成功!", ExamFromToDo("Fm_Move_Exam", id, "MoveID"));
             Assert.Equal(source - 1m, Onhand(1, 3));
             Assert.Equal(dest + 1m, Onhand(2, 3));
         }

@@ -329,7 +329,7 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void OtherNoteTakesAPickedCustomerAndALineByBarcode()
+        public void OtherNoteTakesAPickedCustomerAndALineByBarcode_TheQueryShowsItsType()
         {
             string refused = null, saved = null;
             using (var list = Open<Fm_Outbound_Other>())
@@ -365,6 +365,11 @@ namespace NorleVo.Tests
             DataRow line = NoteLines(id).Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { 5, 3m, 39m }, new[] { line["ProductID"], line["Quantity"], line["UnitPrice"] });
             Assert.True((int)line["StorageID"] > 0);
+            using (var q = OpenQuery())
+            {
+                ShowNote(q, (string)Note(id)["OutboundListSN"]);
+                Assert.Equal("杂项出库", Field<GridView>(q, "gv").GetRowCellDisplayText(0, "OutboundTypeID"));
+            }
         }
 
         [Fact]

@@ -34,12 +34,28 @@ namespace NorleVo.Tests
             FormCurrentUser.UserInfo = new UserInfoObject { UserID = userID, LoginName = loginName, UserName = userName, PassWord = FormCommon.GetMD5(password) };
         }
 
-        /// <summary>Shows Fm_Main and lets its load finish (the rights arrive through BeginInvoke).</summary>
+        /// <summary>Shows Fm_Main (with the client.config Program.Main makes) and lets its load finish (the rights arrive through BeginInvoke).</summary>
         internal static Fm_Main ShowMain()
         {
+            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "client.config");
+            if (!File.Exists(config))
+                new AppUpdaterC.Config().SaveConfig(config);
             var main = Open<Fm_Main>();
             Until(() => Field<DataTable>(main, "dtRight") != null);
             return main;
+        }
+
+        /// <summary>Opens the to-do panel (待办提醒), focuses the document's row there and presses 转向审批; returns the tab that opened.</summary>
+        internal static Form FromToDo(Fm_Main main, string formName, int billID)
+        {
+            Field<BarButtonItem>(main, "btn_Need_Exam").PerformClick();
+            Fm_Need_Exam todo = Field<DevExpress.XtraBars.Docking.DockPanel>(main, "dp_Need_Exam").Controls.OfType<Fm_Need_Exam>().Last();
+            Until(() => Rows(todo) != null);
+            var gv = Field<DevExpress.XtraGrid.Views.Grid.GridView>(todo, "gv");
+            gv.FocusedRowHandle = Enumerable.Range(0, gv.RowCount).First(i => Equals(gv.GetRowCellValue(i, "FormName"), formName) && Equals(gv.GetRowCellValue(i, "BillID"), billID));
+            Call(todo, "tsb_Open_Click");
+            Application.DoEvents();
+            return main.MdiChildren.Last();
         }
 
         [Fact]

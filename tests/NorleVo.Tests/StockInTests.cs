@@ -242,7 +242,7 @@ namespace NorleVo.Tests
             }
         }
 
-        /// <summary>A bill of the type (待提交 when status 1) with lines of products 1 and 4 in storage 1, saved through the service.</summary>
+        /// <summary>A bill of the type (待提交 when status 1) with lines of 100 of products 1 and 4 at 0.05 in storage 1, saved through the service.</summary>
         private int NewBill(int type, int status)
         {
             using (var client = FormCommon.GetServiceClient())
@@ -257,6 +257,7 @@ namespace NorleVo.Tests
                     r["StorageID"] = 1;
                     r["Quantity"] = 100m;
                     r["UnitPrice"] = 0.05m;
+                    r["Amount"] = 5m;
                 }
                 return client.InvStorageListEdit(out st, out msg, FormCommon.VerifyCode, new InvStorageListObject { StorageTypeID = type, Status = status, OrgID = 1, OrgName = "深圳市华强电子有限公司" }, lines);
             }
@@ -570,13 +571,15 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void Exam_ApprovesTheFocusedReceipt_RaisingOnhandStock()
+        public void Exam_FromTheToDoPanel_ApprovesTheFocusedReceipt_RaisingOnhandStock()
         {
             int id = NewBill(11, 2);
             decimal before = Onhand(1, 4);
-            var f = Open<Fm_Storage_PO_No_Order_Exam>();
+            var main = StartTests.ShowMain();
             try
             {
+                Form f = StartTests.FromToDo(main, "Fm_Storage_PO_No_Order_Exam", id);
+                Assert.IsType<Fm_Storage_PO_No_Order_Exam>(f);
                 Until(() => Rows(f) != null && Rows(f).Rows.Cast<DataRow>().Any(r => (int)r["StorageListID"] == id));
                 Focus(f, "StorageListID", id);
                 string seen = null;
@@ -588,7 +591,7 @@ namespace NorleVo.Tests
             }
             finally
             {
-                f.Dispose();
+                main.Dispose();
             }
         }
 
@@ -618,13 +621,45 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void UseReturn_TakesBackTickedLinesOfTheUseOutboundWithBins_AQuantityIsRequired()
+        public void BorrowBack_EditShowsTheNewAmountInTheQuery()
+        {
+            int id = NewBill(16, 2);
+            string sn = (string)Bills(16, 2).Rows.Cast<DataRow>().Single(r => (int)r["StorageListID"] == id)["StorageListSN"];
+            var list = Open<Fm_Storage_Back>();
+            Fm_StorageList_Query query = null;
+            try
+            {
+                Until(() => Rows(list) != null);
+                Focus(list, "StorageListID", id);
+                Shown<Fm_Storage_Back_Update>(u =>
+                {
+                    var gv = Field<GridView>(u, "gv");
+                    gv.SetRowCellValue(0, gv.Columns["Quantity"], 150m);
+                    Call(u, "sb_OK_Click");
+                });
+                Call(list, "tsb_Edit_Click");
+                query = OpenQuery();
+                Field<ToolStripTextBox>(query, "tsTxtKey").Text = sn;
+                Call(query, "tsbQuery_Click");
+                Until(() => Rows(query).Rows.Cast<DataRow>().All(r => (string)r["StorageListSN"] == sn));
+                Assert.Equal(12.5m, (decimal)Rows(query).Rows.Cast<DataRow>().Single(r => (int)r["StorageListID"] == id)["Amount"]);
+            }
+            finally
+            {
+                list.Dispose();
+                query?.Dispose();
+            }
+        }
+
+        [Fact]
+        public void UseReturn_TakesBackTickedLinesOfTheUseOutboundWithBins_AQuantityIsRequired_StockRisesAtOnce()
         {
             var list = Open<Fm_Storage_Use_Return>();
             try
             {
                 var seen = new System.Collections.Generic.List<string>();
                 int before = Bills(15, 0).Rows.Count;
+                decimal stock = Onhand(1, 3);
                 Shown<Fm_Storage_Use_Return_Add>(f =>
                 {
                     Shown<Fm_Select_OutboundList>(d => { Focus(d, "OutboundListID", 90); Call(d, "btnOK_Click"); });
@@ -648,6 +683,8 @@ namespace NorleVo.Tests
                 Assert.Equal(before + 1, bills.Rows.Count);
                 DataRow bill = bills.Rows.Cast<DataRow>().OrderByDescending(r => (int)r["StorageListID"]).First();
                 Assert.Equal("销售部", (string)bill["OrgName"]);
+                Assert.Equal(9, (int)bill["Status"]);
+                Assert.Equal(stock + 5m, Onhand(1, 3));
                 DataTable lines = Lines((int)bill["StorageListID"]);
                 Assert.Equal(new[] { 4m, 5m }, lines.Rows.Cast<DataRow>().Select(r => (decimal)r["Quantity"]).OrderBy(q => q));
                 Assert.NotEqual("", (string)lines.Rows.Cast<DataRow>().Single(r => (int)r["ProductID"] == 3)["GoodsSection"]);
