@@ -775,7 +775,7 @@ namespace NorleVo.Tests
         }
 
         /// <summary>A note made and submitted in its list, approved in its 出库审核 list and shipped in 出库单发货, seen in 出库单查询 at each step.</summary>
-        private void MakeApproveShip<TList, TExam>() where TList : Fm_Outbound_Sale, new() where TExam : Fm_Outbound_Sale, new()
+        private void MakeApproveShip<TList, TExam>() where TList : Fm_Outbound_Sale, new() where TExam : Fm_Outbound_Sale
         {
             string asked = null, approved = null;
             decimal before = Onhand(5);
@@ -790,8 +790,12 @@ namespace NorleVo.Tests
                     AnswerMessage(DialogResult.OK, t => asked = t);
                     Call(list, "tsb_Submit_Click");
                     Assert.Equal("待审核", QueryStatus(q, sn));
-                    using (var exam = Open<TExam>())
+                    using (Fm_Main main = StartTests.ShowMain())
                     {
+                        // 转向审批 in the to-do panel opens the type's 出库审核 list.
+                        Form exam = StartTests.FromToDo(main, typeof(TExam).Name, id);
+                        Assert.IsType<TExam>(exam);
+                        Until(() => Rows(exam) != null && Rows(exam).Rows.Cast<DataRow>().Any(r => (int)r["OutboundListID"] == id));
                         Assert.All(Rows(exam).Rows.Cast<DataRow>(), r => Assert.Equal(2, (int)r["Status"]));
                         Focus(exam, "OutboundListID", id);
                         AnswerMessage(DialogResult.OK, t => approved = t);

@@ -728,8 +728,7 @@ namespace NorleVo.Tests
             }
         }
 
-        /// <summary>No first-commit screen approves a receipt (the ribbon's 入库审核 Tags name forms that are not
-        /// in it), so approval is the service call; an approved bill cannot be deleted, a revoked one not revoked again.</summary>
+        /// <summary>An approved bill (approved here by the service call) cannot be deleted, a revoked one not revoked again.</summary>
         [Fact]
         public void StockRules_ApprovedBillsCannotBeDeleted_RevokedOnesNotRevokedAgain()
         {
