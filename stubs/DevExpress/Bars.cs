@@ -799,7 +799,9 @@ namespace DevExpress.XtraTabbedMdi
             {
                 PageOf(child);
                 child.FormBorderStyle = FormBorderStyle.None;
-                mdiParent.BeginInvoke((Action)(() => { if (!child.IsDisposed) child.WindowState = FormWindowState.Maximized; }));
+                // Mono applies a window state only after the child's Shown; a child that pumps messages in its
+                // Shown (a wait form) would otherwise take the state too early and keep its size.
+                child.Shown += (s, a) => mdiParent.BeginInvoke((Action)(() => { if (!child.IsDisposed) child.WindowState = FormWindowState.Maximized; }));
             }
             strip.Invalidate();
         }

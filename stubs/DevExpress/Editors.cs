@@ -70,6 +70,9 @@ namespace DevExpress.XtraEditors
 
         public bool EnterMoveNextControl { get; set; }
 
+        /// <summary>Set on the in-place editor of a read-only grid column: no typing, nothing posted; buttons still work.</summary>
+        internal bool InplaceReadOnly;
+
         public virtual object EditValue
         {
             get => editValue;
@@ -179,7 +182,7 @@ namespace DevExpress.XtraEditors
         {
             if (Box == null) return;
             var p = base.Properties;
-            Box.ReadOnly = p.ReadOnly;
+            Box.ReadOnly = p.ReadOnly || InplaceReadOnly;
             if (p is RepositoryItemTextEdit t && t.PasswordChar != '\0') Box.PasswordChar = t.PasswordChar;
             base.OnPropertiesChanged();
         }
@@ -232,7 +235,7 @@ namespace DevExpress.XtraEditors
                 buttonStrip.Controls.Add(b);
             }
             Box.Visible = p.TextEditStyle != TextEditStyles.HideTextEditor;
-            Box.ReadOnly = p.ReadOnly || p.TextEditStyle == TextEditStyles.DisableTextEditor;
+            Box.ReadOnly = p.ReadOnly || InplaceReadOnly || p.TextEditStyle == TextEditStyles.DisableTextEditor;
         }
 
         /// <summary>Runs a button: combo buttons open the popup, others raise ButtonClick.</summary>
@@ -317,7 +320,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>Numeric editor: EditValue is a decimal.</summary>
+    /// <summary>Numeric editor: EditValue is a decimal, or the text given when it is not a number.</summary>
     public class CalcEdit : PopupBaseEdit
     {
         protected override RepositoryItem CreateProperties() => new RepositoryItemCalcEdit();
@@ -326,7 +329,7 @@ namespace DevExpress.XtraEditors
         protected internal override object ParseText(string text)
         {
             if (string.IsNullOrWhiteSpace(text)) return 0m;
-            return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out var d) ? (object)d : EditValue;
+            return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out var d) ? (object)d : text;
         }
     }
 

@@ -67,7 +67,13 @@ namespace DevExpress.XtraGrid
         public object DataSource
         {
             get => dataSource;
-            set { dataSource = value; mainView?.OnDataSourceChanged(); }
+            set
+            {
+                dataSource = value;
+                mainView?.OnDataSourceChanged();
+                // A column bound to a bool shows check boxes: a source with other field types needs other table columns.
+                if (Table.Columns.Cast<DataGridViewColumn>().Any(dc => dc.Tag is GridColumn c && dc is DataGridViewCheckBoxColumn != c.RealColumnEdit is RepositoryItemCheckEdit)) ColumnsChanged();
+            }
         }
 
         public BaseView MainView
@@ -129,7 +135,7 @@ namespace DevExpress.XtraGrid
                 if (v.CheckBoxSelect) Table.Columns.Add(new DataGridViewCheckBoxColumn { Width = 30, FillWeight = 30, HeaderText = "", SortMode = DataGridViewColumnSortMode.NotSortable });
                 foreach (GridColumn c in v.VisibleColumns)
                 {
-                    DataGridViewColumn dc = c.ColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn()
+                    DataGridViewColumn dc = c.RealColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn()
                         : c.ColumnEdit is RepositoryItemPictureEdit ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom }
                         : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                     dc.HeaderText = c.ToString();
@@ -297,7 +303,7 @@ namespace DevExpress.XtraGrid
             if (v == null || e.RowIndex >= v.RowCount) return;
             GridColumn c = owner.ColumnAt(e.ColumnIndex);
             if (c == null) { e.Value = v.SelectedHandles.Contains(e.RowIndex); return; }
-            if (c.ColumnEdit is RepositoryItemCheckEdit) e.Value = ToBool(v.GetRowCellValue(e.RowIndex, c));
+            if (c.RealColumnEdit is RepositoryItemCheckEdit) e.Value = ToBool(v.GetRowCellValue(e.RowIndex, c));
             else if (c.ColumnEdit is RepositoryItemPictureEdit) e.Value = ToImage(v.GetRowCellValue(e.RowIndex, c));
             else e.Value = v.GetRowCellDisplayText(e.RowIndex, c);
         }
@@ -357,7 +363,7 @@ namespace DevExpress.XtraGrid
             }
             if (c == null) return;
             v.RaiseRowCellClick(new RowCellClickEventArgs(new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta), e.RowIndex, c));
-            if (e.Button == MouseButtons.Left && v.ShowEditor(e.RowIndex, c) && v.ActiveEditor is CheckEdit ce) ce.Checked = !ce.Checked;
+            if (e.Button == MouseButtons.Left && v.ShowEditor(e.RowIndex, c) && v.ActiveEditor is CheckEdit ce && !c.OptionsColumn.ReadOnly) ce.Checked = !ce.Checked;
         }
 
         protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
@@ -532,7 +538,7 @@ namespace DevExpress.XtraGrid.Columns
         int width = 75;
         string caption = "";
         RepositoryItem columnEdit;
-        RepositoryItem defaultEdit;
+        RepositoryItem defaultEdit, checkEdit;
 
         public string Name { get; set; }
         public string FieldName { get; set; } = "";
@@ -554,8 +560,9 @@ namespace DevExpress.XtraGrid.Columns
         /// <summary>The view the column belongs to.</summary>
         public ColumnView View { get; internal set; }
 
-        /// <summary>The editor used for the column's cells: ColumnEdit, or a plain text editor.</summary>
-        public RepositoryItem RealColumnEdit => ColumnEdit ?? (defaultEdit ?? (defaultEdit = new RepositoryItemTextEdit()));
+        /// <summary>The editor used for the column's cells: ColumnEdit, a check box for a bool field, or a plain text editor.</summary>
+        public RepositoryItem RealColumnEdit => ColumnEdit ?? (View != null && View.IsBoolField(FieldName) ? checkEdit ?? (checkEdit = new RepositoryItemCheckEdit())
+            : defaultEdit ?? (defaultEdit = new RepositoryItemTextEdit()));
 
         public bool Visible
         {
@@ -720,6 +727,9 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (focusedRowHandle < 0) FocusedRowHandle = 0;
             GridControl?.SyncRows();
         }
+
+        internal bool IsBoolField(string fieldName) =>
+            ListBindingHelper.GetListItemProperties(GridControl?.DataSource).Find(fieldName, false)?.PropertyType == typeof(bool);
 
         static bool HasField(object row, string fieldName)
         {
@@ -1033,12 +1043,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Opens the focused cell's editor.</summary>
         public void ShowEditor() => ShowEditor(FocusedRowHandle, FocusedColumn);
 
-        /// <summary>Opens the editor of a cell unless the view, the column or ShowingEditor forbids it.</summary>
+        /// <summary>Opens the editor of a cell unless the view, the column or ShowingEditor forbids it (a read-only column's opens read-only).</summary>
         internal bool ShowEditor(int rowHandle, GridColumn column)
         {
             CloseEditor();
             if (column == null || rowHandle < 0 || rowHandle >= RowCount || !OptionsBehavior.Editable
-                || !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly) return false;
+                || !column.OptionsColumn.AllowEdit) return false;
             if (rowHandle != FocusedRowHandle) FocusedRowHandle = rowHandle;
             SetFocusedColumn(column);
             var e = new CancelEventArgs();
@@ -1047,6 +1057,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             RepositoryItem item = column.RealColumnEdit;
             BaseEdit edit = item.CreateEditorCore();
             edit.EditValue = GetRowCellValue(rowHandle, column);   // before the item is attached: raises none of its events
+            edit.InplaceReadOnly = column.OptionsColumn.ReadOnly;   // a read-only column's editor takes no typing; its buttons work
             edit.AttachProperties(item);
             editStartValue = edit.EditValue;
             edit.KeyDown += EditorKeyDown;
@@ -1076,7 +1087,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void PostEditor()
         {
             BaseEdit edit = activeEditor;
-            if (edit == null) return;
+            if (edit == null || edit.InplaceReadOnly) return;
             if (edit is TextEdit te && te.Box.Text != te.GetDisplayText(te.EditValue)) te.Text = te.Box.Text;
             object value = edit.EditValue;
             if (Equals(value, editStartValue)) return;   // a value the code wrote to the cell meanwhile stays

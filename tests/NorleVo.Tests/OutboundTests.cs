@@ -398,7 +398,7 @@ namespace NorleVo.Tests
                         Focus(b, "BatchNo", "B20240315");
                         Call(b, "btnOK_Click");
                     });
-                    Raise(d, "riBE_Batch_ButtonClick", null);
+                    PressCellButton(Field<GridView>(d, "gv"), 0, "BatchNo");
                     Field<SearchLookUpEdit>(d, "slue_Account").EditValue = 1;
                     AnswerMessage(DialogResult.OK);
                     Call(d, "btnOK_Click");
@@ -766,10 +766,22 @@ namespace NorleVo.Tests
                 {
                     Until(() => Rows(f) != null);
                     Field<ButtonEdit>(f, "sEdt_Customer").Tag = 3;
-                    foreach (int p in new[] { 1, 7 })
+                    var gv = Field<GridView>(f, "gv");
+                    Raise(f, "ts_Oper_ItemClicked", new ToolStripItemClickedEventArgs(Field<ToolStripButton>(f, "tsb_Add")));
+                    // 商品名称's button opens the picker; two products are ticked by clicks on their 选择 boxes.
+                    WhenShown<Fm_Select_Storage_Product>(p =>
                     {
-                        DataRow r = Rows(f).Rows.Add();
-                        r["ProductID"] = p; r["ProductName"] = p == 1 ? "电阻 10K" : "封箱胶带"; r["Quantity"] = 10m; r["UnitPrice"] = 2m;
+                        var pv = Field<GridView>(p, "gv");
+                        foreach (int product in new[] { 1, 7 })
+                            ClickCell(pv, pv.LocateByValue("ProductID", product), "IsSel");
+                        Assert.IsType<CheckEdit>(pv.ActiveEditor);
+                        Call(p, "tsb_Ok_Click");
+                    });
+                    PressCellButton(gv, 0, "ProductName");
+                    for (int i = 0; i < gv.RowCount; i++)
+                    {
+                        gv.SetRowCellValue(i, gv.Columns["Quantity"], 10m);
+                        gv.SetRowCellValue(i, gv.Columns["UnitPrice"], 2m);
                     }
                     AnswerMessage(DialogResult.OK);
                     Call(f, "btnOK_Click");
@@ -777,7 +789,7 @@ namespace NorleVo.Tests
                 });
                 Call(list, "tsbAdd_Click");
             }
-            Assert.Equal(2, client.TbOrderGoodGetList(out st, out msg, FormCommon.VerifyCode, id).Rows.Count);
+            Assert.Equal(new[] { 1, 7 }, client.TbOrderGoodGetList(out st, out msg, FormCommon.VerifyCode, id).Rows.Cast<DataRow>().Select(r => (int)r["ProductID"]).OrderBy(p => p));
             using (var q = OpenOrders())
             {
                 Focus(q, "OrderID", id);

@@ -222,6 +222,7 @@ namespace NorleVo.Tests
         public void Request_AddsARequestWithProductsPickedAndTheLastPurchasePrice()
         {
             int id = 0;
+            string terms = null;
             using (var f = Open<Fm_PO_Request>())
             {
                 WhenShown<Fm_PO_Request_Edit>(e =>
@@ -247,8 +248,17 @@ namespace NorleVo.Tests
                 });
                 Call(f, "tsbAdd_Click");
                 id = (int)Rows(f).Rows.Cast<DataRow>().Max(r => r["PO_Header_ID"]);
+                Focus(f, "PO_Header_ID", id);
+                WhenShown<Fm_PO_Request_Edit>(e =>
+                {
+                    Until(() => Rows(e) != null && Rows(e).Rows.Count == 2);
+                    terms = Field<DevExpress.XtraEditors.CalcEdit>(e, "te_TermOfPayment").Text;
+                });
+                Call(f, "tsbEdit_Click");
             }
+            Assert.Equal("月结30天", terms);
             PoHeadersObject po = Po(id);
+            Assert.Equal("月结30天", po.TermOfPayment);
             Assert.Equal("华东电子元件有限公司", po.VendorName);
             Assert.Equal(400m, po.Quantity);
             Assert.Equal(1, po.Status);

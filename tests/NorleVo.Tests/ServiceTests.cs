@@ -272,12 +272,22 @@ namespace NorleVo.Tests
             }
         }
 
+        /// <summary>收款单 opened from the main window as zhangsan fills its tab, its pager in view; a receipt is added, edited and deleted there.</summary>
         [Fact]
         public void DeliveryReceive_AddEditDelete()
         {
+            FormCurrentUser.UserInfo = new UserInfoObject { UserID = 2, LoginName = "zhangsan", UserName = "张三", PassWord = FormCommon.GetMD5("123456") };
             object shown = null;
-            using (var f = Open<Fm_DeliveryReceive_List>())
+            using (Fm_Main main = StartTests.ShowMain())
             {
+                Field<DevExpress.XtraBars.BarButtonItem>(main, "barButtonItem121").PerformClick();
+                var f = (Fm_DeliveryReceive_List)main.MdiChildren.Single();
+                var area = main.Controls.OfType<MdiClient>().Single();
+                var pager = Field<BindingNavigator>(f, "bindingNav1");
+                Func<bool> fills = () => f.Width >= area.ClientSize.Width && f.Height >= area.ClientSize.Height
+                    && area.RectangleToScreen(area.ClientRectangle).Contains(pager.PointToScreen(new System.Drawing.Point(pager.Width / 2, pager.Height / 2)));
+                Until(fills);
+                Assert.True(fills());
                 WhenShown<Fm_DeliveryReceive_Edit>(d =>
                 {
                     Field<LookUpEdit>(d, "lue_Customer").EditValue = 2;

@@ -37,6 +37,9 @@ namespace NorleVo.Tests
         /// <summary>Shows Fm_Main and lets its load finish (the rights arrive through BeginInvoke).</summary>
         internal static Fm_Main ShowMain()
         {
+            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "client.config");
+            if (!File.Exists(config))
+                new AppUpdaterC.Config().SaveConfig(config);
             var main = Open<Fm_Main>();
             Until(() => Field<DataTable>(main, "dtRight") != null);
             return main;

@@ -164,7 +164,7 @@ namespace NorleVo.Tests
         }
 
         /// <summary>Fm_Storage_PO_No_Order → 新增: vendor and account, two products ticked in the picker, one scanned
-        /// by barcode; bin and batch for the first line; then 确定 (as the list opens the editor).</summary>
+        /// by barcode; bin and batch (the 批次 cell's button) for the first line; then 确定 (as the list opens the editor).</summary>
         private static void AddNoOrderReceipt(Fm_Storage_PO_No_Order list, int account, Action<string> seen)
         {
             Shown<Fm_Storage_PO_No_Order_Add>(e =>
@@ -186,7 +186,7 @@ namespace NorleVo.Tests
                 Shown<Fm_SelectGoodsSection>(b => { Rows(b).Rows[0]["IsSel"] = true; Call(b, "btnOK_Click"); });
                 Invoke(e, "rIBE_GoodsSection_ButtonClick", null, null);
                 Shown<Fm_Select_Bacth>(b => { Field<TextEdit>(b, "txt_BatchNo").Text = "NB-" + Guid.NewGuid().ToString("N").Substring(0, 6); Call(b, "btn_AddBatch_Click"); Call(b, "btnOK_Click"); });
-                Invoke(e, "rIBE_Batch_ButtonClick", null, null);
+                PressCellButton(gv, 0, "BatchNo");
                 Shown<Fm_Storage_BarCode_Select_Product>(b =>
                 {
                     Field<SearchLookUpEdit>(b, "sEdt_Storage").EditValue = 2;

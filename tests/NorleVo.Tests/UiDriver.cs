@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -116,6 +117,29 @@ namespace NorleVo.Tests
         public static DataTable Rows(Form f)
         {
             return Field<GridControl>(f, "gc").DataSource as DataTable;
+        }
+
+        /// <summary>Clicks a grid cell with the left mouse button: the grid's table gets the press and release at the cell's middle.</summary>
+        public static void ClickCell(GridView gv, int row, string field)
+        {
+            Application.DoEvents();
+            DataGridView table = gv.GridControl.Controls.OfType<DataGridView>().Single();
+            int col = table.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == gv.Columns[field]).Index;
+            if (!table.Rows[row].Displayed)
+                table.FirstDisplayedScrollingRowIndex = row;
+            Rectangle r = table.GetCellDisplayRectangle(col, row, false);
+            IntPtr at = (IntPtr)((r.Y + r.Height / 2) << 16 | (r.X + r.Width / 2));
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            wndProc.Invoke(table, new object[] { Message.Create(table.Handle, 0x201, (IntPtr)1, at) });   // WM_LBUTTONDOWN
+            wndProc.Invoke(table, new object[] { Message.Create(table.Handle, 0x202, IntPtr.Zero, at) }); // WM_LBUTTONUP
+            Application.DoEvents();
+        }
+
+        /// <summary>Presses the button of a grid cell as a user would: a click on the cell opens its editor, then a click on the editor's button.</summary>
+        public static void PressCellButton(GridView gv, int row, string field)
+        {
+            ClickCell(gv, row, field);
+            gv.ActiveEditor.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().First().PerformClick();
         }
 
         /// <summary>Focuses the grid row (field gv) whose column holds the value.</summary>
