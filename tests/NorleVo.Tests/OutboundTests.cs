@@ -403,7 +403,7 @@ namespace NorleVo.Tests
                         Focus(b, "BatchNo", "B20240315");
                         Call(b, "btnOK_Click");
                     });
-                    Raise(d, "riBE_Batch_ButtonClick", null);
+                    PressCellButton(Field<GridView>(d, "gv"), 0, "BatchNo");
                     Field<SearchLookUpEdit>(d, "slue_Account").EditValue = 1;
                     AnswerMessage(DialogResult.OK);
                     Call(d, "btnOK_Click");
@@ -888,16 +888,21 @@ namespace NorleVo.Tests
                 {
                     Until(() => Rows(f) != null);
                     Field<ButtonEdit>(f, "sEdt_Customer").Tag = 3;
+                    var gv = Field<GridView>(f, "gv");
+                    Raise(f, "ts_Oper_ItemClicked", new ToolStripItemClickedEventArgs(Field<ToolStripButton>(f, "tsb_Add")));
+                    // 商品名称's button opens the picker; two products are ticked by clicks on their 选择 boxes.
                     WhenShown<Fm_Select_Storage_Product>(p =>
                     {
-                        foreach (DataRow r in Rows(p).Rows)
-                            r["IsSel"] = (int)r["ProductID"] == 1 || (int)r["ProductID"] == 7;
+                        var pv = Field<GridView>(p, "gv");
+                        foreach (int product in new[] { 1, 7 })
+                            ClickCell(pv, pv.LocateByValue("ProductID", product), "IsSel");
+                        Assert.IsType<CheckEdit>(pv.ActiveEditor);
                         Call(p, "tsb_Ok_Click");
                     });
-                    Raise(f, "riBE_SelectProduct_ButtonClick", null);
+                    PressCellButton(gv, 0, "ProductName");
                     prices = Rows(f).Rows.Cast<DataRow>().Select(r => (decimal)r["UnitPrice"]).ToArray();
-                    foreach (DataRow r in Rows(f).Rows)
-                        r["Quantity"] = 10m;
+                    for (int i = 0; i < gv.RowCount; i++)
+                        gv.SetRowCellValue(i, gv.Columns["Quantity"], 10m);
                     AnswerMessage(DialogResult.OK);
                     Call(f, "btnOK_Click");
                     id = Field<int>(f, "OrderID");
@@ -905,7 +910,7 @@ namespace NorleVo.Tests
                 Call(list, "tsbAdd_Click");
             }
             Assert.Equal(new[] { 0.05m, 4m }, prices);
-            Assert.Equal(2, client.TbOrderGoodGetList(out st, out msg, FormCommon.VerifyCode, id).Rows.Count);
+            Assert.Equal(new[] { 1, 7 }, client.TbOrderGoodGetList(out st, out msg, FormCommon.VerifyCode, id).Rows.Cast<DataRow>().Select(r => (int)r["ProductID"]).OrderBy(p => p));
             using (var q = OpenOrders())
             {
                 Focus(q, "OrderID", id);
