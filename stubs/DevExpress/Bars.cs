@@ -800,8 +800,9 @@ namespace DevExpress.XtraTabbedMdi
                 PageOf(child);
                 child.FormBorderStyle = FormBorderStyle.None;
                 // Mono applies a window state only after the child's Shown; a child that pumps messages in its
-                // Shown (a wait form) would otherwise take the state too early and keep its size.
-                child.Shown += (s, a) => mdiParent.BeginInvoke((Action)(() => { if (!child.IsDisposed) child.WindowState = FormWindowState.Maximized; }));
+                // Shown (a wait form) would otherwise take the state too early and keep its size. A child docked to
+                // fill (the to-do panel's 转向审批) fills its tab already; maximizing it too makes Mono's layout loop.
+                child.Shown += (s, a) => mdiParent.BeginInvoke((Action)(() => { if (!child.IsDisposed && child.Dock != DockStyle.Fill) child.WindowState = FormWindowState.Maximized; }));
             }
             strip.Invalidate();
         }
