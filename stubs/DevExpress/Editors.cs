@@ -85,6 +85,9 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>Takes a value the code wrote to this in-place editor's cell, raising no events.</summary>
+        internal void TakeCellValue(object value) { editValue = value; UpdateDisplay(); }
+
         protected virtual void OnEditValueChanged()
         {
             EditValueChanged?.Invoke(this, EventArgs.Empty);

@@ -794,8 +794,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 RaiseCustomUnboundColumnData(new CustomColumnDataEventArgs(column, rowHandle, row, value, false));
                 GridControl?.Table.Invalidate();
             }
+            CellWritten(rowHandle, column);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
+
+        internal virtual void CellWritten(int rowHandle, GridColumn column) { }
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
         {
@@ -968,7 +971,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         BaseEdit activeEditor;
         int editRow;
         GridColumn editColumn;
-        object editStartValue;   // the editor's value when opened or last posted: an editor the user left unchanged posts nothing
+        object editStartValue;   // the editor's value when opened, last posted or written by the code: an editor the user left unchanged posts nothing
+        bool posting;   // set while PostEditor writes the editor's own value
         int indicatorWidth = -1, rowHeight = -1;
 
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
@@ -1090,14 +1094,25 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (edit == null || edit.InplaceReadOnly) return;
             if (edit is TextEdit te && te.Box.Text != te.GetDisplayText(te.EditValue)) te.Text = te.Box.Text;
             object value = edit.EditValue;
-            if (Equals(value, editStartValue)) return;   // a value the code wrote to the cell meanwhile stays
+            if (Equals(value, editStartValue)) return;
             editStartValue = value;
             object old = GetRowCellValue(editRow, editColumn);
             bool same = Equals(old, value) || ((old == null || old is DBNull) && (value == null || value is DBNull))
                 || (value is string s && old != null && !(old is DBNull) && Convert.ToString(old) == s);
             if (same) return;
+            posting = true;
             try { SetRowCellValue(editRow, editColumn, value); }
             catch (Exception ex) when (ex is ArgumentException || ex is FormatException || ex is InvalidCastException) { }
+            finally { posting = false; }
+        }
+
+        /// <summary>A value the code writes to the open editor's cell is shown in the editor and becomes its start value.</summary>
+        internal override void CellWritten(int rowHandle, GridColumn column)
+        {
+            if (posting) { posting = false; return; }   // the editor's own post; writes by its CellValueChanged handlers are taken
+            if (activeEditor == null || rowHandle != editRow || column != editColumn) return;
+            activeEditor.TakeCellValue(GetRowCellValue(rowHandle, column));
+            editStartValue = activeEditor.EditValue;
         }
 
         /// <summary>Posts and closes the open editor.</summary>

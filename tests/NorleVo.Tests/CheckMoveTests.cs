@@ -48,15 +48,6 @@ namespace NorleVo.Tests
             });
         }
 
-        /// <summary>Clicks the button of a grid cell as a user would: the cell's in-place editor opens, then its button.</summary>
-        private static void ClickCell(GridView gv, int row, string field)
-        {
-            gv.FocusedRowHandle = row;
-            gv.FocusedColumn = gv.Columns[field];
-            gv.ShowEditor();
-            gv.ActiveEditor.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().First().PerformClick();
-        }
-
         /// <summary>Clicks a button of the editor's line toolbar ts_Oper (its ItemClicked handler gets the button).</summary>
         private static void ClickItem(Form f, string handler, string button)
         {
@@ -98,7 +89,7 @@ namespace NorleVo.Tests
                 ClickItem(f, "ts_Oper_ItemClicked_1", "tsb_Add");
                 PickAll();
                 var gv = Field<GridView>(f, "gv");
-                ClickCell(gv, 0, "ProductID");
+                PressCellButton(gv, 0, "ProductID");
                 Assert.Equal(2, gv.RowCount);
                 for (int i = 0; i < gv.RowCount; i++)
                     gv.SetRowCellValue(i, gv.Columns["RealQuantity"], (decimal)gv.GetRowCellValue(i, "InvQuantity") + delta);
@@ -292,7 +283,7 @@ namespace NorleVo.Tests
                 Focus(s, "GoodsSectionName", bin);
                 Call(s, "btnOK_Click");
             });
-            ClickCell(Field<GridView>(d, "gv"), row, "DestGoodsSectionName");
+            PressCellButton(Field<GridView>(d, "gv"), row, "DestGoodsSectionName");
         }
 
         [Fact]
@@ -319,9 +310,12 @@ namespace NorleVo.Tests
                     Until(() => refused != null);
                     Assert.True(d.Visible);
                     PickDestination(d, 1, "B-01");
+                    Assert.Equal("B-02", bins.Rows[0]["DestGoodsSectionName"]);
                     Call(d, "btnOK_Click");
                 });
-                ClickCell(gv, 0, "SourGoodsSection");
+                PressCellButton(gv, 0, "SourGoodsSection");
+                Assert.Equal("A-01;A-02", gv.ActiveEditor.Text);
+                ClickCell(gv, 1, "Quantity");
                 Assert.Equal("B-02;B-01", gv.GetRowCellValue(0, "DestGoodsSection"));
                 Assert.Equal("保存成功!", Save(f));
             }, id, "MoveID").Dispose();
@@ -335,7 +329,7 @@ namespace NorleVo.Tests
                     dialogs.Add(d);
                     shown = Rows(d);
                 });
-                ClickCell(Field<GridView>(f, "gv2"), 0, "SourGoodsSection");
+                PressCellButton(Field<GridView>(f, "gv2"), 0, "SourGoodsSection");
             }, id, "MoveID").Dispose();
             Assert.Equal(new[] { "B-02", "B-01" }, shown.Rows.Cast<DataRow>().Where(r => (bool)r["IsSel"]).Select(r => (string)r["DestGoodsSectionName"]).ToArray());
             Assert.Equal(2m, shown.Rows.Cast<DataRow>().Sum(r => (decimal)r["MoveQuantity"]));
@@ -420,7 +414,7 @@ namespace NorleVo.Tests
                     PickDestination(d, 0, "B-01");
                     Call(d, "btnOK_Click");
                 });
-                ClickCell(gv, 1, "SourGoodsSection");
+                PressCellButton(gv, 1, "SourGoodsSection");
                 Assert.Equal("保存成功!", Save(f));
             }, id, "MoveID").Dispose();
             Assert.Equal(new[] { before["A-01"] + 10m, before["A-02"] }, shown.Rows.Cast<DataRow>().Select(r => (decimal)r["StockQuantity"]));

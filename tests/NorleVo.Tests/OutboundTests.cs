@@ -375,7 +375,7 @@ namespace NorleVo.Tests
         [Fact]
         public void SaleEditSplitsALineOverBinsAndPicksItsBatch()
         {
-            string refused = null;
+            string refused = null, bins = null;
             int id = 0;
             using (var list = Open<Fm_Outbound_Sale>())
             {
@@ -383,7 +383,7 @@ namespace NorleVo.Tests
                 {
                     DataRow r = Rows(d).Rows.Add();
                     r["ProductID"] = 1; r["ProductName"] = "电阻 10K"; r["StorageID"] = 1; r["Quantity"] = 30m; r["UnitPrice"] = 0.05m;
-                    Field<GridView>(d, "gv").FocusedRowHandle = 0;
+                    var gv = Field<GridView>(d, "gv");
                     WhenShown<Fm_SaleSelectGoodsSection>(g =>
                     {
                         Until(() => Rows(g) != null);
@@ -396,14 +396,16 @@ namespace NorleVo.Tests
                         Rows(g).Rows[1]["Quantity"] = 20m;
                         Call(g, "btnOK_Click");
                     });
-                    Raise(d, "rIBE_GoodsSection_ButtonClick", null);
+                    PressCellButton(gv, 0, "GoodsSection");
+                    bins = (string)gv.GetRowCellValue(0, "GoodsSection");
+                    Assert.Equal(bins, gv.ActiveEditor.Text);
                     WhenShown<Fm_Select_Out_Batch>(b =>
                     {
                         Until(() => Rows(b) != null);
                         Focus(b, "BatchNo", "B20240315");
                         Call(b, "btnOK_Click");
                     });
-                    PressCellButton(Field<GridView>(d, "gv"), 0, "BatchNo");
+                    PressCellButton(gv, 0, "BatchNo");   // the first click on another cell after the bins were written
                     Field<SearchLookUpEdit>(d, "slue_Account").EditValue = 1;
                     AnswerMessage(DialogResult.OK);
                     Call(d, "btnOK_Click");
@@ -413,7 +415,8 @@ namespace NorleVo.Tests
             }
             Assert.StartsWith("库位数量合计20与出库数量30不一致", refused);
             DataRow line = NoteLines(id).Rows.Cast<DataRow>().Single();
-            Assert.Equal(2, line["GoodsSection"].ToString().Split(';').Length);
+            Assert.Equal(2, bins.Split(';').Length);
+            Assert.Equal(bins, line["GoodsSection"]);
             Assert.Equal(30m, client.InvStockGoodsSectionGetByGUID(out st, out msg, FormCommon.VerifyCode, 0, (string)line["GoodsSectionGUID"]).Rows.Cast<DataRow>().Sum(b => (decimal)b["MoveQuantity"]));
             Assert.Equal("B20240315", line["BatchNo"]);
             Assert.Equal(2, (int)line["BatchID"]);
