@@ -341,7 +341,8 @@ namespace NorleVo
                         dr["ProductModal"] = selrows[i]["ProductModal"];
                         dr["GoodsUnitName"] = selrows[i]["GoodsUnitName"];
                         dr["GoodsUnitName2"] = selrows[i]["GoodsUnitName2"];
-                        dr["UNIT_PRICE"] = selrows[i]["StockPrice"];
+                        // Through the grid on the new (last) row, so CellValueChanged derives the taxed price.
+                        gv.SetRowCellValue(gv.RowCount - 1, gv.Columns["UNIT_PRICE"], selrows[i]["StockPrice"]);
                         dr["SubUnitRate"] = (selrows[i]["SubUnitRate"]);
                         dr["IsMaxUnit"] = selrows[i]["IsMaxUnit"];
                         dr["CustomField1"] = selrows[i]["CustomField1"];

@@ -515,8 +515,8 @@ namespace NorleVo
                     DataRow[] rs = frm.SelRow;
                     DataTable ds = (DataTable)gc.DataSource;
 
-                    // Rows added straight to the bound DataTable raise no CellValueChanged, so
-                    // their amounts and taxed price are not derived when they are inserted.
+                    // Rows added straight to the bound DataTable raise no CellValueChanged, so the
+                    // price is set through the grid on the new (last) row, as for a single pick.
                     for (int i = 0; i < rs.Length; i++)
                     {
                         DataRow rn = ds.Rows.Add();
@@ -527,7 +527,7 @@ namespace NorleVo
                         rn["ProductModal"] = rs[i]["ProductModal"];
                         rn["GoodsUnitName"] = rs[i]["GoodsUnitName"];
                         rn["GoodsUnitName2"] =rs[i]["GoodsUnitName2"];
-                        rn["UnitPrice"] = rs[i]["SalePrice"];
+                        gv.SetRowCellValue(gv.RowCount - 1, gv.Columns["UnitPrice"], rs[i]["SalePrice"]);
                         
 
                     }

@@ -399,6 +399,7 @@ namespace NorleVo.Tests
         [Fact]
         public void BinStock_FollowsAReceiptIntoA01_AMoveOfPartToB01_AndAnOutboundFromB01()
         {
+            Assert.Equal(30m, BinStock(5)["B-01"]);
             var before = BinStock(3);
             DataTable receipt = client.InvStorageDetailGetByStorageListID(out st, out msg, FormCommon.VerifyCode, 0);
             receipt.TableName = "lines";

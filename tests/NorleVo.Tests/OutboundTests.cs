@@ -882,12 +882,14 @@ namespace NorleVo.Tests
         {
             int id = 0;
             decimal[] prices = null;
+            object[] taxed = null;
             using (var list = Open<Fm_SaleOrder_Apply>())
             {
                 WhenShown<Fm_SaleOrder_Add>(f =>
                 {
                     Until(() => Rows(f) != null);
                     Field<ButtonEdit>(f, "sEdt_Customer").Tag = 3;
+                    Field<TextEdit>(f, "txt_TaxRate").Text = "13";
                     var gv = Field<GridView>(f, "gv");
                     Raise(f, "ts_Oper_ItemClicked", new ToolStripItemClickedEventArgs(Field<ToolStripButton>(f, "tsb_Add")));
                     // 商品名称's button opens the picker; two products are ticked by clicks on their 选择 boxes.
@@ -903,6 +905,7 @@ namespace NorleVo.Tests
                     prices = Rows(f).Rows.Cast<DataRow>().Select(r => (decimal)r["UnitPrice"]).ToArray();
                     for (int i = 0; i < gv.RowCount; i++)
                         gv.SetRowCellValue(i, gv.Columns["Quantity"], 10m);
+                    taxed = Rows(f).Rows.Cast<DataRow>().SelectMany(r => new[] { r["UnitPrice_Tax"], r["Amount_Tax"] }).ToArray();
                     AnswerMessage(DialogResult.OK);
                     Call(f, "btnOK_Click");
                     id = Field<int>(f, "OrderID");
@@ -910,6 +913,9 @@ namespace NorleVo.Tests
                 Call(list, "tsbAdd_Click");
             }
             Assert.Equal(new[] { 0.05m, 4m }, prices);
+            // The multi-picked lines carry the taxed price (rate 13) and, with their quantity, the taxed amount, also once saved.
+            Assert.Equal(new object[] { 0.0565m, 0.565m, 4.52m, 45.2m }, taxed);
+            Assert.Equal(taxed, client.TbOrderGoodGetList(out st, out msg, FormCommon.VerifyCode, id).Rows.Cast<DataRow>().OrderBy(r => (int)r["ProductID"]).SelectMany(r => new[] { r["UnitPrice_Tax"], r["Amount_Tax"] }));
             Assert.Equal(new[] { 1, 7 }, client.TbOrderGoodGetList(out st, out msg, FormCommon.VerifyCode, id).Rows.Cast<DataRow>().Select(r => (int)r["ProductID"]).OrderBy(p => p));
             using (var q = OpenOrders())
             {

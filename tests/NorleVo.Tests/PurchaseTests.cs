@@ -89,19 +89,30 @@ namespace NorleVo.Tests
         [Fact]
         public void Exam_DetailShowsTheFocusedOrderWithItsLines()
         {
-            using (var f = Open<Fm_PO_Exam>())
+            int pageSize = FormCommon.PageSize;
+            FormCommon.PageSize = 1;
+            try
             {
-                Field<ToolStripTextBox>(f, "tsTxtKey").Text = "PO20240306001";
-                Call(f, "tsbQuery_Click");
-                Assert.Equal(new[] { 4 }, Rows(f).Rows.Cast<DataRow>().Select(r => (int)r["PO_Header_ID"]).ToArray());
-                Focus(f, "PO_Header_ID", 4);
-                WhenShown<Fm_PO_Detail>(d =>
+                using (var f = Open<Fm_PO_Exam>())
                 {
-                    Assert.Contains(Field<DevExpress.XtraEditors.TextEdit[]>(d, "txt_Fields"), t => t.Text == "PO20240306001");
-                    Assert.Equal(1, Rows(d).Rows.Count);
-                    d.Close();
-                });
-                Call(f, "tsb_Detail_Click");
+                    // Searched from page 2: the search starts at page 1 again.
+                    Invoke(f, "bindingNav1_ItemClicked", null, Item(f, "bindingNavigatorMoveNextItem"));
+                    Field<ToolStripTextBox>(f, "tsTxtKey").Text = "PO20240306001";
+                    Call(f, "tsbQuery_Click");
+                    Assert.Equal(new[] { 4 }, Rows(f).Rows.Cast<DataRow>().Select(r => (int)r["PO_Header_ID"]).ToArray());
+                    Focus(f, "PO_Header_ID", 4);
+                    WhenShown<Fm_PO_Detail>(d =>
+                    {
+                        Assert.Contains(Field<DevExpress.XtraEditors.TextEdit[]>(d, "txt_Fields"), t => t.Text == "PO20240306001");
+                        Assert.Equal(1, Rows(d).Rows.Count);
+                        d.Close();
+                    });
+                    Call(f, "tsb_Detail_Click");
+                }
+            }
+            finally
+            {
+                FormCommon.PageSize = pageSize;
             }
         }
 
@@ -226,6 +237,7 @@ namespace NorleVo.Tests
         {
             int id = 0;
             string terms = null;
+            object[] taxed = null, saved = null;
             using (var f = Open<Fm_PO_Request>())
             {
                 WhenShown<Fm_PO_Request_Edit>(e =>
@@ -246,6 +258,7 @@ namespace NorleVo.Tests
                     var gv = Field<GridView>(e, "gv");
                     gv.SetRowCellValue(0, gv.Columns["QUANTITY"], 300m);
                     gv.SetRowCellValue(1, gv.Columns["QUANTITY"], 100m);
+                    taxed = lines.Rows.Cast<DataRow>().SelectMany(r => new[] { r["UnitPrice_Tax"], r["Amount_Tax"] }).ToArray();
                     AnswerMessage(DialogResult.OK);
                     Call(e, "btnOK_Click");
                 });
@@ -256,10 +269,14 @@ namespace NorleVo.Tests
                 {
                     Until(() => Rows(e) != null && Rows(e).Rows.Count == 2);
                     terms = Field<DevExpress.XtraEditors.CalcEdit>(e, "te_TermOfPayment").Text;
+                    saved = Rows(e).Rows.Cast<DataRow>().OrderBy(r => (int)r["ProductID"]).SelectMany(r => new[] { r["UnitPrice_Tax"], r["Amount_Tax"] }).ToArray();
                 });
                 Call(f, "tsbEdit_Click");
             }
             Assert.Equal("月结30天", terms);
+            // The multi-picked lines carry the taxed price (vendor's rate 13) and, with their quantity, the taxed amount, also once saved.
+            Assert.Equal(new object[] { 0.0226m, 6.78m, 0.0565m, 5.65m }, taxed);
+            Assert.Equal(taxed, saved);
             PoHeadersObject po = Po(id);
             Assert.Equal("月结30天", po.TermOfPayment);
             Assert.Equal("华东电子元件有限公司", po.VendorName);
