@@ -89,7 +89,7 @@ namespace NorleVo.Tests
                 ClickItem(f, "ts_Oper_ItemClicked_1", "tsb_Add");
                 PickAll();
                 var gv = Field<GridView>(f, "gv");
-                PressCellButton(gv, 0, "ProductID");
+                PressCellButton(gv, 0, "ProductName");
                 Assert.Equal(2, gv.RowCount);
                 for (int i = 0; i < gv.RowCount; i++)
                     gv.SetRowCellValue(i, gv.Columns["RealQuantity"], (decimal)gv.GetRowCellValue(i, "InvQuantity") + delta);
