@@ -368,10 +368,11 @@ namespace NorleVo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return;
             }
 
-            // Reached after the catch as well, so the dialog closes with OK even when the save
-            // threw.
+            // Reached only when the save did not throw, so the dialog closes with OK after a
+            // completed call.
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
