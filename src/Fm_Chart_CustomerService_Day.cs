@@ -550,10 +550,10 @@ namespace NorleVo
             xyDiagram1.AxisX.Visibility = DefaultBoolean.True;
             xyDiagram1.AxisX.VisibleInPanesSerializable = "-1";
             xyDiagram1.AxisX.VisualRange.Auto = false;
-            xyDiagram1.AxisX.VisualRange.MaxValueSerializable = "30";
+            xyDiagram1.AxisX.VisualRange.MaxValueSerializable = "31";
             xyDiagram1.AxisX.VisualRange.MinValueSerializable = "1";
             xyDiagram1.AxisX.WholeRange.Auto = false;
-            xyDiagram1.AxisX.WholeRange.MaxValueSerializable = "30";
+            xyDiagram1.AxisX.WholeRange.MaxValueSerializable = "31";
             xyDiagram1.AxisX.WholeRange.MinValueSerializable = "1";
             xyDiagram1.AxisY.GridLines.MinorVisible = true;
             xyDiagram1.AxisY.Title.Font = new System.Drawing.Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
