@@ -321,6 +321,7 @@ namespace NorleVo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return null;
             }
             return dt;
         }
@@ -463,8 +464,16 @@ namespace NorleVo
         /// </summary>
         private void be_ProudctName_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            gv.MoveNext();
-            gv.MovePrev();
+            if (gv.IsLastRow)
+            {
+                gv.MovePrev();
+                gv.MoveNext();
+            }
+            else
+            {
+                gv.MoveNext();
+                gv.MovePrev();
+            }
 
             int intStorageID = SafeConvert.ToInt32(this.sEdt_Storage.EditValue);
             if (intStorageID == 0)
