@@ -383,6 +383,7 @@ namespace NorleVo
 
         private void tsbQuery_Click(object sender, EventArgs e)
         {
+            this.PageIndex = 1;
             this.RefreshData();
         }
 
@@ -406,7 +407,7 @@ namespace NorleVo
         {
             if (e.KeyCode == Keys.Return)
             {
-                this.RefreshData();
+                this.tsbQuery_Click(sender, e);
             }
         }
     }
