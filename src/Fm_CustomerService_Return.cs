@@ -469,8 +469,19 @@ namespace NorleVo
                     Result = true;
                  
                     //修改售后服务单状态为已返回
-                    PSClient.CustomerServiceUpdateReturnFlag(out x_return_status, out x_return_mesg, FormCommon.VerifyCode,
-                                         ServiceID, 1, StorageListID);
+                    try
+                    {
+                        PSClient.CustomerServiceUpdateReturnFlag(out x_return_status, out x_return_mesg, FormCommon.VerifyCode,
+                                             ServiceID, 1, StorageListID);
+                        if (x_return_status != "S")
+                        {
+                            MessageBox.Show("修改售后服务单状态出错：" + x_return_mesg);
+                        }
+                    }
+                    catch (Exception ex2)
+                    {
+                        MessageBox.Show("修改售后服务单状态出错：" + ex2.Message);
+                    }
                 }
                 else  {
                     Result = false;
