@@ -277,7 +277,7 @@ namespace NorleVo
             this.col_MoveQuantity.Name = "col_MoveQuantity";
             this.col_MoveQuantity.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.col_MoveQuantity.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Quantity", "{0:0.##}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "MoveQuantity", "{0:0.##}")});
             this.col_MoveQuantity.Visible = true;
             this.col_MoveQuantity.VisibleIndex = 5;
             this.col_MoveQuantity.Width = 138;
