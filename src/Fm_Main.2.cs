@@ -62,8 +62,8 @@ namespace NorleVo
                     FormCurrentUser.dtRight = dtRight;
                     #region 抓取权限数据
                     // Module visibility must be set first. SetRight ends by recomputing every
-                    // page's Visible flag from its groups, which replaces the module result for
-                    // users above ID 1.
+                    // page's Visible flag from its groups, and a page the module step hid stays
+                    // hidden for users above ID 1.
                     SetModuleVisible();
                     // User IDs of 1 or less skip permission filtering and keep the system page.
                     if (CurrentUserID > 1)
@@ -218,7 +218,7 @@ namespace NorleVo
             {
                 DevExpress.XtraBars.Ribbon.RibbonPage rp = rc1.Pages[i];
                 // A page stays visible only if at least one of its groups has a visible button.
-                rp.Visible = SetGroupVisible(rp);
+                rp.Visible = SetGroupVisible(rp) && rp.Visible;
             }
         }
 
