@@ -369,6 +369,7 @@ namespace NorleVo
             catch (Exception e)
             {
                 MessageBox.Show(e.Message);
+                return null;
             }
             return dtRow;
         }
