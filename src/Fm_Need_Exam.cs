@@ -76,7 +76,7 @@ namespace NorleVo
         /// </summary>
         private void tsb_Open_Click(object sender, EventArgs e)
         {
-            if (gv.RowCount > 0)
+            if (gv.RowCount > 0 && gv.FocusedRowHandle > -1)
             {
                 int BillID = SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "BillID"));
                 int BillTypeID = SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "BillTypeID"));
