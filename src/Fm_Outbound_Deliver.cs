@@ -217,10 +217,14 @@ namespace NorleVo
                         for (int i = 0; i < selection.Length; i++)
                         {
                             int outListID = SafeConvert.ToInt32(gv.GetRowCellValue(selection[i], "OutboundListID"));
-                            // Each selected order is deleted by its own call. The returned status
-                            // is overwritten on every pass and is not read.
+                            // Each selected order is deleted by its own call. The message of a failed
+                            // call is collected and shown afterwards.
                             PSClient.InvOutboundListDelete(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, outListID);
+                            if (x_return_status == "F")
+                                x_msg += x_return_mesg + Environment.NewLine;
                         }
+                        if (x_msg.Length > 0)
+                            MessageBox.Show(x_msg, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         // The list is reloaded once, after all deletions.
                         RefreshData();
                     }
@@ -291,6 +295,7 @@ namespace NorleVo
                             // Every selected row is shipped, using the tracking number and courier
                             // already in its grid cells.
                             int[] selection = gv.GetSelectedRows();
+                            StringBuilder x_msg = new StringBuilder();
                             for (int i = 0; i < selection.Length; i++)
                             {
                                 int outListID = SafeConvert.ToInt32(gv.GetRowCellValue(selection[i], "OutboundListID"));
@@ -300,7 +305,11 @@ namespace NorleVo
                                 string trackingCompany = gv.GetRowCellValue(selection[i], "ExpressCompany").ToString();
                                 PSClient.InvOutboundListDeliver(out x_return_status, out x_return_mesg, FormCommon.VerifyCode,
                                     outListID, trackingNumber, 0, trackingCompany, DateTime.Now, 0, "批量发货");
+                                if (x_return_status == "F")
+                                    x_msg.AppendLine(x_return_mesg);
                             }
+                            if (x_msg.Length > 0)
+                                MessageBox.Show(x_msg.ToString(), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             RefreshData();
                         }
                         finally
@@ -328,14 +337,16 @@ namespace NorleVo
                         // Every selected row is sent back, even though only a focused row is
                         // checked for above.
                         int[] selection = gv.GetSelectedRows();
+                        StringBuilder x_msg = new StringBuilder();
                         try
                         {
                             ShowSplashForm();
-                            StringBuilder x_msg = new StringBuilder();
                             for (int i = 0; i < selection.Length; i++)
                             {
                                 int invOutListID = SafeConvert.ToInt32(gv.GetRowCellValue(selection[i], "OutboundListID"));
                                 PSClient.InvOutboundListReturn(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, invOutListID);
+                                if (x_return_status == "F")
+                                    x_msg.AppendLine(x_return_mesg);
                             }
                         }
                         finally
@@ -344,6 +355,8 @@ namespace NorleVo
                             // runs only when every call succeeds.
                             CloseSplashForm();
                         }
+                        if (x_msg.Length > 0)
+                            MessageBox.Show(x_msg.ToString(), "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         RefreshData();
                     }
                 }
