@@ -463,7 +463,7 @@ namespace NorleVo
         //物料ID改变触发
         private void slue_GoodsName_EditValueChanged(object sender, EventArgs e)
         {
-            int ProductID = SafeConvert.ToInt16(gv.EditingValue);
+            int ProductID = SafeConvert.ToInt32(gv.EditingValue);
             // The lookup value is an on-hand DetailID, and the matching stock row fills the
             // product columns of the focused line.
             DataRow[] drs = dtProduct.Select(string.Format("DetailID = '{0}'", ProductID));
@@ -732,6 +732,7 @@ namespace NorleVo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return null;
             }
             
             return dtLines;
@@ -742,6 +743,11 @@ namespace NorleVo
         {
             bool SaveSuccess = false;            
 
+            if (slo == null)
+            {
+                MessageBox.Show("出库单数据尚未加载!");
+                return false;
+            }
             slo.SaleOrderSN = txt_SaleOrderSN.Text;
             slo.OutboundDate = SafeConvert.ToDateTime(txt_RequestDate.Text);
             slo.OrgID = SafeConvert.ToInt32(sEdt_Customer.Tag);
