@@ -330,7 +330,10 @@ namespace NorleVo
                 bool IsSel = SafeConvert.ToBoolean(dr["IsSel"]);
                 decimal UnitPrice = SafeConvert.ToDecimal(dr["UnitPrice"]);
                 decimal Quantity = SafeConvert.ToDecimal(dr["OutQuantity"]);
-                Amount += UnitPrice * Quantity;
+                if (IsSel)
+                {
+                    Amount += UnitPrice * Quantity;
+                }
             }
             // Setting the text raises txt_Amount's EditValueChanged, which recomputes
             // ShouldReceive.
@@ -447,6 +450,7 @@ namespace NorleVo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return null;
             }
 
             return dt;
@@ -577,13 +581,18 @@ namespace NorleVo
 
         /// <summary>
         /// Ticking a row fills it from the order: OutQuantity becomes the unshipped AllowQuantity
-        /// and StorageID the default storage. Clearing the tick changes nothing here;
+        /// and StorageID the default storage. Clearing the tick only recomputes the total;
         /// GetStorageDetail skips the row by IsSel.
         /// </summary>
         private void riCE_IsSel_EditValueChanged(object sender, EventArgs e)
         {
             int FocusedRowHandle = gv.FocusedRowHandle;
             bool IsSel = SafeConvert.ToBoolean(((CheckEdit)sender).EditValue);
+            gv.PostEditor();
+            if (!IsSel)
+            {
+                CalcTotal();
+            }
             if (IsSel)
             {
                 decimal AllowQuantity = SafeConvert.ToDecimal(gv.GetRowCellValue(FocusedRowHandle, col_AllowQuantity.FieldName));
