@@ -163,10 +163,16 @@ namespace NorleVo
                 obj.TaxRate = SafeConvert.ToDecimal(txt_TaxRate.Text);
                 // The full table is passed, including unticked lines.
                 int i = PSClient.FinPoInvoiceEdit(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, obj, dt);
+                if (x_return_status == "F")
+                {
+                    System.Windows.Forms.MessageBox.Show(x_return_mesg);
+                    return;
+                }
             }
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message);
+                return;
             }
             this.DialogResult = DialogResult.OK;
             this.Close();
