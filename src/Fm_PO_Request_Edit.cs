@@ -465,6 +465,8 @@ namespace NorleVo
 
                 DataTable dtPoLines = GetPoLines(out TotalQuantity, out TotalAmount);
                 DataTable dtPoFiles = GetPoFiles();
+                if (dtPoLines == null || dtPoFiles == null)
+                    return;
                 //保存采购申请单
                 if (SavePOHeader(TotalQuantity, TotalAmount, dtPoLines, dtPoFiles))
                 {
@@ -563,6 +565,7 @@ namespace NorleVo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return null;
             }
             return dt;
         }
@@ -625,6 +628,7 @@ namespace NorleVo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return null;
             }
 
             return dt;
