@@ -503,9 +503,9 @@ namespace NorleVo
         {
             if (e.KeyCode == Keys.Enter)
             {
-                // Same as the search button, but PageIndex is kept, so an Enter search asks for
-                // the page currently shown.
+                // Same as the search button.
                 SortID = 0;
+                PageIndex = 1;
                 RefreshData(SortID);
             }
         }
