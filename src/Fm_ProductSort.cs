@@ -473,9 +473,10 @@ namespace NorleVo
                     if (r1 == DialogResult.OK)
                     {
                         PSClient.ProductSortDelete(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, id);
-                        // The row is only hidden, not removed. It stays in the bound table until
-                        // the next reload.
+                        // The row is hidden at once, and the reload then rebuilds the tree from the
+                        // service, so a category that still exists shows again.
                         tl_Sort.FocusedNode.Visible = false;
+                        InitTreeView();
                     }
                 }
             }
