@@ -137,10 +137,11 @@ namespace NorleVo
                     {
                         //删除
                         PSClient.ShopSalesCategoryDelete(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, key);
-                        // The node is only hidden, not reloaded, so the rest of the tree keeps its
-                        // state. It is hidden even though the server's return status is never
-                        // checked.
+                        // The node is hidden and the tree is then reloaded, so it shows what the
+                        // server actually kept. It is hidden even though the server's return status
+                        // is never checked.
                         tl_Sort.FocusedNode.Visible = false;
+                        this.InitTreeView();
 
                         //隐藏                       
                     }
