@@ -229,6 +229,7 @@ namespace NorleVo
                 // Saves mode 1 so that Enter and the plain Search button also search all
                 // categories afterwards.
                 SetSysParam("OutboundSearchIndex", "1");
+                SortID = 0;
                 RefreshData(0);
             }
             finally
