@@ -265,6 +265,10 @@ namespace NorleVo {
         private void tsb_Ok_Click(object sender, EventArgs e) {
             // Sets only ProductID, name, spec, code and main unit before closing.
             if (OnlySingleSelect) {
+                if (gv.RowCount == 0) {
+                    ShowMsg("您没有选择任何行！");
+                    return;
+                }
                 ProductID = SafeConvert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "ProductID"));
                 ProductName = gv.GetRowCellValue(gv.FocusedRowHandle, "ProductName").ToString();
                 ProductSpec = gv.GetRowCellValue(gv.FocusedRowHandle, "ProductSpec").ToString();
