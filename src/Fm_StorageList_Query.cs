@@ -1223,7 +1223,8 @@ namespace NorleVo
         }
 
         /// <summary>
-        /// PageIndex is 1-based and is reset only by the navigator's ItemClicked handler.
+        /// PageIndex is 1-based. It is set by the navigator's ItemClicked handler and reset to 1
+        /// by each new search: 检索, Enter in the keyword box, and the status and type filters.
         /// </summary>
         private int PageIndex = 1;
         /// <summary>
