@@ -352,6 +352,7 @@ namespace NorleVo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return;
             }
 
             this.DialogResult = DialogResult.OK;
@@ -405,7 +406,7 @@ namespace NorleVo
                 }
                 // The total is written with four decimal places, for example 1234.5000.
                 txt_Amount.Text = Amount.ToString("0.0000");
-                txt_ShouldPay.Text = Amount.ToString("0.0000");
+                txt_ShouldPay.Text = (Amount - SafeConvert.ToDecimal(txt_Discount.Text)).ToString("0.0000");
             }
         }
 
