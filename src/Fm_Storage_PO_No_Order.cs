@@ -98,7 +98,7 @@ namespace NorleVo
         private void tsl_File_Click(object sender, EventArgs e)
         {
             string filePath = FormCommon.GetMainHostAddress() + "UpFiles/" + tsl_File.Tag.ToString().Trim();
-            if (filePath != "")
+            if (tsl_File.Tag.ToString().Trim() != "")
             {
                 string fn = System.IO.Path.GetFileName(tsl_File.Text);
                 string fp = FormCommon.GetTempPath();
