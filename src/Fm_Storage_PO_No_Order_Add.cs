@@ -451,7 +451,7 @@ namespace NorleVo
         /// <summary>
         /// Lines are read through the grid in its display order, and each row is focused in turn. A
         /// null return means validation failed and the caller must abort the save. After an
-        /// exception the message is shown and the rows built so far are returned.
+        /// exception the message is shown and null is returned.
         /// </summary>
         private System.Data.DataTable GetStorageDetail(out decimal TotalQuantity, out decimal TotalAmount)
         {
@@ -553,6 +553,7 @@ namespace NorleVo
             catch (Exception error)
             {
                 MessageBox.Show(error.Message);
+                return null;
             }
             return listTable;
         }
