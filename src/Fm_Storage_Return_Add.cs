@@ -80,6 +80,11 @@ namespace NorleVo
                 {
                     return;
                 }
+                if (dtLines.Rows.Count == 0)
+                {
+                    MessageBox.Show("您没有添加入库单行!");
+                    return;
+                }
                 // The dialog result is OK and the form closes only after the service reports
                 // success.
                 if (SaveData(A, A2, dtLines))
@@ -139,9 +144,9 @@ namespace NorleVo
                     // unticked lines are ignored whatever they hold.
                     if (IsSel)
                     {
-                        // A ticked line needs a non-zero return quantity no larger than its
+                        // A ticked line needs a return quantity above zero and no larger than its
                         // outbound quantity; one failing line stops the whole save with null.
-                        if (Quantity == 0)
+                        if (Quantity <= 0)
                         {
                             ShowMsg(string.Format("请添写：{0}的数量！", ProductName));
                             return null;
@@ -191,6 +196,7 @@ namespace NorleVo
             catch (Exception err)
             {
                 MessageBox.Show(err.Message);
+                return null;
             }
             return dtLines;
         }
