@@ -97,8 +97,8 @@ namespace NorleVo
                 decimal TotalQuantity;
                 decimal TotalAmount;
                 DataTable Details = GetStorageDetail(out TotalQuantity, out TotalAmount);
-                // Null means a validation message has already been shown, so nothing more is said
-                // here.
+                // Null means a validation or error message has already been shown, so nothing more is
+                // said here.
                 if (Details == null)
                 {
                     return;
@@ -225,6 +225,7 @@ namespace NorleVo
             catch (Exception err)
             {
                 MessageBox.Show(err.Message);
+                return null;
             }
             return dt;
         }
