@@ -390,6 +390,15 @@ namespace NorleVo
             return FieldStr;
         }
 
+        private void SetFieldValue(object cmo, string FieldName, object FieldValue)
+        {
+            PropertyInfo Bpi = cmo.GetType().GetProperty(FieldName);
+            if (Bpi != null)
+            {
+                Bpi.SetValue(cmo, FieldValue, null);
+            }
+        }
+
         //获取Layout控件的值
         public void GetLayoutControlValue(LayoutControl lc, object cmo)
         {
@@ -402,25 +411,25 @@ namespace NorleVo
                 {
                     ControlValue = (ctl as TextEdit).Text;
                     FieldName = SafeConvert.ToString((ctl as TextEdit).Tag);
-                    cmo.GetType().GetProperty(FieldName).SetValue(cmo, ControlValue, null);
+                    SetFieldValue(cmo, FieldName, ControlValue);
                 }
                 if (ctl.GetType().Name == "ComboBoxEdit")
                 {
                     ControlValue = (ctl as ComboBoxEdit).Text;
                     FieldName = SafeConvert.ToString((ctl as ComboBoxEdit).Tag);
-                    cmo.GetType().GetProperty(FieldName).SetValue(cmo, ControlValue, null);
+                    SetFieldValue(cmo, FieldName, ControlValue);
                 }
                 if (ctl.GetType().Name == "DateEdit")
                 {
                     ControlValue = (ctl as DateEdit).Text;
                     FieldName = SafeConvert.ToString((ctl as DateEdit).Tag);
-                    cmo.GetType().GetProperty(FieldName).SetValue(cmo, SafeConvert.ToDateTime(ControlValue), null);
+                    SetFieldValue(cmo, FieldName, SafeConvert.ToDateTime(ControlValue));
                 }
                 if (ctl.GetType().Name == "MemoEdit")
                 {
                     ControlValue = (ctl as MemoEdit).Text;
                     FieldName = SafeConvert.ToString((ctl as MemoEdit).Tag);
-                    cmo.GetType().GetProperty(FieldName).SetValue(cmo, ControlValue, null);
+                    SetFieldValue(cmo, FieldName, ControlValue);
                 }
             }
         }
