@@ -36,8 +36,14 @@ namespace NorleVo
             bool isAdmins = principal.IsInRole(WindowsBuiltInRole.Administrator);
             if (!isAdmins)
             {                
-                Process.Start(
-                    new ProcessStartInfo(){ FileName = Application.ExecutablePath, Verb = "runas"});
+                try
+                {
+                    Process.Start(
+                        new ProcessStartInfo(){ FileName = Application.ExecutablePath, Verb = "runas"});
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                }
                 Application.Exit();
                 return;
             }
@@ -138,7 +144,7 @@ namespace NorleVo
                 return;
             }
 
-            DirectoryInfo baseDir = new DirectoryInfo(Directory.GetCurrentDirectory());
+            DirectoryInfo baseDir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
 
             XmlTextWriter xmlWriter = new XmlTextWriter(fileName, System.Text.Encoding.UTF8);
             xmlWriter.Formatting = Formatting.Indented;
