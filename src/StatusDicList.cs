@@ -25,7 +25,7 @@ namespace NorleVo
         private int totalCount = 0;
 
         /// <summary>
-        /// Set by Add, Insert and Remove so the next Get rebuilds the key map instead of returning
+        /// Set by Add, Insert, Remove and Sort so the next Get rebuilds the key map instead of returning
         /// stale positions.
         /// </summary>
         private bool innerListChanged = false;
@@ -330,6 +330,7 @@ namespace NorleVo
             // ArrayList.Sort is not stable, so items with equal StatusID may change their relative
             // order.
             this.InnerList.Sort(new StatusDicListComparer());
+            innerListChanged = true;
         }
 
         /// <summary>
@@ -339,6 +340,7 @@ namespace NorleVo
         public void Sort(int sortBy)
         {
             this.InnerList.Sort(new StatusDicListComparer(sortBy));
+            innerListChanged = true;
         }
 
         /// <summary>
@@ -348,6 +350,7 @@ namespace NorleVo
         public void Sort(StatusDicSortBy sortBy)
         {
             this.InnerList.Sort(new StatusDicListComparer(sortBy));
+            innerListChanged = true;
         }
 
         public enum StatusDicSortBy : int
