@@ -495,8 +495,8 @@ namespace NorleVo
 
         public override bool Equals(object obj)
         {
-            if (!base.Equals(obj))
-                return false;
+            if (object.ReferenceEquals(this, obj))
+                return true;
 
             if (null == obj)
                 return false;
