@@ -357,6 +357,7 @@ namespace NorleVo
             }
             catch (Exception ex) {
                 MessageBox.Show(ex.Message);
+                return null;
             }   
             return table;
         }
@@ -441,6 +442,7 @@ namespace NorleVo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return null;
             }
             return table;
         }
@@ -456,9 +458,11 @@ namespace NorleVo
             string Remark = txt_Remark.Text;
             // The saved date is always the current time; the value in dt_StorageDate is not read.
             DateTime StorageDate = DateTime.Now;
-            // Read before the insert call. GetLostDetail shows its own errors and still returns a
-            // table.
+            // Read before the insert call. GetLostDetail shows its own errors and then returns
+            // null, which stops the save.
             DataTable dt2 = GetLostDetail();//取修改性配件明细数据
+            if (dt2 == null)
+                return false;
 
             try {
                 StorageListID = PSClient.InvStorageListInsertReturn(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, StorageTypeID, UserID, UserName, StorageDate, TotalQuantity, TotalAmount, Manager, MakeBillMan, Remark, dt, dt2);

@@ -205,6 +205,7 @@ namespace NorleVo
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.Message);
+				return null;
 			}
 
 			return dt;
