@@ -206,8 +206,8 @@ namespace NorleVo
                             return;
                         }
 
-                        // A ticked row with quantity 0 is refused rather than skipped.
-                        if (Quantity == 0)
+                        // A ticked row with a quantity of 0 or less is refused rather than skipped.
+                        if (Quantity <= 0)
                         {
                             MessageBox.Show(string.Format("请输入商品:{0}的入库数量", Name + Code));
                             return;
@@ -266,6 +266,11 @@ namespace NorleVo
                     }
                     gv.MoveNext();
                 }
+                if (dt.Rows.Count == 0)
+                {
+                    MessageBox.Show("您没有添加入库单行!");
+                    return;
+                }
 
                 // StorageDate and AddDate both take the time at the moment of saving.
                 AlneLix.InvStorageListObject CommerceObj = new AlneLix.InvStorageListObject()
@@ -294,9 +299,10 @@ namespace NorleVo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return;
             }
-            // The validation returns above skip this, so only a pass through the loop reaches
-            // here.
+            // The validation returns above and a save that threw skip this, so only a completed
+            // call reaches here.
             this.DialogResult = DialogResult.OK;
             Close();
         }
