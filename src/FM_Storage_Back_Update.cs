@@ -286,8 +286,8 @@ namespace NorleVo
 
                     #region  --入库数量
 
-                    // Stops at the first line with no storage or a zero quantity. Nothing has been
-                    // sent yet, so the half-filled table is dropped and the dialog stays open for
+                    // Stops at the first line with no storage or a quantity of zero or less. Nothing has
+                    // been sent yet, so the half-filled table is dropped and the dialog stays open for
                     // correction.
                     if (x_StorageID == 0)
                     {
@@ -295,7 +295,7 @@ namespace NorleVo
                         return;
                     }
 
-                    if (x_Quantity == 0)
+                    if (x_Quantity <= 0)
                     {
                         MessageBox.Show(string.Format("请输入商品:{0}的入库数量", x_ProductName + x_ProductCode));
                         return;
