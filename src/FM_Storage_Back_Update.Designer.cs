@@ -315,7 +315,7 @@ namespace NorleVo
             this.col_StorageQuantity.Name = "col_StorageQuantity";
             this.col_StorageQuantity.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.col_StorageQuantity.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "StorageQuantity", "{0:0.##}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Quantity", "{0:0.##}")});
             this.col_StorageQuantity.Visible = true;
             this.col_StorageQuantity.VisibleIndex = 1;
             this.col_StorageQuantity.Width = 103;
@@ -511,7 +511,7 @@ namespace NorleVo
             this.col_AMOUNT.OptionsFilter.AllowFilter = false;
             this.col_AMOUNT.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "AMOUNT", "{0:0.##}")});
-            this.col_AMOUNT.UnboundExpression = "[QUANTITY] * [UNIT_PRICE]";
+            this.col_AMOUNT.UnboundExpression = "[Quantity] * [UNIT_PRICE]";
             this.col_AMOUNT.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             // 
             // col_Remark

@@ -555,7 +555,7 @@ namespace NorleVo
             this.col_QUANTITY.OptionsColumn.AllowEdit = false;
             this.col_QUANTITY.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.col_QUANTITY.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "QUANTITY", "{0:0.##}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Quantity", "{0:0.##}")});
             this.col_QUANTITY.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             this.col_QUANTITY.Visible = true;
             this.col_QUANTITY.VisibleIndex = 16;
@@ -601,7 +601,7 @@ namespace NorleVo
             this.col_AMOUNT.OptionsFilter.AllowFilter = false;
             this.col_AMOUNT.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "AMOUNT", "{0:0.##}")});
-            this.col_AMOUNT.UnboundExpression = "[QUANTITY] * [UNIT_PRICE]";
+            this.col_AMOUNT.UnboundExpression = "[Quantity] * [UNIT_PRICE]";
             this.col_AMOUNT.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             // 
             // col_UnitPrice_Tax
