@@ -70,6 +70,7 @@ namespace NorleVo
         {
             if (e.KeyCode == Keys.Return)
             {
+                PageIndex = 1;
                 RefreshData();
             }
         }
@@ -92,6 +93,7 @@ namespace NorleVo
 
         private void tsb_Query_Click(object sender, EventArgs e)
         {
+            PageIndex = 1;
             RefreshData();
         }
         private void tsb_Detail_Click(object sender, EventArgs e)

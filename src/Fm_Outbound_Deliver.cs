@@ -135,6 +135,7 @@ namespace NorleVo
 
         private void tsbQuery_Click(object sender, EventArgs e)
         {
+            PageIndex = 1;
             RefreshData();
         }
 
@@ -192,6 +193,7 @@ namespace NorleVo
         {
             if (e.KeyCode == Keys.Return)//回车检索
             {
+                PageIndex = 1;
                 RefreshData();
             }
         }

@@ -118,6 +118,7 @@ namespace NorleVo
 
         private void tsbQuery_Click(object sender, EventArgs e)
         {
+            PageIndex = 1;
             RefreshData();
         }
 
@@ -234,6 +235,7 @@ namespace NorleVo
         {
             if (e.KeyCode == Keys.Enter)
             {
+                PageIndex = 1;
                 RefreshData();
             }
         }

@@ -259,6 +259,7 @@ namespace NorleVo
 
         private void tsbQuery_Click(object sender, EventArgs e)
         {
+            PageIndex = 1;
             RefreshData();
         }
 
@@ -376,6 +377,7 @@ namespace NorleVo
         {
             if (e.KeyCode == Keys.Return)
             {
+                this.PageIndex = 1;
                 this.RefreshData();
             }
         }
