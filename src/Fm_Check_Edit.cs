@@ -181,7 +181,7 @@ namespace NorleVo
 
         private void slue_GoodsName_EditValueChanged(object sender, EventArgs e)
         {
-            Int16 intModelID = ScSoft.Portal.Facilities.SafeConvert.ToInt16(gv.EditingValue);
+            int intModelID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(gv.EditingValue);
             // The filter value is quoted, so ProductID is matched as text.
             DataRow[] ModelRow = dtProduct.Select(string.Format("ProductID = '{0}'", intModelID));
             if (ModelRow.Length > 0)

@@ -229,7 +229,7 @@ namespace NorleVo
        /// </summary>
        private void slue_GoodsName_EditValueChanged(object sender, EventArgs e)
         {
-            int ID = ScSoft.Portal.Facilities.SafeConvert.ToInt16(this.gv2.EditingValue);
+            int ID = ScSoft.Portal.Facilities.SafeConvert.ToInt32(this.gv2.EditingValue);
             DataRow[] Rows = this.dtProduct.Select(string.Format("ProductID = '{0}'", ID));
             if (Rows.Length > 0)
             {

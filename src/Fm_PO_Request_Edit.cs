@@ -257,7 +257,7 @@ namespace NorleVo
 
         private void slue_GoodsName_EditValueChanged(object sender, EventArgs e)
         {
-            int productID = SafeConvert.ToInt16(this.gv.EditingValue);
+            int productID = SafeConvert.ToInt32(this.gv.EditingValue);
             DataRow[] rows = dtProduct.Select(string.Format("ProductID = '{0}'", productID));
             if (rows.Length > 0)
             {

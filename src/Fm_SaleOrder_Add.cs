@@ -194,7 +194,7 @@ namespace NorleVo
         {
             dtProduct = (DataTable)slue_GoodsName.DataSource;
 
-            Int16 ProductID = SafeConvert.ToInt16(gv.EditingValue);
+            int ProductID = SafeConvert.ToInt32(gv.EditingValue);
             
             DataRow[] rows = dtProduct.Select(string.Format("ProductID = '{0}'", ProductID));
 

@@ -516,7 +516,7 @@ namespace NorleVo
 
         private void riSLUE_GoodsSection_EditValueChanged(object sender, EventArgs e)
         {
-            int GoodsSectionID = SafeConvert.ToInt16(gv.EditingValue);
+            int GoodsSectionID = SafeConvert.ToInt32(gv.EditingValue);
             DataTable dt = (DataTable)riSLUE_GoodsSection.DataSource;
             DataRow[] rows = dt.Select(string.Format("GoodsSectionID = '{0}'", GoodsSectionID));
             // If the ID is not in the lookup table, the name already in the row is left as it is.

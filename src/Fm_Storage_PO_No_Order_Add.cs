@@ -327,7 +327,7 @@ namespace NorleVo
         /// </summary>
         private void slue_GoodsName_EditValueChanged(object sender, EventArgs e)
         {
-            int productID = SafeConvert.ToInt16(gv.EditingValue);
+            int productID = SafeConvert.ToInt32(gv.EditingValue);
             DataRow[] drGoods = dtProduct.Select(string.Format("ProductID = '{0}'", productID));
             if (drGoods.Length > 0)
             {
@@ -983,7 +983,7 @@ namespace NorleVo
         /// </summary>
         private void riSLUE_GoodsSection_EditValueChanged(object sender, EventArgs e)
         {
-            int goodssectionid = SafeConvert.ToInt16(gv.EditingValue);
+            int goodssectionid = SafeConvert.ToInt32(gv.EditingValue);
             System.Data.DataTable dt = (DataTable)riSLUE_GoodsSection.DataSource;
             DataRow[] drGoodsSection = dt.Select(string.Format("GoodsSectionID = '{0}'", goodssectionid));
             if (drGoodsSection.Length > 0)

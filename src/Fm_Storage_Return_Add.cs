@@ -284,7 +284,7 @@ namespace NorleVo
 
         private void riSLUE_GoodsSection_EditValueChanged(object sender, EventArgs e)
         {
-            int GoodsSectionID = SafeConvert.ToInt16(gv.EditingValue);//013
+            int GoodsSectionID = SafeConvert.ToInt32(gv.EditingValue);//013
             DataTable dt = (DataTable)riSLUE_GoodsSection.DataSource;
 
             // The chosen ID's name is copied into the GoodsSection column so the saved line
