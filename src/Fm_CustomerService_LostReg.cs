@@ -464,6 +464,10 @@ namespace NorleVo
                     PSClient.InvOutboundListExam(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, OutboundListID);
                     PSClient.InvOutboundListDeliver(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, OutboundListID, "", 0, "", DateTime.Now, 0, "");
                     PSClient.CustomerServiceUpdateLostFlag(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, ServiceID, 1, OutboundListID);
+                    if (x_return_status != "S")
+                    {
+                        MessageBox.Show("修改售后服务单状态出错：" + x_return_mesg);
+                    }
                 }
                 bSave = true;
             }
