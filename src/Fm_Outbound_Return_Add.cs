@@ -62,8 +62,12 @@ namespace NorleVo
                 decimal TotalQuantity = 0;
                 decimal TotalAmount = 0;
                 DataTable dt = GetStorageDetail(out TotalQuantity, out TotalAmount);
-                // Only a null table stops the save; with no ticked rows the table comes back empty
-                // and is still passed on.
+                // A null table stops the save, and so does an empty one, when no row is ticked.
+                if (dt != null && dt.Rows.Count == 0)
+                {
+                    MessageBox.Show("您没有添加入库单行!");
+                    return;
+                }
                 if (dt != null && SaveData(TotalQuantity, TotalAmount, dt))
                 {
                     MessageBox.Show("保存成功!");

@@ -298,6 +298,11 @@ namespace NorleVo
                     }
                     gv.MoveNext();
                 } while (true);
+                if (dtI.Rows.Count == 0)
+                {
+                    MessageBox.Show("您没有添加入库单行!");
+                    return;
+                }
                 
                 AlneLix.InvStorageListObject inv = new InvStorageListObject();
                 // The vendor lookup's value is stored as the bill's organization.
