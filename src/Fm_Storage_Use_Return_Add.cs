@@ -174,9 +174,9 @@ namespace NorleVo
                     string Remark = gv.GetRowCellValue(gv.FocusedRowHandle, "Remark").ToString();
                     if (IsSel)
                     {
-                        // Only a return quantity of exactly zero is rejected here; the first
+                        // A return quantity of zero or less is rejected here; the first
                         // failing row shows its message and the whole method returns null.
-                        if (ReturnQuantity == 0)
+                        if (ReturnQuantity <= 0)
                         {
                             ShowMsg(String.Format("请添写：{0}的数量！", ProductName));
                             return null;
