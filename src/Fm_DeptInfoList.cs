@@ -114,9 +114,10 @@ namespace NorleVo
                     {
                         PSClient.SysDeptInfoDelete(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, curId);
 
-                        // The row stays in the bound table, and only the node is hidden until the
-                        // next reload.
+                        // The node is hidden at once, and the reload then rebuilds the tree from the
+                        // service, so a department that still exists shows again.
                         tl_Sort.FocusedNode.Visible = false;
+                        InitTreeView();
                     }
                 }
             }
