@@ -584,6 +584,8 @@ namespace NorleVo.Tests
         [Fact]
         public void HasOrderAddShipsTickedOrderLines()
         {
+            decimal allow = 0, filled = -1;
+            string ticked = null, unticked = null;
             using (var list = Open<Fm_Outbound_Sale_HasOrder>())
             {
                 WhenShown<Fm_Outbound_Sale_HasOrder_Add>(f =>
@@ -599,6 +601,15 @@ namespace NorleVo.Tests
                     Until(() => Rows(f) != null);
                     DataRow line = Rows(f).Rows.Cast<DataRow>().Single(r => (int)r["RecID"] == 2);
                     line["IsSel"] = true; line["OutQuantity"] = 5m; line["StorageID"] = 1;
+                    // A click ticks the line of product 5 (filled with its open quantity), another unticks it.
+                    var gv = Field<GridView>(f, "gv");
+                    DataRow other = Rows(f).Rows.Cast<DataRow>().Single(r => (int)r["RecID"] == 1);
+                    allow = (decimal)other["AllowQuantity"];
+                    ClickCell(gv, gv.LocateByValue("RecID", 1), "IsSel");
+                    filled = (decimal)other["OutQuantity"];
+                    ticked = Field<TextEdit>(f, "txt_Amount").Text;
+                    ClickCell(gv, gv.LocateByValue("RecID", 1), "IsSel");
+                    unticked = Field<TextEdit>(f, "txt_Amount").Text;
                     Field<SearchLookUpEdit>(f, "slue_Account").EditValue = 1;
                     AnswerMessage(DialogResult.OK);
                     Call(f, "btnOK_Click");
@@ -607,6 +618,10 @@ namespace NorleVo.Tests
             }
             DataTable open = client.TbOrderGoodsGetCanOut(out st, out msg, FormCommon.VerifyCode, 1);
             Assert.Equal(15m, open.Rows.Cast<DataRow>().Single(r => (int)r["RecID"] == 2)["AllowQuantity"]);
+            Assert.Equal(allow, filled);
+            Assert.Equal((5m * 4.5m + allow * 39m).ToString("0.00"), ticked);
+            Assert.Equal("22.50", unticked);
+            Assert.Equal(22.5m, (decimal)Note(LastNote())["Amount"]);
         }
 
         // ------------------------------------------------------------------ delivery

@@ -65,8 +65,8 @@ namespace NorleVo.Tests
                     .Where(r => (int)r["ProductID"] == productID).Sum(r => (decimal)r["Quantity"]);
         }
 
-        /// <summary>Fm_Storage_PO_Add: picks the vendor, ticks an open order line, chooses storage and account; the bill is saved against the order, awaiting approval.</summary>
-        private int SavePoReceipt(bool withAccount, Action<string> seen)
+        /// <summary>Fm_Storage_PO_Add: picks the vendor, ticks an open order line (unless tick is false), enters a discount of 5 and the quantity in the grid, chooses storage and account; the bill is saved against the order, awaiting approval.</summary>
+        private int SavePoReceipt(bool withAccount, Action<string> seen, bool tick = true)
         {
             var f = Open<Fm_Storage_PO_Add>();
             try
@@ -78,8 +78,10 @@ namespace NorleVo.Tests
                 vendor.EditValue = 2;
                 Application.DoEvents();
                 DataRow line = Rows(f).Rows.Cast<DataRow>().First();
-                line["IsSel"] = true;
-                line["StorageQuantity"] = 10m;
+                line["IsSel"] = tick;
+                Field<CalcEdit>(f, "txt_Discount").EditValue = 5m;
+                var gv = Field<GridView>(f, "gv");
+                gv.SetRowCellValue(0, gv.Columns["StorageQuantity"], 10m);
                 line["StorageID"] = 1;
                 if (withAccount)
                     Field<SearchLookUpEdit>(f, "slue_Account").EditValue = 1;
@@ -105,29 +107,40 @@ namespace NorleVo.Tests
             DataRow line = Lines((int)bill["StorageListID"]).Rows.Cast<DataRow>().Single();
             Assert.Equal(10m, (decimal)line["Quantity"]);
             Assert.True((int)line["PO_LINE_ID"] > 0);
+            Assert.Equal((decimal)line["Amount"] - 5m, (decimal)bill["ShouldPay"]);
         }
 
         [Fact]
-        public void PoReceipt_WithoutAccount_AsksForItAndSavesNothing()
+        public void PoReceipt_WithoutAccountOrTickedLine_AsksForItAndSavesNothing()
         {
             string shown = null;
             Assert.Equal(0, SavePoReceipt(false, s => shown = s));
             Assert.Equal("请选择付款账户！", shown);
+            Assert.Equal(0, SavePoReceipt(true, s => shown = s, tick: false));
+            Assert.Equal("您没有添加入库单行!", shown);
         }
 
         [Fact]
-        public void SalesReturn_PicksTheOutboundNoteAndSavesTheReturnedLine()
+        public void SalesReturn_PicksTheOutboundNote_RefusesNoOrANegativeLine_SavesTheReturnedLine()
         {
             var f = Open<Fm_Storage_Return_Add>();
             try
             {
                 Shown<Fm_Select_OutboundList>(d => { Field<GridView>(d, "gv").FocusedRowHandle = 0; Call(d, "btnOK_Click"); });
                 Invoke(f, "be_Select_OutboundList_ButtonClick", null, null);
+                int before = Bills(13, 2).Rows.Count;
+                var refused = new System.Collections.Generic.List<string>();
+                AnswerMessage(DialogResult.OK, refused.Add);
+                Call(f, "btnOK_Click");
                 DataRow line = Rows(f).Rows[0];
                 line["IsSel"] = true;
-                line["ReturnQuantity"] = 1m;
+                line["ReturnQuantity"] = -1m;
                 line["StorageID"] = 3;
-                int before = Bills(13, 2).Rows.Count;
+                AnswerMessage(DialogResult.OK, refused.Add);
+                Call(f, "btnOK_Click");
+                Assert.Equal(new[] { "您没有添加入库单行!", "请添写：" + line["ProductName"] + "的数量！" }, refused);
+                Assert.Equal(before, Bills(13, 2).Rows.Count);
+                line["ReturnQuantity"] = 1m;
                 string shown = null;
                 AnswerMessage(DialogResult.OK, s => shown = s);
                 Call(f, "btnOK_Click");
@@ -564,20 +577,29 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void OnhandPicker_ADoubleClickedProductReachesTheStockCountWithItsStock()
+        public void OnhandPicker_ShowsAFocusedSortThenAllSorts_ADoubleClickedProductReachesTheStockCountWithItsStock()
         {
             var f = Open<Fm_Check_Edit>();
             try
             {
                 Field<SearchLookUpEdit>(f, "sEdt_Storage").EditValue = 1;
+                int[] inSort = null, inAll = null;
                 Shown<Fm_Select_OnHand_Product>(p =>
                 {
+                    var tl = Field<DevExpress.XtraTreeList.TreeList>(p, "tl_Sort");
+                    tl.FocusedNode = tl.FindNodeByKeyID(4);
+                    inSort = Rows(p).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["ProductID"])).ToArray();
+                    Call(p, "tsb_Search1_Click");
+                    inAll = Rows(p).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["ProductID"])).ToArray();
                     Field<ToolStripTextBox>(p, "tsTxtKey").Text = "纸箱";
                     Call(p, "tsb_Search_Click");
                     EnterQuantity(1m);
                     Call(p, "gv_DoubleClick");
                 });
                 Invoke(f, "be_ProudctName_ButtonClick", null, null);
+                Assert.Contains(3, inSort);
+                Assert.DoesNotContain(1, inSort);
+                Assert.Contains(1, inAll);
                 var gv = Field<GridView>(f, "gv");
                 Assert.Equal(3, Convert.ToInt32(gv.GetRowCellValue(gv.FocusedRowHandle, "ProductID")));
                 Assert.Equal(Onhand(1, 3), Convert.ToDecimal(gv.GetRowCellValue(gv.FocusedRowHandle, "InvQuantity")));
@@ -677,7 +699,7 @@ namespace NorleVo.Tests
             {
                 var seen = new System.Collections.Generic.List<string>();
                 int before = Bills(15, 0).Rows.Count;
-                decimal stock = Onhand(1, 3);
+                decimal stock = Onhand(1, 3), tape = Onhand(1, 7);
                 Shown<Fm_Storage_Use_Return_Add>(f =>
                 {
                     Shown<Fm_Select_OutboundList>(d => { Focus(d, "OutboundListID", 90); Call(d, "btnOK_Click"); });
@@ -688,6 +710,9 @@ namespace NorleVo.Tests
                     gv.SetRowCellValue(0, gv.Columns["ReturnQuantity"], 5m);
                     AnswerMessage(DialogResult.OK, seen.Add);
                     Call(f, "btnOK_Click");
+                    gv.SetRowCellValue(1, gv.Columns["ReturnQuantity"], -4m);
+                    AnswerMessage(DialogResult.OK, seen.Add);
+                    Call(f, "btnOK_Click");
                     gv.SetRowCellValue(1, gv.Columns["ReturnQuantity"], 4m);
                     gv.FocusedRowHandle = 0;
                     Shown<Fm_SelectGoodsSection>(b => { Rows(b).Rows[0]["IsSel"] = true; Call(b, "btnOK_Click"); });
@@ -696,13 +721,14 @@ namespace NorleVo.Tests
                     Call(f, "btnOK_Click");
                 });
                 Call(list, "tsb_Add_Click");
-                Assert.Equal(new[] { "请添写：封箱胶带的数量！", "保存成功!" }, seen);
+                Assert.Equal(new[] { "请添写：封箱胶带的数量！", "请添写：封箱胶带的数量！", "保存成功!" }, seen);
                 DataTable bills = Bills(15, 0);
                 Assert.Equal(before + 1, bills.Rows.Count);
                 DataRow bill = bills.Rows.Cast<DataRow>().OrderByDescending(r => (int)r["StorageListID"]).First();
                 Assert.Equal("销售部", (string)bill["OrgName"]);
                 Assert.Equal(9, (int)bill["Status"]);
                 Assert.Equal(stock + 5m, Onhand(1, 3));
+                Assert.Equal(tape + 4m, Onhand(1, 7));
                 DataTable lines = Lines((int)bill["StorageListID"]);
                 Assert.Equal(new[] { 4m, 5m }, lines.Rows.Cast<DataRow>().Select(r => (decimal)r["Quantity"]).OrderBy(q => q));
                 Assert.NotEqual("", (string)lines.Rows.Cast<DataRow>().Single(r => (int)r["ProductID"] == 3)["GoodsSection"]);
