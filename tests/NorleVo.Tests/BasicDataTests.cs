@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -60,6 +61,15 @@ namespace NorleVo.Tests
             }
         }
 
+        /// <summary>Whether the tree shows a node whose text starts with child right under one whose text starts with parent.</summary>
+        private static bool ShownUnder(Form f, string parent, string child)
+        {
+            Func<TreeNodeCollection, IEnumerable<TreeNode>> all = null;
+            all = nodes => nodes.Cast<TreeNode>().SelectMany(n => all(n.Nodes).Prepend(n));
+            return all(Field<TreeList>(f, "tl_Sort").Controls.OfType<TreeView>().Single().Nodes)
+                .Any(n => n.Text.StartsWith(parent) && n.Nodes.Cast<TreeNode>().Any(c => c.Text.StartsWith(child)));
+        }
+
         private static void FocusNode(Form f, object key)
         {
             var tl = Field<TreeList>(f, "tl_Sort");
@@ -116,6 +126,11 @@ namespace NorleVo.Tests
                 f.GetType().GetMethod("bindingNav1_ItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, new ToolStripItemClickedEventArgs(next) });
                 Until(() => (string)Rows(f).Rows[0]["ProductName"] != "电阻 10K");
                 Assert.Contains("电阻", (string)Rows(f).Rows[0]["ProductName"]);
+
+                Field<ToolStripTextBox>(f, "tsTxtKey").Text = "螺丝";
+                f.GetType().GetMethod("tsTxtKey_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, new KeyEventArgs(Keys.Enter) });
+                Until(() => Rows(f).Rows.Count == 1 && (string)Rows(f).Rows[0]["ProductName"] == "螺丝 M3");
+                Assert.Equal(new[] { "螺丝 M3" }, Rows(f).Rows.Cast<DataRow>().Select(r => (string)r["ProductName"]));
             }
         }
 
@@ -349,7 +364,7 @@ namespace NorleVo.Tests
         [Fact]
         public void ProductSorts_AddSubSortRenameMoveAndDelete()
         {
-            int id;
+            int id, child;
             using (var f = Open<Fm_ProductSort>())
             {
                 Until(() => Tree(f) != null);
@@ -370,11 +385,22 @@ namespace NorleVo.Tests
                 Until(() => Tree(f).Rows.Cast<DataRow>().Any(r => (int)r["SortID"] == id && (int)r["ParentSortID"] == 5));
 
                 FocusNode(f, id);
+                WhenShown<Fm_InputQuery_S>(q => { Field<TextEdit>(q, "txt_Input").Text = "珍珠棉"; Call(q, "btnOK_Click"); });
+                Call(f, "tsb_addSubType_Click");
+                Until(() => ShownUnder(f, "缓冲材料", "珍珠棉"));
+                child = (int)Tree(f).Rows.Cast<DataRow>().Single(r => (string)r["SortName"] == "珍珠棉")["SortID"];
+
+                FocusNode(f, id);
                 AnswerMessage(DialogResult.OK);
                 Call(f, "tsbDelete_Click");
+                Until(() => ShownUnder(f, "五金件", "珍珠棉"));
+                Assert.True(ShownUnder(f, "五金件", "珍珠棉"));
             }
             using (var c = Client())
+            {
                 Assert.Null(c.ProductSortGeBySortID(out st, out msg, FormCommon.VerifyCode, id));
+                c.ProductSortDelete(out st, out msg, FormCommon.VerifyCode, child);
+            }
         }
 
         // ------------------------------------------------------------------ units

@@ -46,6 +46,39 @@ namespace NorleVo.Tests
         }
 
         [Fact]
+        public void Load_KeepsThePageOfASwitchedOffModuleHidden()
+        {
+            SwitchModule(90, 0);
+            try
+            {
+                Fm_Main main = StartTests.ShowMain();
+                try
+                {
+                    Assert.False(Field<RibbonPage>(main, "rp_Basic").Visible);
+                }
+                finally
+                {
+                    main.Dispose();
+                }
+            }
+            finally
+            {
+                SwitchModule(90, 1);
+            }
+        }
+
+        private static void SwitchModule(int moduleID, int isVisible)
+        {
+            string st, msg;
+            using (var client = FormCommon.GetServiceClient())
+            {
+                DataTable modules = client.SysModuleGetList(out st, out msg, FormCommon.VerifyCode);
+                modules.Select("ModuleID=" + moduleID)[0]["IsVisible"] = isVisible;
+                client.SysModuleUpdate(out st, out msg, FormCommon.VerifyCode, modules);
+            }
+        }
+
+        [Fact]
         public void ButtonClick_OpensTheFormItsTagNamesAsATab()
         {
             Fm_Main main = StartTests.ShowMain();

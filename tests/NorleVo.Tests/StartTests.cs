@@ -152,6 +152,27 @@ namespace NorleVo.Tests
         }
 
         [Fact]
+        public void ToDo_OpenBeforeARowIsFocused_DoesNothing()
+        {
+            SignIn(1, "admin", "系统管理员", "admin");
+            Fm_Main main = ShowMain();
+            try
+            {
+                Field<BarButtonItem>(main, "btn_Need_Exam").PerformClick();
+                Fm_Need_Exam todo = Field<DevExpress.XtraBars.Docking.DockPanel>(main, "dp_Need_Exam").Controls.OfType<Fm_Need_Exam>().Last();
+                Until(() => Rows(todo) != null);
+                Assert.NotEmpty(Rows(todo).Rows);
+                Call(todo, "tsb_Open_Click");
+                Application.DoEvents();
+                Assert.Empty(main.MdiChildren);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        [Fact]
         public void Skin_SavedToClientConfig_AppliedAtTheNextStart()
         {
             SignIn(1, "admin", "系统管理员", "admin");
