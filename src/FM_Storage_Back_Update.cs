@@ -361,6 +361,11 @@ namespace NorleVo
                 slo.UserName = this.CurrentUserName;
 
                 int iRe = PSClient.InvStorageListEdit(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, slo, tb);
+                if (x_return_status == "F")
+                {
+                    MessageBox.Show(x_return_mesg);
+                    return;
+                }
 
 
 
@@ -371,8 +376,8 @@ namespace NorleVo
                 return;
             }
 
-            // Reached only when the save did not throw, so the dialog closes with OK after a
-            // completed call.
+            // Reached only when the save neither threw nor failed, so the dialog closes with OK
+            // after a completed call.
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

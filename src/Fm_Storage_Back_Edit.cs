@@ -295,14 +295,19 @@ namespace NorleVo
                 };
                 var storageRemark = txt_Remark.Text;
                 int editResult = PSClient.InvStorageListEdit(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, CommerceObj, dt);
+                if (x_return_status == "F")
+                {
+                    MessageBox.Show(x_return_mesg);
+                    return;
+                }
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
                 return;
             }
-            // The validation returns above and a save that threw skip this, so only a completed
-            // call reaches here.
+            // The validation returns above and a save that threw or failed skip this, so only a
+            // completed call reaches here.
             this.DialogResult = DialogResult.OK;
             Close();
         }

@@ -334,6 +334,11 @@ namespace NorleVo
 
                 //save
                 Int32 billID = PSClient.InvStorageListEdit(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, inv, dtI);
+                if (x_return_status == "F")
+                {
+                    MessageBox.Show(x_return_mesg);
+                    return;
+                }
                 // FileName stays empty until a file is picked in be_SelectImg_ButtonClick, so no
                 // upload happens without a chosen file.
                 if (OPD.FileName != "")
