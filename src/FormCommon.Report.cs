@@ -5,7 +5,7 @@ using DevExpress.XtraReports.UI;
 
 namespace NorleVo
 {
-    /// <summary>Report members of FormCommon (issue 13): stored layouts and the report folder.</summary>
+    /// <summary>Report members of FormCommon: stored layouts and the report folder.</summary>
     public static partial class FormCommon
     {
         /// <summary>

@@ -1,5 +1,5 @@
 // DepotService stand-in: a small working replacement of the depot web service for NorleVo. This file
-// holds the operations of the basic data (issue 07): products (list, stop list, get, edit, delete,
+// holds the operations of the basic data: products (list, stop list, get, edit, delete,
 // complete delete, stop/restore, change sort, generate codes and barcodes, import), product sorts,
 // units, departments, sales categories (with their pictures under UpFiles/) and company public
 // data. Tables: data/basic.xml. A deleted sort, department or category hands its children to its

@@ -1,5 +1,5 @@
 // DepotService stand-in: a small working replacement of the depot web service for NorleVo. This file
-// holds the operations of stock checks and moves (issue 10): the lists, get, edit, submit, approve,
+// holds the operations of stock checks and moves: the lists, get, edit, submit, approve,
 // return and delete of checks (InvCheck*) and moves (InvMove*), the bins of a move line
 // (InvMoveGoodsSection*) and the bins of a stock-in / outbound line (InvStockGoodsSection*). An
 // approved check adds each line's difference to on-hand stock; an approved move takes its lines out

@@ -1,5 +1,5 @@
 // DepotService stand-in: a small working replacement of the depot web service for NorleVo. This file
-// holds the operations of outbound notes and sales orders (issue 11): outbound notes (list, get,
+// holds the operations of outbound notes and sales orders: outbound notes (list, get,
 // save, submit, approve, deliver, send back, delete, purchase returns, export, Excel import) with
 // their lines, the on-hand line found by a barcode, BOMs for outbound, dealers, and the sales orders
 // (list on the client's SQL fragment, get, save, withdraw, complete, cancel completion) with their

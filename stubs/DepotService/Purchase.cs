@@ -1,5 +1,5 @@
 // DepotService stand-in: a small working replacement of the depot web service for NorleVo. This file
-// holds the purchasing operations (issue 08): vendors, purchase requests/orders with their lines,
+// holds the purchasing operations: vendors, purchase requests/orders with their lines,
 // attachments and header custom fields, last purchase prices, the lines open for stock-in and for
 // invoicing, vendor invoices (对帐), the purchase-order import and file upload (files are kept in
 // the UpFile table and served over plain HTTP at http://127.0.0.1:<port>/UpFiles/<path>).

@@ -1,5 +1,5 @@
 // DepotService stand-in: a small working replacement of the depot web service for NorleVo. This file
-// holds the operations of printing (issue 13): the stored report templates (ReportList: list per
+// holds the operations of printing: the stored report templates (ReportList: list per
 // report type, get, default, insert, layout and property updates, delete) and the print data of the
 // documents (*GetForPrint, InvOutboundListGetExpressBillInfo). The print data is read from the
 // document tables the area operations keep (absent tables give an empty result) and carries the

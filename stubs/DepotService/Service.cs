@@ -1,5 +1,5 @@
 // DepotService stand-in: a small working replacement of the depot web service for NorleVo. This file
-// holds the operations of after-sales service (issue 12): service records and their log, question
+// holds the operations of after-sales service: service records and their log, question
 // types, area names, the monthly statistics, and the delivery receipts (收款单). Tables: data/service.xml.
 // A service record moves through State 0 registered -> 1 submitted (Submit) -> 2 received (Receive)
 // -> 3 repaired (Process with IsComplete 1) -> 4 confirmed for shipping (UpdateAddress) -> 5 shipped

@@ -1,5 +1,5 @@
 // DepotService stand-in: a small working replacement of the depot web service for NorleVo. This file
-// holds the operations of login and the main window (issue 02): member check, login, rights,
+// holds the operations of login and the main window: member check, login, rights,
 // modules, system parameters, field captions, user info, password, company info and the list of
 // documents awaiting approval. Tables: data/system.xml.
 using System;

@@ -1,5 +1,5 @@
 // DepotService stand-in: a small working replacement of the depot web service for NorleVo. This file
-// holds the connection test of the network settings (Fm_NetConfig 测试, issue 06).
+// holds the connection test of the network settings (Fm_NetConfig 测试).
 namespace NorleVo.DepotServiceStandIn
 {
     public partial class DepotService

@@ -1,5 +1,5 @@
 // DepotService stand-in: a small working replacement of the depot web service for NorleVo. This file
-// holds the operations of stock-in (issue 09): storages, bins, transaction types, accounts,
+// holds the operations of stock-in: storages, bins, transaction types, accounts,
 // customers, batches, on-hand stock (and ChangeOnhand, through which every area moves it; the stock
 // per bin moves with it through ChangeBinOnhand where a document names bins), the
 // stock-in bills (list, get, edit, submit, approve, delete, revoke, export, import) with their

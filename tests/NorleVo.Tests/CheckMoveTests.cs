@@ -13,7 +13,7 @@ using static NorleVo.Tests.UiDriver;
 
 namespace NorleVo.Tests
 {
-    /// <summary>Stock checks and moves (issue 10) through their editors and lists, against the stand-in; approval changes on-hand stock.</summary>
+    /// <summary>Stock checks and moves through their editors and lists, against the stand-in; approval changes on-hand stock.</summary>
     [Collection("DepotService")]
     public class CheckMoveTests
     {

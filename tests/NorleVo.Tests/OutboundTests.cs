@@ -14,7 +14,7 @@ using static NorleVo.Tests.UiDriver;
 
 namespace NorleVo.Tests
 {
-    /// <summary>Outbound notes, delivery and sales orders (issue 11) through their forms, against the stand-in.</summary>
+    /// <summary>Outbound notes, delivery and sales orders through their forms, against the stand-in.</summary>
     [Collection("DepotService")]
     public class OutboundTests
     {

@@ -13,7 +13,7 @@ using static NorleVo.Tests.UiDriver;
 
 namespace NorleVo.Tests
 {
-    /// <summary>The start: the login dialog against the stand-in, and the main window behind it (issue 06).</summary>
+    /// <summary>The start: the login dialog against the stand-in, and the main window behind it.</summary>
     [Collection("DepotService")]
     public class StartTests
     {
