@@ -79,8 +79,7 @@ namespace NorleVo
             int StorageID = SafeConvert.ToInt32(tsb_Storage.ComboBox.SelectedValue);
             string KeyWord = tsTxtKey.Text.Trim().Replace("'","'''");
             int ShowZero = (tsb_Show_Zero.Checked ? 1 : 0);
-            DataTable dt = PSClient.InvBatchGetOnhandByStorageID(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, StorageID, KeyWord);
-            return dt;
+            return PSClient.InvBatchGetOnhandByStorageID(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, StorageID, KeyWord);
         }
 
         private void RefreshData()

@@ -36,11 +36,8 @@ namespace NorleVo
             }
             else
             {
-                string s = IniFunc.getString("System", "DefaultMemberID", "", FormCommon.GetConfigFileName());
-                string s1 = IniFunc.getString("System", "DefaultLoginName", "", FormCommon.GetConfigFileName());
-
-                this.Edt_MemberID.Text = s;
-                this.txtUserName.Text = s1;
+                this.Edt_MemberID.Text = IniFunc.getString("System", "DefaultMemberID", "", FormCommon.GetConfigFileName());
+                this.txtUserName.Text = IniFunc.getString("System", "DefaultLoginName", "", FormCommon.GetConfigFileName());
                 this.txtPassWord.Focus();
             }
             InitUserHistory();

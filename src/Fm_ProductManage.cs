@@ -266,8 +266,7 @@ namespace NorleVo
             string KeyCode = tsTxtKey.Text;
             // RowCount is overwritten by every call, including the 100000-row export, so any
             // caller changes the total the pager works from.
-            DataTable dt = PSClient.ProductInfoGetList(out x_return_status, out x_return_mesg, out RowCount, FormCommon.VerifyCode, PIndex, PSize, SortID, KeyCode);
-            return dt;
+            return PSClient.ProductInfoGetList(out x_return_status, out x_return_mesg, out RowCount, FormCommon.VerifyCode, PIndex, PSize, SortID, KeyCode);
         }
 
         private void RefreshData(int SortID)

@@ -825,18 +825,17 @@ namespace NorleVo
         public DataTable TbOrderInfoGetList(out int RowCount, int PageIndex, int PageSize, int Status, string Key)
         {
             Key = Key.Trim().Replace("'", "''");
-            string smark = "";
+            string strFilter = "";
             if (Status > 0)
             {
-                smark += string.Format(" And A.Status={0} ", Status);
+                strFilter += string.Format(" And A.Status={0} ", Status);
             }
             if (Key != "")
             {
-                smark += string.Format(" And ((A.OrderSN like '%{0}%') or (A.ProductName like '%{0}%') or (D.CustomerName like '%{0}%') \r\n" +
+                strFilter += string.Format(" And ((A.OrderSN like '%{0}%') or (A.ProductName like '%{0}%') or (D.CustomerName like '%{0}%') \r\n" +
                                 "                or (A.Consignee like '%{0}%') or (A.MobilePhone like '%{0}%') or (A.Address like '%{0}%') or (A.SearchText like '%{0}%')  ) ", Key);
             }
-            DataTable dt = PSClient.TbOrderInfoGetList(out x_return_status, out x_return_mesg, out RowCount, FormCommon.VerifyCode, PageIndex, PageSize, smark);
-            return dt;
+            return PSClient.TbOrderInfoGetList(out x_return_status, out x_return_mesg, out RowCount, FormCommon.VerifyCode, PageIndex, PageSize, strFilter);
         }
 
         /// <summary>

@@ -57,8 +57,7 @@ namespace NorleVo
         {
             Fm_ReportList frm = new Fm_ReportList(RTypeID, TTypeID, OReport);
             frm.ShowDialog();
-            DialogResult drValue = frm.DialogResult;
-            return drValue;
+            return frm.DialogResult;
         }
         #endregion 
     }

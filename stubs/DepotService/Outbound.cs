@@ -399,8 +399,7 @@ namespace NorleVo.DepotServiceStandIn
                 t.Rows.Add(b["BomID"], b["BomName"], b["BomType"], b["ProductID"], "", "", "", b["AddDate"], b["Remark"]);
             FillProductColumns(caller, t);
             var rows = KeyFilter(t.Rows.Cast<DataRow>(), (Key ?? "").Replace("''", "'"), "BomName", "ProductName", "ProductCode", "ProductSpec", "Remark");
-            DataTable result = Result(t, Page(Sort(rows, "BomID", "asc"), pageNo, pageSize, out rowCount), "ProBom");
-            return result;
+            return Result(t, Page(Sort(rows, "BomID", "asc"), pageNo, pageSize, out rowCount), "ProBom");
         }
 
         /// <summary>What Quantity sets of the BOM need, each part from its storage holding most stock (DetailID = that on-hand line).</summary>
