@@ -73,13 +73,13 @@ namespace NorleVo
                     decimal x_unitPrice = SafeConvert.ToDecimal(dt_line.Rows[i]["UNIT_PRICE"]);
                     // Dividing by spec × model / 1000 converts the order price to this unit. For
                     // example, spec 24 and model 500 give 12, so a price of 36 becomes 3.
-                    decimal x_x11 = x_packingSpec * x_hL / 1000;
+                    decimal x_unitFactor = x_packingSpec * x_hL / 1000;
                     decimal x_finalPrice = 0;
                     // Decimal division by zero throws, so a zero spec or model leaves the price at
                     // 0 instead.
-                    if (x_x11 != 0)
+                    if (x_unitFactor != 0)
                     {
-                        x_finalPrice = x_unitPrice / x_x11;
+                        x_finalPrice = x_unitPrice / x_unitFactor;
                     }
                     dt_line.Rows[i]["UNIT_PRICE"] = x_finalPrice;
                 }
@@ -214,7 +214,7 @@ namespace NorleVo
                 decimal taxRate = SafeConvert.ToDecimal(txt_TaxRate.Text);
                 // The tax rate is held as a percentage. A rate of 13 becomes 0.13, so 1000.00
                 // untaxed shows as 1130.00 with tax.
-                taxRate = taxRate * (decimal)0.01;
+                taxRate = taxRate * 0.01m;
                 txt_AmountTax.Text = (amountNoTax * (1.00m + taxRate)).ToString("0.00");
 
             }

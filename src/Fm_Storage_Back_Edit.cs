@@ -273,7 +273,7 @@ namespace NorleVo
                 }
 
                 // StorageDate and AddDate both take the time at the moment of saving.
-                AlneLix.InvStorageListObject CommerceObj = new AlneLix.InvStorageListObject()
+                AlneLix.InvStorageListObject slo = new AlneLix.InvStorageListObject()
                 {
                     OrgID = SelCustomerID,
                     OrgName = sEdt_Customer.Text,
@@ -294,7 +294,7 @@ namespace NorleVo
                     AddDate = DateTime.Now,
                 };
                 var storageRemark = txt_Remark.Text;
-                int editResult = PSClient.InvStorageListEdit(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, CommerceObj, dt);
+                int editResult = PSClient.InvStorageListEdit(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, slo, dt);
                 if (x_return_status == "F")
                 {
                     MessageBox.Show(x_return_mesg);

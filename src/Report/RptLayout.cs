@@ -18,8 +18,8 @@ namespace NorleVo.Report
         {
             r.Name = r.GetType().Name;
             r.DisplayName = title;
-            var fields = new Band[] { new PageHeaderBand(), new DetailBand(), new ReportFooterBand() };
-            Band top = lines == null ? fields[1] : fields[0];
+            var bands = new Band[] { new PageHeaderBand(), new DetailBand(), new ReportFooterBand() };
+            Band top = lines == null ? bands[1] : bands[0];
             float y = 0;
             if (title != null)
             {
@@ -32,12 +32,12 @@ namespace NorleVo.Report
                 float w = Width / lines.Length;
                 top.Controls.Add(Row("tbl_Caption", lines, w, y, false));
                 y += FieldHeight;
-                fields[1].Controls.Add(Row("tbl_Lines", lines, w, 0, true));
-                fields[1].HeightF = LineHeight;
+                bands[1].Controls.Add(Row("tbl_Lines", lines, w, 0, true));
+                bands[1].HeightF = LineHeight;
             }
             top.HeightF = y + 5;
-            fields[2].HeightF = AddFields(fields[2], foot, 5) + 5;
-            r.Bands.AddRange(fields.Where(b => b.Controls.Count > 0).ToArray());
+            bands[2].HeightF = AddFields(bands[2], foot, 5) + 5;
+            r.Bands.AddRange(bands.Where(b => b.Controls.Count > 0).ToArray());
             r.DataSourceSchema = Schema(head, lines, foot);
         }
 

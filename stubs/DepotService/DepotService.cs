@@ -389,12 +389,6 @@ namespace NorleVo.DepotServiceStandIn
             }
         }
 
-        /// <summary>A value quoted for a DataTable.Select expression.</summary>
-        protected static string Q(string value)
-        {
-            return "'" + (value ?? "").Replace("'", "''") + "'";
-        }
-
         // ------------------------------------------------------------------ conversions
 
         protected static int Int(object v)
