@@ -464,16 +464,7 @@ namespace NorleVo
         /// </summary>
         private void be_ProudctName_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (gv.IsLastRow)
-            {
-                gv.MovePrev();
-                gv.MoveNext();
-            }
-            else
-            {
-                gv.MoveNext();
-                gv.MovePrev();
-            }
+            GridControlHelper.PostFocusedRow(gv);
 
             int intStorageID = SafeConvert.ToInt32(this.sEdt_Storage.EditValue);
             if (intStorageID == 0)

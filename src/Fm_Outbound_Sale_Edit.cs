@@ -989,16 +989,7 @@ namespace NorleVo
         private void riBE_SelectProduct_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             // Moving focus posts a pending cell edit before the picker opens.
-            if (gv.IsLastRow)
-            {
-                gv.MovePrev();
-                gv.MoveNext();
-            }
-            else
-            {
-                gv.MoveNext();
-                gv.MovePrev();
-            }
+            GridControlHelper.PostFocusedRow(gv);
             Fm_Select_OnHand_Product fm = new Fm_Select_OnHand_Product();
             fm.PForm = this;
             if (fm.ShowDialog() == DialogResult.OK)

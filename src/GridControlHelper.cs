@@ -19,6 +19,24 @@ namespace NorleVo
     public static class GridControlHelper
     {
         /// <summary>
+        /// Moves focus off the focused row and back, which posts a pending cell edit. On the last
+        /// row it steps up and down instead, so the same row ends up focused.
+        /// </summary>
+        public static void PostFocusedRow(GridView gv)
+        {
+            if (gv.IsLastRow)
+            {
+                gv.MovePrev();
+                gv.MoveNext();
+            }
+            else
+            {
+                gv.MoveNext();
+                gv.MovePrev();
+            }
+        }
+
+        /// <summary>
         /// GridControl格式化
         /// </summary>
         /// <param name="pGridControl">GridControl</param>
