@@ -589,10 +589,6 @@ namespace NorleVo
             int FocusedRowHandle = gv.FocusedRowHandle;
             bool IsSel = SafeConvert.ToBoolean(((CheckEdit)sender).EditValue);
             gv.PostEditor();
-            if (!IsSel)
-            {
-                CalcTotal();
-            }
             if (IsSel)
             {
                 decimal AllowQuantity = SafeConvert.ToDecimal(gv.GetRowCellValue(FocusedRowHandle, col_AllowQuantity.FieldName));
@@ -618,6 +614,10 @@ namespace NorleVo
                     }
                     gv.SetRowCellValue(FocusedRowHandle, gv.Columns["Quantity2"], Quantity2);
                 }
+            }
+            else
+            {
+                CalcTotal();
             }
         }
 

@@ -415,8 +415,9 @@ namespace NorleVo
                     }
                 }
                 // The total is written with four decimal places, for example 1234.5000.
+                // Setting the text raises txt_Amount_EditValueChanged, which sets the payable
+                // amount to the total less the discount.
                 txt_Amount.Text = Amount.ToString("0.0000");
-                txt_ShouldPay.Text = (Amount - SafeConvert.ToDecimal(txt_Discount.Text)).ToString("0.0000");
             }
         }
 
