@@ -360,8 +360,7 @@ namespace NorleVo
         }
 
         /// <summary>
-        /// Returns true only when neither service call throws. Removed lines are sent before the
-        /// header and its lines.
+        /// Returns true only when the service call neither throws nor answers "F".
         /// </summary>
         private Boolean SaveData(decimal TotalQuantity, decimal TotalAmount, DataTable dtLines)
         {
@@ -396,6 +395,11 @@ namespace NorleVo
                 //保存主表
                 PSClient.InvCheckEdit(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, CheckID, "", intStorageID, CheckDate, CheckTitle
                                     , Manager, MakeBillMan, Remark, dtLines);
+                if (x_return_status == "F")
+                {
+                    MessageBox.Show("保存出错：" + x_return_mesg);
+                    return false;
+                }
                 Bsucess = true;
             }
 

@@ -440,6 +440,11 @@ namespace NorleVo
                 {
                     PSClient.InvOutboundListUpdateAll(out x_return_status, out x_return_mesg, FormCommon.VerifyCode,
                         OutboundListID, 0, VendorSN, OrgID, OrgName, OutboundDate, OrderSN, Contact, DeliverID, TotalQuantity, TotalAmount, DeliverQuantity, DeliverStatus, DeliverName, Remark, dtLines);
+                    if (x_return_status == "F")
+                    {
+                        MessageBox.Show("保存出错：" + x_return_mesg);
+                        return false;
+                    }
                     //删除行
                     if (delList.Count > 0)
                     {
@@ -459,6 +464,11 @@ namespace NorleVo
                     // form instance takes the update path instead of inserting again.
                     OutboundListID = PSClient.InvOutboundListInsertAll(out x_return_status, out x_return_mesg, FormCommon.VerifyCode,
                         OutboundTypeID, 0, VendorSN, OrgID, OrgName, OutboundDate, OrderSN, Contact, DeliverID, TotalQuantity, TotalAmount, DeliverQuantity, DeliverStatus, DeliverName, 3, Remark, dtLines);
+                    if (x_return_status == "F")
+                    {
+                        MessageBox.Show("保存出错：" + x_return_mesg);
+                        return false;
+                    }
                     // A new document is approved, then shipped, then the service record is flagged
                     // with the new document's ID. The update path repeats none of these steps.
                     PSClient.InvOutboundListExam(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, OutboundListID);

@@ -106,6 +106,11 @@ namespace NorleVo
                     servicetype, productid, contactman, contactphone, consignee, 0, 0, 0, 0, address, 
                     "", homephone, mobilephone, questiondesc, expresscompany, trackingnumber);
                 }
+                if (x_return_status == "F")
+                {
+                    ShowMsg("保存出错：" + x_return_mesg);
+                    return;
+                }
                 ShowMsg("保存成功!");
                 // OK is set only after a successful save, so the caller can tell a save from a
                 // cancel.

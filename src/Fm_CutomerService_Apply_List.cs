@@ -82,6 +82,8 @@ namespace NorleVo
                 if (id > 0)
                 {
                     PSClient.CustomerServiceDelete(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, id);
+                    if (x_return_status == "F")
+                        ShowMsg(x_return_mesg);
                     RefreshData();
                 }
             }
@@ -96,6 +98,8 @@ namespace NorleVo
                 if (id > 0)
                 {
                     PSClient.CustomerServiceSubmit(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, id);
+                    if (x_return_status == "F")
+                        ShowMsg(x_return_mesg);
                     RefreshData();
                 }
             }

@@ -378,6 +378,11 @@ namespace NorleVo
                 if (dr == DialogResult.OK)
                 {
                     PSClient.CustomerServiceReceive(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, id, CurrentUserID, note);
+                    if (x_return_status == "F")
+                    {
+                        MessageBox.Show("接收出错：" + x_return_mesg);
+                        return;
+                    }
                     PSClient.CustomerServiceLogAdd(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, id, "维修接收", note);
                     MessageBox.Show("接收完成");
                     RefreshData();

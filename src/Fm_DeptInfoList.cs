@@ -113,6 +113,11 @@ namespace NorleVo
                     if (ret == System.Windows.Forms.DialogResult.OK)
                     {
                         PSClient.SysDeptInfoDelete(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, curId);
+                        if (x_return_status == "F")
+                        {
+                            MessageBox.Show(x_return_mesg);
+                            return;
+                        }
 
                         // The node is hidden at once, and the reload then rebuilds the tree from the
                         // service, so a department that still exists shows again.

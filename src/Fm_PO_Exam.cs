@@ -100,6 +100,7 @@ namespace NorleVo
                         {
                             // Acts on every selected row, not only the focused one, because the
                             // grid allows multi-select. All selected orders get the same comment.
+                            string x_msg = "";
                             int[] selection = gv.GetSelectedRows();
 
                             try
@@ -109,6 +110,8 @@ namespace NorleVo
                                 {
                                     int id = SafeConvert.ToInt32(gv.GetRowCellValue(selection[i], "PO_Header_ID"));
                                     PSClient.PoHeadersExam(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, id, memo);
+                                    if (x_return_status == "F")
+                                        x_msg += x_return_mesg + Environment.NewLine;
                                 }
                             }
                             finally
@@ -117,6 +120,8 @@ namespace NorleVo
                                 // throws. In that case the RefreshData below is skipped.
                                 this.CloseSplashForm();
                             }
+                            if (x_msg.Length > 0)
+                                MessageBox.Show(x_msg, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             // Reloads only after every selected order has been sent, so the list
                             // shows the new states in one pass.
                             RefreshData();
@@ -147,6 +152,7 @@ namespace NorleVo
                         int selectcount = gv.SelectedRowsCount;
                         if (selectcount > 0)
                         {
+                            string x_msg = "";
                             int[] selection = gv.GetSelectedRows();
 
                             try
@@ -158,12 +164,16 @@ namespace NorleVo
                                 {
                                     int id = SafeConvert.ToInt32(gv.GetRowCellValue(selection[i], "PO_Header_ID"));
                                     PSClient.PoHeadersReturn(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, id, memo);
+                                    if (x_return_status == "F")
+                                        x_msg += x_return_mesg + Environment.NewLine;
                                 }
                             }
                             finally
                             {
                                 this.CloseSplashForm();
                             }
+                            if (x_msg.Length > 0)
+                                MessageBox.Show(x_msg, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             RefreshData();
                         }
                     }

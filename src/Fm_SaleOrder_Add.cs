@@ -418,6 +418,11 @@ namespace NorleVo
         {
             bool RetVal = false;
 
+            if (po == null)
+            {
+                MessageBox.Show("订单数据尚未加载!");
+                return false;
+            }
             po.PaperCode = te_PaperCode.Text;
             po.OrderDate = SafeConvert.ToDateTime(txt_OrderDate.Text);
             // The customer ID is taken from Tag, which both InitData and the customer picker set;
@@ -446,9 +451,14 @@ namespace NorleVo
             try
             {
                 // Header and lines are sent first, and the deletes follow using the OrderID the
-                // service returns. If the update throws, no delete is sent, the caught message is
-                // shown and delList is kept.
+                // service returns. If the update throws or answers "F", no delete is sent, the message
+                // is shown and delList is kept.
                 OrderID = PSClient.TbOrderInfoUpdate(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, po, dtLines);
+                if (x_return_status == "F")
+                {
+                    MessageBox.Show("保存出错：" + x_return_mesg);
+                    return false;
+                }
 
                 if (delList.Count > 0)
                 {

@@ -185,6 +185,8 @@ namespace NorleVo
                 if (result == DialogResult.OK)
                 {
                     PSClient.TbOrderInfoReturn(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, OrderID, "");
+                    if (x_return_status == "F")
+                        ShowMsg(x_return_mesg);
                     // Reloads so the status column and line items show the result of the call.
                     RefreshData();
                 }
@@ -200,6 +202,8 @@ namespace NorleVo
                 if (result == DialogResult.OK)
                 {
                     PSClient.TbOrderInfoComplete(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, OrderID);
+                    if (x_return_status == "F")
+                        ShowMsg(x_return_mesg);
                     RefreshData();
                 }
             }
@@ -214,6 +218,8 @@ namespace NorleVo
                 if (result == DialogResult.OK)
                 {
                     PSClient.TbOrderInfoCancelComplete(out x_return_status, out x_return_mesg, FormCommon.VerifyCode, OrderID);
+                    if (x_return_status == "F")
+                        ShowMsg(x_return_mesg);
                     RefreshData();
                 }
             }

@@ -239,6 +239,11 @@ namespace NorleVo
 				{
 					int StorageListID = SafeConvert.ToInt32(this.gv3.GetRowCellValue(this.gv3.FocusedRowHandle, "StorageListID"));
 					PSClient.InvStorageListExam(out this.x_return_status, out this.x_return_mesg, FormCommon.VerifyCode, StorageListID);
+					if (this.x_return_status == "F")
+					{
+						MessageBox.Show(this.x_return_mesg);
+						return;
+					}
 					this.RefreshData();
 				}
 			}
@@ -253,6 +258,11 @@ namespace NorleVo
 				{
 					int StorageListID = SafeConvert.ToInt32(this.gv3.GetRowCellValue(this.gv3.FocusedRowHandle, "StorageListID"));
 					PSClient.InvStorageListRevoke(out this.x_return_status, out this.x_return_mesg, FormCommon.VerifyCode, StorageListID);
+					if (this.x_return_status == "F")
+					{
+						MessageBox.Show(this.x_return_mesg);
+						return;
+					}
 					this.RefreshData();
 					// Revoking changes stock, so the receipt query and on-hand screens are
 					// refreshed as well.
