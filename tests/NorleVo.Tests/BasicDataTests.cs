@@ -462,8 +462,11 @@ namespace NorleVo.Tests
         }
 
         [Fact]
-        public void Departments_MovingUnderItselfIsRefused()
+        public void Departments_MovingUnderItselfOrDeletingOneGoneMeanwhile_IsRefused()
         {
+            int gone;
+            using (var c = Client())
+                gone = c.SysDeptInfoInsert(out st, out msg, FormCommon.VerifyCode, "临时部门", "TMP01", 0, "");
             using (var f = Open<Fm_DeptInfoList>())
             {
                 Until(() => Tree(f) != null);
@@ -474,6 +477,14 @@ namespace NorleVo.Tests
                 Assert.Contains("父类选择有误", seen);
                 using (var c = Client())
                     Assert.Equal(0, c.SysDeptInfoGeByDeptID(out st, out msg, FormCommon.VerifyCode, 2).ParentDeptID);
+
+                FocusNode(f, gone);
+                using (var c = Client())
+                    c.SysDeptInfoDelete(out st, out msg, FormCommon.VerifyCode, gone);
+                AnswerMessage(DialogResult.OK, caption: "系统提示");
+                AnswerMessage(DialogResult.OK, s => seen = s, "");
+                Call(f, "tsbDelete_Click");
+                Assert.Equal("没有此节点：" + gone, seen);
             }
         }
 

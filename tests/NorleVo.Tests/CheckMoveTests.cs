@@ -130,6 +130,22 @@ namespace NorleVo.Tests
         }
 
         [Fact]
+        public void CheckEdit_OfACheckDeletedMeanwhile_IsRefusedAndStaysOpen()
+        {
+            int id = NewCheck(1m);
+            string shown = null;
+            bool open = false;
+            FromList<Fm_Check_Apply, Fm_Check_Edit>("tsb_Edit_Click", f =>
+            {
+                client.InvCheckDelete(out st, out msg, FormCommon.VerifyCode, id);
+                shown = Save(f);
+                open = f.Visible;
+            }, id, "CheckID").Dispose();
+            Assert.Equal("保存出错：单据不存在：" + id, shown);
+            Assert.True(open);
+        }
+
+        [Fact]
         public void CheckEdit_AddRowWithoutStorage_AsksForTheStorage()
         {
             var f = Open<Fm_Check_Edit>();

@@ -945,6 +945,13 @@ namespace NorleVo.Tests
                 AnswerMessage(DialogResult.OK);
                 Call(q, "tsb_CancelComplete_Click");
                 Assert.Equal("已提交", Rows(q).Rows.Cast<DataRow>().Single(r => (int)r["OrderID"] == id)["StatusName"]);
+                // A second 取消完成 is refused, and the screen says so.
+                string refused = null;
+                Focus(q, "OrderID", id);
+                AnswerMessage(DialogResult.OK, caption: "系统提示");
+                AnswerMessage(DialogResult.OK, t => refused = t, "");
+                Call(q, "tsb_CancelComplete_Click");
+                Assert.Equal("只有已完成的订单可以取消完成", refused);
             }
         }
 
@@ -974,6 +981,22 @@ namespace NorleVo.Tests
             DataRow line = client.TbOrderGoodGetList(out st, out msg, FormCommon.VerifyCode, id).Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { 1, 4m }, new[] { line["ProductID"], line["Quantity"] });
             Assert.Equal("改为4个", client.TbOrderInfoGeByOrderID(out st, out msg, FormCommon.VerifyCode, id).Remark);
+        }
+
+        [Fact]
+        public void SaleOrderEdit_OfAnOrderThatCannotBeLoaded_SavesNothing()
+        {
+            string seen = null;
+            using (var f = new Fm_SaleOrder_Add { OrderID = 99999 })
+            {
+                f.Show();
+                Until(() => Rows(f) != null);
+                Raise(f, "ts_Oper_ItemClicked", new ToolStripItemClickedEventArgs(Field<ToolStripButton>(f, "tsb_Add")));
+                AnswerMessage(DialogResult.OK, t => seen = t);
+                Call(f, "btnOK_Click");
+                Assert.NotEqual(DialogResult.OK, f.DialogResult);
+            }
+            Assert.Equal("订单数据尚未加载!", seen);
         }
 
         [Fact]
@@ -1021,6 +1044,12 @@ namespace NorleVo.Tests
                 AnswerMessage(DialogResult.OK);
                 Call(q, "tsb_Return_Click");
                 Assert.Equal("未提交", Rows(q).Rows.Cast<DataRow>().Single(r => (int)r["OrderID"] == id)["StatusName"]);
+                string refused = null;
+                Focus(q, "OrderID", id);
+                AnswerMessage(DialogResult.OK, caption: "系统提示");
+                AnswerMessage(DialogResult.OK, t => refused = t, "");
+                Call(q, "tsb_Return_Click");
+                Assert.Equal("只有已提交的订单可以撤回", refused);
             }
             Assert.Equal(0, client.TbOrderInfoReturn(out st, out msg, FormCommon.VerifyCode, id, ""));
             Assert.Equal("F", st);

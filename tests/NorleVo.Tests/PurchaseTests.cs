@@ -128,6 +128,26 @@ namespace NorleVo.Tests
                 Assert.Equal("F", st);
             }
             Assert.Equal(1, Po(id).Status);
+
+            // On the screen: a request sent back meanwhile can be neither approved nor returned, and the screen says so.
+            var seen = new System.Collections.Generic.List<string>();
+            using (var f = Open<Fm_PO_Exam>())
+            {
+                foreach (string button in new[] { "tsb_Submit_Click", "tsb_Return_Click" })
+                {
+                    int sent = NewPo(2);
+                    Call(f, "tsbQuery_Click");
+                    Focus(f, "PO_Header_ID", sent);
+                    using (var client = FormCommon.GetServiceClient())
+                        client.PoHeadersReturn(out st, out msg, FormCommon.VerifyCode, sent, "");
+                    WhenShown<Fm_InputQuery_M>(q => Call(q, "btnOK_Click"));
+                    AnswerMessage(DialogResult.OK, t => seen.Add(t.Trim()));
+                    Call(f, button);
+                }
+            }
+            Assert.Equal(2, seen.Count);
+            Assert.EndsWith("的状态不能审批", seen[0]);
+            Assert.EndsWith("的状态不能退回", seen[1]);
         }
 
         // ------------------------------------------------------------------ vendor invoices

@@ -373,6 +373,48 @@ namespace NorleVo.Tests
         }
 
         [Fact]
+        public void DeleteEditSubmitAndReceive_OfARecordGoneOrMovedOnMeanwhile_ShowTheRefusal()
+        {
+            int id = NewService("T-CS-MOVED", 0), gone = NewService("T-CS-GONE", 0);
+            string sn = Service(id).ServiceSN;
+            var seen = new System.Collections.Generic.List<string>();
+            bool saved = true;
+            using (var c = FormCommon.GetServiceClient())
+            {
+                using (var f = OpenList<Fm_CutomerService_Apply_List>("T-CS-GONE"))
+                {
+                    c.CustomerServiceDelete(out st, out msg, FormCommon.VerifyCode, gone);
+                    AnswerMessage(DialogResult.OK, caption: "系统提示");
+                    AnswerMessage(DialogResult.OK, seen.Add, "");
+                    Call(f, "tsb_Delete_Click");
+                    Until(() => Rows(f).Rows.Cast<DataRow>().All(r => (int)r["ServiceID"] != gone));
+                    Focus(f, "ServiceID", id);
+                    WhenShown<Fm_CutomerService_Apply>(d =>
+                    {
+                        c.CustomerServiceSubmit(out st, out msg, FormCommon.VerifyCode, id);
+                        AnswerMessage(DialogResult.OK, seen.Add);
+                        Call(d, "btnOK_Click");
+                        saved = d.DialogResult == DialogResult.OK;
+                    });
+                    Call(f, "tsb_Edit_Click");
+                    AnswerMessage(DialogResult.OK, caption: "系统提示");
+                    AnswerMessage(DialogResult.OK, seen.Add, "");
+                    Call(f, "tsb_Receive_Click");
+                    Until(() => Rows(f).Rows.Cast<DataRow>().All(r => (int)r["ServiceID"] != id));
+                }
+                using (var f = OpenList<Fm_CutomerService_NeedReceive>("T-CS-MOVED"))
+                {
+                    c.CustomerServiceReceive(out st, out msg, FormCommon.VerifyCode, id, 1, "");
+                    WhenShown<Fm_InputQuery_M>(d => { AnswerMessage(DialogResult.OK, seen.Add); Call(d, "btnOK_Click"); });
+                    Call(f, "tsb_Receive_Click");
+                }
+            }
+            Assert.False(saved);
+            Assert.Equal(new[] { "售后服务单不存在：" + gone, "保存出错：售后服务单" + sn + "不是未提交状态", "售后服务单" + sn + "不是未提交状态",
+                "接收出错：售后服务单" + sn + "不是待接收状态" }, seen);
+        }
+
+        [Fact]
         public void StateMoves_RefuseARecordInAnotherState()
         {
             int id = NewService("T-CS-STATE", 1);

@@ -638,11 +638,14 @@ namespace NorleVo.Tests
         [Fact]
         public void Revoke_OfAnApprovedReceipt_LowersOnhandStockAgain()
         {
-            int id = NewBill(19, 0);
+            int id = NewBill(19, 0), again = NewBill(19, 0);
             decimal before = Onhand(1, 4);
             using (var client = FormCommon.GetServiceClient())
+            {
                 client.InvStorageListExam(out st, out msg, FormCommon.VerifyCode, id);
-            Assert.Equal(before + 100m, Onhand(1, 4));
+                client.InvStorageListExam(out st, out msg, FormCommon.VerifyCode, again);
+            }
+            Assert.Equal(before + 200m, Onhand(1, 4));
             var f = Open<Fm_Storage_Revoke>();
             try
             {
@@ -651,8 +654,20 @@ namespace NorleVo.Tests
                 gv.FocusedRowHandle = gv.LocateByValue("StorageListID", id);
                 AnswerMessage(DialogResult.OK);
                 Call(f, "tsb_return_Click");
-                Assert.Equal(before, Onhand(1, 4));
+                Assert.Equal(before + 100m, Onhand(1, 4));
                 Assert.Contains(Bills(19, 2).Rows.Cast<DataRow>(), r => (int)r["StorageListID"] == id);
+
+                // A receipt revoked meanwhile is refused with the service's message, and its stock is not lowered twice.
+                Until(() => gv.LocateByValue("StorageListID", id) < 0);
+                gv.FocusedRowHandle = gv.LocateByValue("StorageListID", again);
+                using (var client = FormCommon.GetServiceClient())
+                    client.InvStorageListRevoke(out st, out msg, FormCommon.VerifyCode, again);
+                string refused = null;
+                AnswerMessage(DialogResult.OK, caption: "系统提示");
+                AnswerMessage(DialogResult.OK, t => refused = t, "");
+                Call(f, "tsb_return_Click");
+                Assert.Equal("只有已入库的入库单可以撤销", refused);
+                Assert.Equal(before, Onhand(1, 4));
             }
             finally
             {
